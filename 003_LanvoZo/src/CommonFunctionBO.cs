@@ -55,16 +55,6 @@ namespace LanvoZo
         string MasterSender; int intMessageLength; int lengthRemaining;
         int intPosition, startPosition, endPosition;
 
-        enum ProcessState
-        {
-            ProcessInit,
-            ProcessSync1,
-            ProcessSync2,
-            ProcessLength,
-            ProcessComplete
-
-        }
-
         ProcessState CurrentProcess;
         #endregion
 

@@ -16,7 +16,7 @@ namespace LanvoZo
     /// Builds each device's tooltip text and, on the same call, appends one fixed-width line for
     /// that device to CommonProperty.DashboardReport.
     /// </summary>
-    public class DashBoardBO
+    public partial class DashBoardBO
     {
 
         #region Variables

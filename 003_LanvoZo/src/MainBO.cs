@@ -15,7 +15,6 @@ using System.Data.SqlClient;
 using Microsoft.JScript;
 using Microsoft.JScript.Vsa;
 using System.Collections;
-using SytanixBO;
 using MelriRia;
 
 

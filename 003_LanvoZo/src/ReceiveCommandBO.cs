@@ -1,7 +1,6 @@
 using System.IO.Ports;
 using System.Timers;
 using System.Windows.Forms;
-using SytanixBO;
 using MelriRia;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
