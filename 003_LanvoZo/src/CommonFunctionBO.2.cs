@@ -56,7 +56,7 @@ namespace LanvoZo
             // controller with C0/70.
             if (CommonProperty.ZoneLinkPresent || Object.AboveZoneLink)
             {
-                objReceiveCommandBO = SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "E0", "13", "");		
+                objReceiveCommandBO = SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "E0", "13", "");		
             }
             else
             {
@@ -65,7 +65,7 @@ namespace LanvoZo
                     // The tunnelled payload is the sensor address followed by "E013". The parent's
                     // reply Data then holds the inner frame: 2 chars address, 2 group, 2 command,
                     // then the data.
-                    objReceiveCommandBO = SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.CSParentAddress), "C0", "70", Object.DeviceAddress + "E013");
+                    objReceiveCommandBO = SendCommand(Object.Serialport, HexToDecimal(Object.CSParentAddress), "C0", "70", Object.DeviceAddress + "E013");
                     // The inner header is read from the this.objReceiveCommandBO field, not from
                     // the local reply. A null reply or a Data shorter than 6 chars throws here,
                     // and the catch below treats that as no answer.
@@ -152,7 +152,7 @@ namespace LanvoZo
                 // In the tunnelled path the caller's strdata is sent as is. It must already
                 // contain the inner address, group and command, and the reply expected from the
                 // parent is C0/71.
-                objReceiveCommandBO = SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "C0", "70", strdata);
+                objReceiveCommandBO = SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "C0", "70", strdata);
                 if (objReceiveCommandBO != null && objReceiveCommandBO.Group != null && objReceiveCommandBO.Command != null &&
                      objReceiveCommandBO.Group == "C0" && objReceiveCommandBO.Command == "71")
                 {
@@ -190,14 +190,14 @@ namespace LanvoZo
                // In the direct path strdata must be at least 6 chars: address, group and command
                // as hex pairs, then the payload. A shorter string throws
                // ArgumentOutOfRangeException. No retry is made here.
-               return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(strdata.Substring(0, 2)),
+               return SendCommand(Object.Serialport, HexToDecimal(strdata.Substring(0, 2)),
                                strdata.Substring(2, 2), strdata.Substring(4, 2), strdata.Substring(6));
             }
             else
             {
                 // In the tunnelled path strdata goes to the controller unchanged, wrapped in
                 // C0/70.
-                return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "C0", "70", strdata);
+                return SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "C0", "70", strdata);
             }
         }
 
@@ -210,7 +210,7 @@ namespace LanvoZo
         public ReceiveCommandBO SetCSZECTOVAVBox(CommonDataBO Object, string strdata)
         {
             // This is always sent tunnelled through C0/70, even when a zone link is present.
-            return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "C0", "70", strdata);
+            return SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "C0", "70", strdata);
         }
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace LanvoZo
             }
             else
             {
-                objReceiveCommandBO = SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "C0", "70", strdata);
+                objReceiveCommandBO = SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "C0", "70", strdata);
                 if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null &&
                     objReceiveCommandBO.Group == "C0" && objReceiveCommandBO.Command == "71")
                 {
@@ -306,7 +306,7 @@ namespace LanvoZo
             {
                 // The direct path sends E0/22 with strdata as the payload. Success is a 02/62
                 // reply.
-                objReceiveCommandBO = SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "E0", "22", strdata);
+                objReceiveCommandBO = SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "E0", "22", strdata);
 
                 if (objReceiveCommandBO != null && objReceiveCommandBO.Group != null && objReceiveCommandBO.Command != null &&
                      objReceiveCommandBO.Group == "02" && objReceiveCommandBO.Command == "62")
@@ -321,7 +321,7 @@ namespace LanvoZo
                     // The tunnelled form is the sensor address, then "E022", then the payload. The
                     // inner header is split from the parent's reply Data, and a short or missing
                     // reply ends in the empty catch and then a retry.
-                    objReceiveCommandBO = SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.CSParentAddress), "C0", "70", Object.DeviceAddress + "E022" + strdata);
+                    objReceiveCommandBO = SendCommand(Object.Serialport, HexToDecimal(Object.CSParentAddress), "C0", "70", Object.DeviceAddress + "E022" + strdata);
                     // This line writes the address onto the this.objReceiveCommandBO field, not
                     // onto the local reply. The local DeviceAddress is left as the parent returned
                     // it.
@@ -377,7 +377,7 @@ namespace LanvoZo
             if (CommonProperty.ZoneLinkPresent || Object.AboveZoneLink)
             {
                 // Either E0/23 or E0/24 is accepted as the answer to the E0/23 request.
-                objReceiveCommandBO = SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "E0", "23", strdata);
+                objReceiveCommandBO = SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "E0", "23", strdata);
                 if (objReceiveCommandBO != null && (((objReceiveCommandBO.Group == "E0" && objReceiveCommandBO.Command == "23") ||
                                     (objReceiveCommandBO.Group == "E0" && objReceiveCommandBO.Command == "24"))))
                 {
@@ -390,7 +390,7 @@ namespace LanvoZo
                 {
                     // The tunnelled E0/23 has the same layout as the E022 case: sensor address,
                     // "E023", then the payload.
-                    objReceiveCommandBO = SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.CSParentAddress), "C0", "70", Object.DeviceAddress + "E023" + strdata);
+                    objReceiveCommandBO = SendCommand(Object.Serialport, HexToDecimal(Object.CSParentAddress), "C0", "70", Object.DeviceAddress + "E023" + strdata);
                     this.objReceiveCommandBO.DeviceAddress = this.objReceiveCommandBO.Data.Substring(0, 2);       
                     objReceiveCommandBO.Group = this.objReceiveCommandBO.Data.Substring(2, 2);
                     objReceiveCommandBO.Command = this.objReceiveCommandBO.Data.Substring(4, 2);
@@ -434,7 +434,7 @@ namespace LanvoZo
         {
             // Adding 96 moves a controller address to the address of its comfort sensor. For
             // example, 0x01 becomes 97 (0x61).
-            return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress) + 96, "06", "C0", "");
+            return SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress) + 96, "06", "C0", "");
         }
 
         /// <summary>
@@ -446,7 +446,7 @@ namespace LanvoZo
         {
             if (CommonProperty.ZoneLinkPresent || Object.AboveZoneLink)
             {
-                return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(DeviceAddress) + 96, "06", "C0", "");
+                return SendCommand(Object.Serialport, HexToDecimal(DeviceAddress) + 96, "06", "C0", "");
             }
             else
             {
@@ -455,7 +455,7 @@ namespace LanvoZo
                         // The inner target is the sensor address, the controller address plus 96,
                         // written back as hex. For example, "01" becomes "61" + "06C0", sent
                         // through the parent.
-                        ReceiveCommandBO objReceiveCommandBO = SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.CSParentAddress), "C0", "70", CommonFunctionBO.DecimalToHex(CommonFunctionBO.HexToDecimal(DeviceAddress) + 96) + "06C0");
+                        ReceiveCommandBO objReceiveCommandBO = SendCommand(Object.Serialport, HexToDecimal(Object.CSParentAddress), "C0", "70", DecimalToHex(HexToDecimal(DeviceAddress) + 96) + "06C0");
                         this.objReceiveCommandBO.DeviceAddress = this.objReceiveCommandBO.Data.Substring(0, 2);  
                         objReceiveCommandBO.Group = this.objReceiveCommandBO.Data.Substring(2, 2);  
                         objReceiveCommandBO.Command = this.objReceiveCommandBO.Data.Substring(4, 2);
@@ -482,13 +482,13 @@ namespace LanvoZo
             if (CommonProperty.ZoneLinkPresent || Object.AboveZoneLink)
             {
                 // The zone link device is always addressed at 0xB0 (176) when reached directly.
-                return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal("B0"), "C0", "CA", "");
+                return SendCommand(Object.Serialport, HexToDecimal("B0"), "C0", "CA", "");
             }
             else
             {
                 // Without a direct zone link, "B0C0CA" is tunnelled through the device so that it
                 // forwards the request to 0xB0.
-                return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "C0", "70", "B0C0CA");  
+                return SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "C0", "70", "B0C0CA");  
             }
         }
 
@@ -503,7 +503,7 @@ namespace LanvoZo
             {
                 // strdata is split the same way as in GetCSZCO2Calibrations. It must be at least 6
                 // chars.
-                ReceiveCommandBO objReceiveCommandBO = SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(strdata.Substring(0, 2)), strdata.Substring(2, 2),
+                ReceiveCommandBO objReceiveCommandBO = SendCommand(Object.Serialport, HexToDecimal(strdata.Substring(0, 2)), strdata.Substring(2, 2),
                     strdata.Substring(4, 2), strdata.Length > 6 ? strdata.Substring(6) : "");
                 if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null)
                 {
@@ -514,7 +514,7 @@ namespace LanvoZo
             }
             else
             {
-                return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "C0", "70", strdata);  
+                return SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "C0", "70", strdata);  
             }
         }
 
@@ -527,11 +527,11 @@ namespace LanvoZo
         {
             if (CommonProperty.ZoneLinkPresent || Object.AboveZoneLink)
             {
-                return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal("B0"), "C0", "CC", strdata);
+                return SendCommand(Object.Serialport, HexToDecimal("B0"), "C0", "CC", strdata);
             }
             else
             {
-                return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "C0", "70", "B0C0CC" + strdata);  
+                return SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "C0", "70", "B0C0CC" + strdata);  
             }
         }
        
@@ -544,11 +544,11 @@ namespace LanvoZo
         {
             if (CommonProperty.ZoneLinkPresent || Object.AboveZoneLink)
             {
-                return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal("B0"), "C0", "42", "");
+                return SendCommand(Object.Serialport, HexToDecimal("B0"), "C0", "42", "");
             }
             else
             {
-                return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "C0", "70", "B0C042");  
+                return SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "C0", "70", "B0C042");  
             }
         }
 
@@ -561,11 +561,11 @@ namespace LanvoZo
         {
             if (CommonProperty.ZoneLinkPresent || Object.AboveZoneLink)
             {
-              return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal("B0"), "C0", "43", "");
+              return SendCommand(Object.Serialport, HexToDecimal("B0"), "C0", "43", "");
             }
             else
             {
-              return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "C0", "70", "B0C043");  
+              return SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "C0", "70", "B0C043");  
             }
         }
 
@@ -578,11 +578,11 @@ namespace LanvoZo
         {
             if (CommonProperty.ZoneLinkPresent || Object.AboveZoneLink)
             {
-                return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal("B0"), "C0", "40", Object.ZLECTO);
+                return SendCommand(Object.Serialport, HexToDecimal("B0"), "C0", "40", Object.ZLECTO);
             }
             else
             {
-                return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "C0", "70", "B0C040" + Object.ZLECTO);  
+                return SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "C0", "70", "B0C040" + Object.ZLECTO);  
             }
         }
 
@@ -595,11 +595,11 @@ namespace LanvoZo
         {
             if (CommonProperty.ZoneLinkPresent || Object.AboveZoneLink)
             {
-               return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal("B0"), "C0", "41", Object.ZLTCECTO);
+               return SendCommand(Object.Serialport, HexToDecimal("B0"), "C0", "41", Object.ZLTCECTO);
             }
             else
             {
-               return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "C0", "70", "B0C041" + Object.ZLTCECTO);  
+               return SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "C0", "70", "B0C041" + Object.ZLTCECTO);  
             }
         }
 
@@ -614,11 +614,11 @@ namespace LanvoZo
             {
                 // Here the payload is a single space, not an empty string, unlike the other direct
                 // zone link reads.
-                return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal("B0"), "C0", "C0", " ");	
+                return SendCommand(Object.Serialport, HexToDecimal("B0"), "C0", "C0", " ");	
             }
             else
             {
-                return SendCommand(Object.Serialport, CommonFunctionBO.HexToDecimal(Object.DeviceAddress), "C0", "70", "B0C0C0");    
+                return SendCommand(Object.Serialport, HexToDecimal(Object.DeviceAddress), "C0", "70", "B0C0C0");    
             }
         }
 
@@ -632,15 +632,15 @@ namespace LanvoZo
             // The value is parsed as hex. 5 or 6 give Outdoor Air Control, 7 gives Building
             // Pressure, and 1 to 4 give IAQ. Everything else, including 0 and values above 7,
             // gives None.
-            if (CommonFunctionBO.HexToDecimal(value) == 5 || CommonFunctionBO.HexToDecimal(value) == 6)
+            if (HexToDecimal(value) == 5 || HexToDecimal(value) == 6)
             {
                 return IAQInputMode.Outdoor_Air_Control;
             }
-            else if (CommonFunctionBO.HexToDecimal(value) == 7)
+            else if (HexToDecimal(value) == 7)
             {
                 return IAQInputMode.Building_Pressure_Control;
             }
-            else if (((CommonFunctionBO.HexToDecimal(value) >= 1) && (CommonFunctionBO.HexToDecimal(value) <= 4)))
+            else if (((HexToDecimal(value) >= 1) && (HexToDecimal(value) <= 4)))
             {
                 return IAQInputMode.Indoor_Air_Quality;
             }
@@ -672,15 +672,15 @@ namespace LanvoZo
                                 // The sensor key is the controller address, then its sensor
                                 // address (controller + 96) in hex, then "CS". For example, "01"
                                 // gives "0161CS".
-                                string ComfortSenosrKey = kvp.Value.DeviceAddress + CommonFunctionBO.DecimalToHex(96 +
-                                    CommonFunctionBO.HexToDecimal(kvp.Value.DeviceAddress)) + "CS";
+                                string ComfortSenosrKey = kvp.Value.DeviceAddress + DecimalToHex(96 +
+                                    HexToDecimal(kvp.Value.DeviceAddress)) + "CS";
 
                                 if (CommonProperty.ConnectedDeviceList.ContainsKey(ComfortSenosrKey))
                                 {
                                     // The sensor status is read only when that key exists in the
                                     // device list. The sensor address is passed in decimal.
                                     GetComportSensorStatus(CommonProperty.ConnectedDeviceList[ComfortSenosrKey],
-                                        Convert.ToInt32(96 + CommonFunctionBO.HexToDecimal(kvp.Value.DeviceAddress)));
+                                        Convert.ToInt32(96 + HexToDecimal(kvp.Value.DeviceAddress)));
                                 }
                             }
                         }
@@ -693,13 +693,13 @@ namespace LanvoZo
                             {
                                 GetGlobalData(kvp.Value);
 
-                                string ComfortSenosrKey = kvp.Value.DeviceAddress + CommonFunctionBO.DecimalToHex(96 +
-                                    CommonFunctionBO.HexToDecimal(kvp.Value.DeviceAddress)) + "CS";
+                                string ComfortSenosrKey = kvp.Value.DeviceAddress + DecimalToHex(96 +
+                                    HexToDecimal(kvp.Value.DeviceAddress)) + "CS";
 
                                 if (CommonProperty.ConnectedDeviceList.ContainsKey(ComfortSenosrKey))
                                 {
                                     GetComportSensorStatus(CommonProperty.ConnectedDeviceList[ComfortSenosrKey],
-                                        Convert.ToInt32(96 + CommonFunctionBO.HexToDecimal(kvp.Value.DeviceAddress)));
+                                        Convert.ToInt32(96 + HexToDecimal(kvp.Value.DeviceAddress)));
                                 }
                             }
                         }

@@ -118,7 +118,7 @@ namespace LanvoZo
         /// <param name="SubCommand"></param>
         /// <param name="cmdValue"></param>
         /// <returns></returns>
-        public ReceiveCommandBO SendCommand(SerialPort serialPort, int DeviceAddress, string CommandGroup, string SubCommand, string cmdValue)
+        public ReceiveCommandBO SendCommand(SerialPort serialPort, int DeviceAddress, string CommandGroup, string SubCommand, string cmdValue = "")
         {
             CommonProperty.ReceiveData = "";
             if (CommonProperty.IsTCP == false)

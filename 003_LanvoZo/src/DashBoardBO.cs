@@ -64,7 +64,7 @@ namespace LanvoZo
                     {
                         switch (CommonProperty.TempMode)
                         {
-                            case TemperatureMode.Celsius:
+                            case TemperatureMode.Celcius:
                                 datText = this.objCommonFunctionBO.ConvertToCelsius(DeviceData.DAT) + " °C";
                                 break;
                             case TemperatureMode.Fahrenheit:
@@ -81,7 +81,7 @@ namespace LanvoZo
                     {
                         switch (CommonProperty.TempMode)
                         {
-                            case TemperatureMode.Celsius:
+                            case TemperatureMode.Celcius:
                                 ratText = this.objCommonFunctionBO.ConvertToCelsius(DeviceData.RAT) + " °C";
                                 break;
                             case TemperatureMode.Fahrenheit:
@@ -98,7 +98,7 @@ namespace LanvoZo
                     {
                         switch (CommonProperty.TempMode)
                         {
-                            case TemperatureMode.Celsius:
+                            case TemperatureMode.Celcius:
                                 zonText = this.objCommonFunctionBO.ConvertToCelsius(DeviceData.ZON) + " °C";
                                 break;
                             case TemperatureMode.Fahrenheit:
@@ -214,7 +214,7 @@ namespace LanvoZo
                 {
                     switch (CommonProperty.TempMode)
                     {
-                        case TemperatureMode.Celsius:
+                        case TemperatureMode.Celcius:
                             coolSetpoint = this.objCommonFunctionBO.ConvertToCelsius(DeviceData.CSCoolSetpoint) + " °C";
                             break;
                         case TemperatureMode.Fahrenheit:
@@ -231,7 +231,7 @@ namespace LanvoZo
                 {
                     switch (CommonProperty.TempMode)
                     {
-                        case TemperatureMode.Celsius:
+                        case TemperatureMode.Celcius:
                             zoneTemp = this.objCommonFunctionBO.ConvertToCelsius(DeviceData.CSZoneTemp) + " °C";
                             break;
                         case TemperatureMode.Fahrenheit:
@@ -248,7 +248,7 @@ namespace LanvoZo
                 {
                     switch (CommonProperty.TempMode)
                     {
-                        case TemperatureMode.Celsius:
+                        case TemperatureMode.Celcius:
                             heatSetpoint = this.objCommonFunctionBO.ConvertToCelsius(DeviceData.CSHeatSetpoint) + " °C";
                             break;
                         case TemperatureMode.Fahrenheit:
@@ -303,7 +303,7 @@ namespace LanvoZo
                 {
                     switch (CommonProperty.TempMode)
                     {
-                        case TemperatureMode.Celsius:
+                        case TemperatureMode.Celcius:
                             coolSetpoint = this.objCommonFunctionBO.ConvertToCelsius(DeviceData.CSZCoolSetpoint) + " °C";
                             break;
                         case TemperatureMode.Fahrenheit:
@@ -320,7 +320,7 @@ namespace LanvoZo
                 {
                     switch (CommonProperty.TempMode)
                     {
-                        case TemperatureMode.Celsius:
+                        case TemperatureMode.Celcius:
                             zoneTemp = this.objCommonFunctionBO.ConvertToCelsius(DeviceData.CSZZoneTemp) + " °C";
                             break;
                         case TemperatureMode.Fahrenheit:
@@ -337,7 +337,7 @@ namespace LanvoZo
                 {
                     switch (CommonProperty.TempMode)
                     {
-                        case TemperatureMode.Celsius:
+                        case TemperatureMode.Celcius:
                             heatSetpoint = this.objCommonFunctionBO.ConvertToCelsius(DeviceData.CSZHeatSetpoint) + " °C";
                             break;
                         case TemperatureMode.Fahrenheit:

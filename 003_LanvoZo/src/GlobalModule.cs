@@ -17,7 +17,8 @@ namespace LanvoZo
         UI_Test,
         Final_Functional_Test,
         Hibernation,
-        End
+        End,
+        INITIALIZING, ACTUALIZATION, COMPRESSOR_LOCKOUT, EBP_HEATING_IN_USE, COOLING_IN_USE, HEATING_IN_USE, DEFROST_IN_USE, OIL_RETURN_IN_USE, DEHUMIDIFICATION_IN_USE
     }
 
     public enum NetworkOption
@@ -44,6 +45,18 @@ namespace LanvoZo
         None = 3
     }
 
+    public enum DamperControlMode
+    {
+        Off = 0,
+        DCV,
+        DCVSecondStageOverride,
+        DCVSecondStageShutdown,
+        DCVSecondStageMinOccShutDown,
+        OACDynamicMinPosition,
+        OAC,
+        BldgPress
+    }
+
     public enum M3BoxTypes
     {
         A_Box = 0,
@@ -55,7 +68,8 @@ namespace LanvoZo
         /// None takes the next value after E_Box, so adding a box size before it changes None's
         /// number.
         /// </summary>
-        None
+        None,
+        COOLING_ONLY
     }
 
     public enum CoolingEfficiency
@@ -63,7 +77,9 @@ namespace LanvoZo
        Basic = 0,
        Standard,
        High,
-       Ultra
+       Ultra,
+       ThreeTon_16_SEER,
+       FiveTon_16_18_SEER
     }
 
     public enum ConnectonStatus
@@ -99,6 +115,9 @@ namespace LanvoZo
         Local_Cool,
         Cooling_Wait,
         Ventilation,
-        Unknown_State
+        Unknown_State,
+        Connecting, STANDBY, SMOKE, ALARM_MODE, COMPRESSOR_LOCKOUT, ENTHALPY_GAS_HEATING_AND_COOLING, DEFROST, WARMUP_GAS_HEATING, GAS_HEATING,
+        WARMUP_MECHANICAL_COOLING, MECHANICAL_COOLING, FAN_ONLY, DEHUM_REHEAT, SUPERMARKET_REHEAT, SUPERMARKET_REHEAT_NO_SENSOR,
+        REHEAT_HEATING_AND_COOLING, GAS_BLOWER, FAC_BLOWER, ALARM, BLOWER
     }
 }
