@@ -1,8 +1,3 @@
-using IxvaVo.Common;
-using IxvaVo.DAL;
-using IxvaVo.ValvaTro.Common;
-using IxvaVo.ValvaTro.DAL;
-using IxvaVo.ValvaTro.ModelObjects;
 using System;
 using System.Windows.Forms;
 

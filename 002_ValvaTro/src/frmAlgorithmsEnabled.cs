@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using LanvoZo;
-using COMMON_DATA_READ_WRITE=LanvoZo.CommonDataReadWrite;
-using FileOperationClass = LanvoZo.FileOperationClass;
 using System.Xml.Serialization;
 using System.Drawing.Drawing2D;
 

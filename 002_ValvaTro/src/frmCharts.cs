@@ -165,7 +165,7 @@ namespace ValvaTro
                         break;
                 // Mirrors the Fahrenheit case, binding to CommonProperty.CelciousChart and
                 // labelling the Y axis in °C.
-                case TemperatureMode.Celcious:
+                case TemperatureMode.Celcius:
                         chart1.Series.Clear();
                         chart1.ChartAreas[0].AxisX.Title = "Time(HH:MM:SS)";
                         chart1.ChartAreas[0].AxisY.Title = "Sensor(°C )";
@@ -379,7 +379,7 @@ namespace ValvaTro
                                 CA.CursorX.AutoScroll = true;
                             }
                             break;
-                        case TemperatureMode.Celcious:
+                        case TemperatureMode.Celcius:
 
                             chart1.Series.Clear();
                             chart1.ChartAreas[0].AxisX.Title = "Time(HH:MM:SS)";
@@ -453,7 +453,7 @@ namespace ValvaTro
 
                             }
                             break;
-                        case TemperatureMode.Celcious:
+                        case TemperatureMode.Celcius:
 
                             if (objCommonData.DAT != "---")
                             {
@@ -522,7 +522,7 @@ namespace ValvaTro
 
                             }
                             break;
-                        case TemperatureMode.Celcious:
+                        case TemperatureMode.Celcius:
 
                             if (objCommonData.RAT != "---")
                             {
@@ -584,7 +584,7 @@ namespace ValvaTro
 
                             }
                             break;
-                        case TemperatureMode.Celcious:
+                        case TemperatureMode.Celcius:
 
                             if (objCommonData.ZON != "---")
                             {

@@ -116,7 +116,12 @@ namespace ValvaTro
                 gvEcto.CurrentCell = null;
                 // The first table row is always hidden. When it is the only row there is nothing
                 // to edit, so Update is disabled.
-                gvEcto.Rows[0].Visible = false;
+                // The row at the currency manager's position cannot be hidden, so the position
+                // moves to the last row first.
+                CurrencyManager objCurrencyManager = (CurrencyManager)BindingContext[gvEcto.DataSource];
+                objCurrencyManager.Position = objCurrencyManager.Count - 1;
+                if (objCurrencyManager.Position > 0)
+                    gvEcto.Rows[0].Visible = false;
                 if (gvEcto.Rows.Count == 1)
                 {
                     btnUpdate.Enabled = false;

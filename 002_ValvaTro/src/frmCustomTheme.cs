@@ -185,7 +185,7 @@ namespace ValvaTro
             CommonProperty.SelectedHeadingForecolor = lblSelectedHeadingForecolorValue.BackColor;
 
             // The theme is marked as custom in the same step that stores the custom colours.
-            CommonProperty.CurrentTheme = CommonProperty.Theme.CustomTheme;
+            CommonProperty.CurrentTheme = CommonProperty.Theme.Custom;
             CommonProperty.HeaderBorderStyle = BorderStyle.FixedSingle;
             CommonProperty.Panel2BorderStyle = BorderStyle.FixedSingle;
             CommonProperty.Lennoxlogo = ValvaTro.Properties.Resources.Sytanix_LogoTheme;

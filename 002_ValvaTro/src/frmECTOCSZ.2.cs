@@ -312,7 +312,7 @@ namespace ValvaTro
 
         private void tbInTempSensorCalibration_Scroll(object sender, EventArgs e)
         {
-            if (LanvoZo.CommonProperty.TempMode == TemperatureMode.Celsius)
+            if (LanvoZo.CommonProperty.TempMode == TemperatureMode.Celcius)
             {
                 // When the slider is off a step of 25, integer division snaps it down to the step
                 // below. In Celsius the hundredths of °F are also halved, so 160 becomes 150,
@@ -345,7 +345,7 @@ namespace ValvaTro
 
         private void tbExTempSensorCalibration_Scroll(object sender, EventArgs e)
         {
-            if (LanvoZo.CommonProperty.TempMode == TemperatureMode.Celsius)
+            if (LanvoZo.CommonProperty.TempMode == TemperatureMode.Celcius)
             {
                 if (hscDZSCalibrations2.Value % 25 != 0)
                 {

@@ -60,7 +60,7 @@ namespace ValvaTro
             {
                 this.hscDZSCooling0.Value = this.hscDZSCooling0.Minimum;
             }
-            if (CommonProperty.TempMode == TemperatureMode.F)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 // The Fahrenheit label uses the converted value as it comes back.
                 lblDZSCooling0.Text = DZSECTOCodeToRealValues(this.hscDZSCooling0.Value.ToString(), 15) + " " + "\u00B0" + "F";
@@ -85,7 +85,7 @@ namespace ValvaTro
             {
                 this.hscDZSCooling1.Value = this.hscDZSCooling1.Minimum;
             }
-            if (CommonProperty.TempMode == TemperatureMode.F)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSCooling1.Text = DZSECTOCodeToRealValues(this.hscDZSCooling1.Value.ToString(), 16) + " " + "\u00B0" + "F";
             }
@@ -108,7 +108,7 @@ namespace ValvaTro
             {
                 this.hscDZSCooling2.Value = this.hscDZSCooling2.Minimum;
             }
-            if (CommonProperty.TempMode == TemperatureMode.F)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSCooling2.Text = DZSECTOCodeToRealValues(this.hscDZSCooling2.Value.ToString(), 17) + " " + "\u00B0" + "F";
             }
@@ -161,7 +161,7 @@ namespace ValvaTro
             {
                 chkDZSCoolingPIOff.Checked = true;
                 hscDZSCooling4.Enabled = false;
-                if (CommonProperty.TempMode == TemperatureMode.F)
+                if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
                 {
                     lblDZSCooling4.Text = DZSECTOCodeToRealValues(this.hscDZSCooling4.Value.ToString(), 19) + " " + "\u00B0" + "F";
                 }
@@ -183,7 +183,7 @@ namespace ValvaTro
                 {
                     this.hscDZSCooling4.Value = this.hscDZSCooling4.Minimum;
                 }
-                if (CommonProperty.TempMode == TemperatureMode.F)
+                if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
                 {
                     lblDZSCooling4.Text = DZSECTOCodeToRealValues(this.hscDZSCooling4.Value.ToString(), 19) + " " + "\u00B0" + "F";
                 }
@@ -214,7 +214,7 @@ namespace ValvaTro
             {
                 this.hscDZSCalibrations0.Value = this.hscDZSCalibrations0.Minimum;
             }
-            if (CommonProperty.TempMode == TemperatureMode.F)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSCalibrations0.Text = DZSECTOCodeToRealValues(this.hscDZSCalibrations0.Value.ToString(), 2) + " " + "\u00B0" + "F";
             }
@@ -256,7 +256,7 @@ namespace ValvaTro
             {
                 this.hscDZSCalibrations1.Value = this.hscDZSCalibrations1.Minimum;
             }
-            if (CommonProperty.TempMode == TemperatureMode.F)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 // The slider value is divided by 100 to show the real value. For example, -50
                 // shows as -0.5 °F.
@@ -292,7 +292,7 @@ namespace ValvaTro
             {
                 this.hscDZSCalibrations2.Value = this.hscDZSCalibrations2.Minimum;
             }
-            if (CommonProperty.TempMode == TemperatureMode.F)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSCalibrations2.Text = (Convert.ToDouble(this.hscDZSCalibrations2.Value) / 100).ToString() + " " + "\u00B0" + "F";
             }

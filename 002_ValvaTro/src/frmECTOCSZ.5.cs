@@ -356,7 +356,7 @@ namespace ValvaTro
 
         private void hscDZSHeating0_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.fahrenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating0.Text = DZSECTOCodeToRealValues(hscDZSHeating0.Value.ToString(), 21) + " °F";
             }
@@ -371,7 +371,7 @@ namespace ValvaTro
 
         private void hscDZSHeating1_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.fahrenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating1.Text = DZSECTOCodeToRealValues(hscDZSHeating1.Value.ToString(), 22) + " °F";
             }
@@ -383,7 +383,7 @@ namespace ValvaTro
 
         private void hscDZSHeating2_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.fahrenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating2.Text = DZSECTOCodeToRealValues(hscDZSHeating2.Value.ToString(), 23) + " °F";
             }
@@ -401,7 +401,7 @@ namespace ValvaTro
 
         private void hscDZSHeating4_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.fahrenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating4.Text = DZSECTOCodeToRealValues(hscDZSHeating4.Value.ToString(), 25) + " °F";
             }
@@ -413,7 +413,7 @@ namespace ValvaTro
 
         private void hscDZSHeating5_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.fahrenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating5.Text = DZSECTOCodeToRealValues(hscDZSHeating5.Value.ToString(), 26) + " °F";
             }
@@ -425,7 +425,7 @@ namespace ValvaTro
 
         private void hscDZSCooling0_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.fahrenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSCooling0.Text = DZSECTOCodeToRealValues(hscDZSCooling0.Value.ToString(), 15) + " °F";
             }
@@ -439,7 +439,7 @@ namespace ValvaTro
 
         private void hscDZSCooling1_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.fahrenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSCooling1.Text = DZSECTOCodeToRealValues(hscDZSCooling1.Value.ToString(), 16) + " °F";
             }
@@ -451,7 +451,7 @@ namespace ValvaTro
 
         private void hscDZSCooling2_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.fahrenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSCooling2.Text = DZSECTOCodeToRealValues(hscDZSCooling2.Value.ToString(), 17) + " °F";
             }
@@ -468,7 +468,7 @@ namespace ValvaTro
 
         private void hscDZSCalibrations0_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.fahrenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSCalibrations0.Text = DZSECTOCodeToRealValues(hscDZSCalibrations0.Value.ToString(), 2) + " °F";
             }
@@ -481,7 +481,7 @@ namespace ValvaTro
 
         private void hscDZSCalibrations1_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.celcius)
+            if (CommonProperty.TempMode == TemperatureMode.Celcius)
             {
                 if (hscDZSCalibrations1.Value % 25 != 0)
                 {
@@ -513,7 +513,7 @@ namespace ValvaTro
 
         private void hscDZSCalibrations2_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.celcius)
+            if (CommonProperty.TempMode == TemperatureMode.Celcius)
             {
                 if (hscDZSCalibrations2.Value % 25 != 0)
                 {
@@ -592,7 +592,7 @@ namespace ValvaTro
 
         private void hscDZSCooling4_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.fahrenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSCooling4.Text = DZSECTOCodeToRealValues(hscDZSCooling4.Value.ToString(), 19) + " °F";
             }

@@ -247,6 +247,7 @@ namespace ValvaTro
             InitializeComponent();
             objCommonFunctionBO = new CommonFunctionBO(objCommonDataBO);
             objEctoBO = new EctoBO(objCommonDataBO);
+            objDashBoardBO = new DashBoardBO(objCommonDataBO);
         }
         #endregion
 
@@ -273,7 +274,7 @@ namespace ValvaTro
                 }
                 // Every communication failure marks the device as not connected. The next timer
                 // tick sees this and stops polling.
-                objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (TimeoutException)
@@ -283,7 +284,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (InvalidOperationException)
@@ -292,7 +293,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (System.IO.IOException)
@@ -302,7 +303,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (ThreadAbortException) { }
@@ -361,7 +362,7 @@ namespace ValvaTro
                 objCommonFunctionBO.LogWritter("timerECTO is Started - File Name:" + this.Name);
                 // When the connection is lost, the timer stops itself. It only restarts the next
                 // time the form becomes visible.
-                if (objCommonDataBO.Status != ConnectonStatus.NotConnected)
+                if (objCommonDataBO.Status != ConnectonStatus.Offline)
                 {
 
                     // A thread that has finished or been aborted cannot be restarted, so a new one

@@ -45,10 +45,8 @@ namespace ValvaTro
             {
               ZL_ECTO[i] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(ds.Tables[0].Rows[i]["Value"]));
             }
-            // Rows 60 onward go to ZL_TCECTO shifted down by 60, so row 60 is entry 0. The loop
-            // bound is ZL_TCECTO.Count(), so ZL_TCECTO must hold more than 60 entries for any of
-            // them to load.
-            for (int i = 60; i < ZL_TCECTO.Count(); i++)
+            // Rows 60 onward go to ZL_TCECTO shifted down by 60, so row 60 is entry 0.
+            for (int i = 60; i < 60 + ZL_TCECTO.Count(); i++)
             {
               ZL_TCECTO[i-60] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(ds.Tables[0].Rows[i]["Value"]));
             }
@@ -703,7 +701,7 @@ namespace ValvaTro
             }
             // Every connection failure marks the link OFF so other screens stop talking to the
             // port; only the serial case is logged, since there is no port name under TCP.
-            objCommonDataBO.Status = ConnectonStatus.OFF;
+            objCommonDataBO.Status = ConnectonStatus.Offline;
             objCommonFunctionBO.ShowErrorMessage("26", "LUC");
           }
           catch (TimeoutException)
@@ -712,7 +710,7 @@ namespace ValvaTro
             {
               objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
             }
-            objCommonDataBO.Status = ConnectonStatus.OFF;
+            objCommonDataBO.Status = ConnectonStatus.Offline;
             objCommonFunctionBO.ShowErrorMessage("26", "LUC");
           }
           catch (InvalidOperationException)
@@ -721,7 +719,7 @@ namespace ValvaTro
             {
               objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
             }
-            objCommonDataBO.Status = ConnectonStatus.OFF;
+            objCommonDataBO.Status = ConnectonStatus.Offline;
             objCommonFunctionBO.ShowErrorMessage("26", "LUC");
           }
           catch (IOException)
@@ -730,7 +728,7 @@ namespace ValvaTro
             {
               objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
             }
-            objCommonDataBO.Status = ConnectonStatus.OFF;
+            objCommonDataBO.Status = ConnectonStatus.Offline;
             objCommonFunctionBO.ShowErrorMessage("26", "LUC");
           }
           catch (Exception ex)

@@ -56,28 +56,28 @@ namespace ValvaTro
                     // Disconnect and the same message is shown.
                     if (!CommonProperty.IsTCP)
                         objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
-                    objCommonDataBO.Status = ConnectonStatus.Disconnect;
+                    objCommonDataBO.Status = ConnectonStatus.Offline;
                     objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                 }
                 catch (TimeoutException)
                 {
                     if (!CommonProperty.IsTCP)
                         objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
-                    objCommonDataBO.Status = ConnectonStatus.Disconnect;
+                    objCommonDataBO.Status = ConnectonStatus.Offline;
                     objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                 }
                 catch (InvalidOperationException)
                 {
                     if (!CommonProperty.IsTCP)
                         objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
-                    objCommonDataBO.Status = ConnectonStatus.Disconnect;
+                    objCommonDataBO.Status = ConnectonStatus.Offline;
                     objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                 }
                 catch (System.IO.IOException)
                 {
                     if (!CommonProperty.IsTCP)
                         objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
-                    objCommonDataBO.Status = ConnectonStatus.Disconnect;
+                    objCommonDataBO.Status = ConnectonStatus.Offline;
                     objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                 }
                 catch (Exception objException)

@@ -241,7 +241,7 @@ namespace ValvaTro
             catch (UnauthorizedAccessException UnAccess)
             {
                 objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
-                objCommonDataBO.Status = ConnectonStatus.NOTOK;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (System.TimeoutException TimeOut)
@@ -249,19 +249,19 @@ namespace ValvaTro
                 // The port name comes from CommonProperty.TimedoutSerialPort, not from
                 // objCommonDataBO.Serialport.
                 objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
-                objCommonDataBO.Status = ConnectonStatus.NOTOK;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (System.InvalidOperationException InvalidOperation)
             {
                 objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
-                objCommonDataBO.Status = ConnectonStatus.NOTOK;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (System.IO.IOException IOE)
             {
                 objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
-                objCommonDataBO.Status = ConnectonStatus.NOTOK;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (ThreadAbortException)

@@ -194,15 +194,15 @@ namespace ValvaTro
             {
                 // Status is set on the data object passed to the constructor, so any code sharing
                 // that object sees the Busy state. No error panel is shown for these exceptions.
-                objCommonDataBO.Status = ConnectonStatus.Busy;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (System.IO.IOException)
             {
-                objCommonDataBO.Status = ConnectonStatus.Busy;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (System.UnauthorizedAccessException)
             {
-                objCommonDataBO.Status = ConnectonStatus.Busy;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (System.Threading.ThreadAbortException)
             {
@@ -401,7 +401,7 @@ namespace ValvaTro
                     }
 
                 }
-                else if (LanvoZo.CommonProperty.TempMode == TemperatureMode.Celsius)
+                else if (LanvoZo.CommonProperty.TempMode == TemperatureMode.Celcius)
                 {
                     // Unlike the Fahrenheit branch, a null or empty reading skips this sensor
                     // entirely, leaving its label and bar as they were.
@@ -907,7 +907,7 @@ namespace ValvaTro
                     }
 
                 }
-                else if (CommonProperty.TempMode == TemperatureMode.Celsius)
+                else if (CommonProperty.TempMode == TemperatureMode.Celcius)
                 {
                     if (objCommonDataBO.OAT != string.Empty && objCommonDataBO.OAT != null)
                     {
@@ -1265,7 +1265,7 @@ namespace ValvaTro
                     }
 
                 }
-                else if (CommonProperty.TempMode == TemperatureMode.Celsius)
+                else if (CommonProperty.TempMode == TemperatureMode.Celcius)
                 {
                     if (objCommonDataBO.OAT != string.Empty && objCommonDataBO.OAT != null)
                     {

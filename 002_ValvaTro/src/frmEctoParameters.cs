@@ -239,12 +239,12 @@ namespace ValvaTro
                 case 13:
                 case 14:
 
-                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("R", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("R");
-                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("M", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("M");
-                    lblConversion7.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("N", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("N");
+                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("R", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("R");
+                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("M", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("M");
+                    lblConversion7.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("N", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("N");
                     // This unit is rounded to whole numbers, while the others in this case keep
                     // two decimals.
-                    lblConversion8.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
+                    lblConversion8.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
                     // Labels not used by this case are blanked explicitly, so text from a previous
                     // parameter cannot stay visible.
                     lblConversion9.Text = "";
@@ -254,23 +254,23 @@ namespace ValvaTro
                     break;
                 case 24:
 
-                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("R", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("R");
-                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("I", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("I");
-                    lblConversion7.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
-                    lblConversion8.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("Y", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("Y");
-                    lblConversion9.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("L", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("L");
-                    lblConversion10.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("N", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("N");
+                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("R", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("R");
+                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("I", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("I");
+                    lblConversion7.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
+                    lblConversion8.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("Y", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("Y");
+                    lblConversion9.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("L", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("L");
+                    lblConversion10.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("N", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("N");
                     lblConversion11.Text = "";
                     break;
                 case 25:
 
-                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("R", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("R");
-                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("I", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("I");
-                    lblConversion7.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
-                    lblConversion8.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("O", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("O");
-                    lblConversion9.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("D", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("D");
-                    lblConversion10.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("L", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("L");
-                    lblConversion11.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("N", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("N");
+                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("R", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("R");
+                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("I", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("I");
+                    lblConversion7.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
+                    lblConversion8.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("O", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("O");
+                    lblConversion9.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("D", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("D");
+                    lblConversion10.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("L", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("L");
+                    lblConversion11.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("N", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("N");
 
                     break;
                 default:
@@ -293,9 +293,9 @@ namespace ValvaTro
                 case 20:
                 case 23:
 
-                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("R", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("R");
-                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("M", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("M");
-                    lblConversion7.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
+                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("R", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("R");
+                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("M", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("M");
+                    lblConversion7.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
                     lblConversion8.Text = "";
                     lblConversion9.Text = "";
                     lblConversion10.Text = "";
@@ -304,8 +304,8 @@ namespace ValvaTro
                 case 21:
                 case 24:
 
-                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
-                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("L", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("L");
+                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
+                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("L", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("L");
                     lblConversion7.Text = "";
                     lblConversion8.Text = "";
                     lblConversion9.Text = "";
@@ -314,8 +314,8 @@ namespace ValvaTro
                     break;
                 case 22:
 
-                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
-                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("A", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("A");
+                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
+                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("A", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("A");
                     lblConversion7.Text = "";
                     lblConversion8.Text = "";
                     lblConversion9.Text = "";
@@ -324,7 +324,7 @@ namespace ValvaTro
                     break;
                 case 25:
 
-                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("A", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("A");
+                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("A", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("A");
                     lblConversion6.Text = "";
                     lblConversion7.Text = "";
                     lblConversion8.Text = "";
@@ -350,9 +350,9 @@ namespace ValvaTro
             {
                 case 23:
 
-                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("I", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("I");
-                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
-                    lblConversion7.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("Y", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("Y");
+                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("I", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("I");
+                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
+                    lblConversion7.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("Y", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("Y");
                     lblConversion8.Text = "";
                     lblConversion9.Text = "";
                     lblConversion10.Text = "";
@@ -360,10 +360,10 @@ namespace ValvaTro
                     break;
                 case 24:
 
-                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("I", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("I");
-                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
-                    lblConversion7.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("O", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("O");
-                    lblConversion8.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("D", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("D");
+                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("I", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("I");
+                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("P", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("P");
+                    lblConversion7.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("O", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("O");
+                    lblConversion8.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("D", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("D");
                     lblConversion9.Text = "";
                     lblConversion10.Text = "";
                     lblConversion11.Text = "";
@@ -385,8 +385,8 @@ namespace ValvaTro
             {
                 case 26:
 
-                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("J", Convert.ToInt32(value), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("J");
-                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("Y", Convert.ToInt32(value), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("Y");
+                    lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("J", Convert.ToInt32(value), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("J");
+                    lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("Y", Convert.ToInt32(value), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("Y");
                     lblConversion7.Text = "";
                     lblConversion8.Text = "";
                     lblConversion9.Text = "";
@@ -415,8 +415,8 @@ namespace ValvaTro
                 {
                     case 17:
                     case 18:
-                        lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("I", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("I");
-                        lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCountToRealConversion("R", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("R");
+                        lblConversion5.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("I", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 0)) + " " + objCommonFunctionBO.EctoCodeUnit("I");
+                        lblConversion6.Text = Convert.ToString(Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("R", objCommonFunctionBO.HexToDecimal(VersionBits), objCommonDataBO.Version), 2)) + " " + objCommonFunctionBO.EctoCodeUnit("R");
                         lblConversion7.Text = "";
                         lblConversion8.Text = "";
                         lblConversion9.Text = "";

@@ -202,7 +202,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBo.Status = ConnectonStatus.Failed;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (System.InvalidOperationException ex)
@@ -211,7 +211,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBo.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBo.Status = ConnectonStatus.Failed;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (System.IO.IOException ex)
@@ -220,7 +220,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBo.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBo.Status = ConnectonStatus.Failed;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (System.UnauthorizedAccessException ex)
@@ -229,7 +229,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBo.Serialport.PortName.ToString() + " is already access another application or denied to access");
                 }
-                objCommonDataBo.Status = ConnectonStatus.Failed;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (System.Threading.ThreadAbortException tex)
@@ -485,15 +485,15 @@ namespace ValvaTro
             }
             catch (System.InvalidOperationException ex)
             {
-                objCommonDataBo.Status = ConnectonStatus.Failed;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
             catch (System.IO.IOException ex)
             {
-                objCommonDataBo.Status = ConnectonStatus.Failed;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
             catch (System.UnauthorizedAccessException ex)
             {
-                objCommonDataBo.Status = ConnectonStatus.Failed;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
             catch (System.Threading.ThreadAbortException tex)
             {

@@ -56,7 +56,7 @@ namespace ValvaTro
                                 // double, rounded to a whole number by Convert.ToInt32, and only
                                 // then converted. Convert.ToInt32 rounds halves to even, so 72.5
                                 // becomes 72 and 73.5 becomes 74.
-                                case TemperatureMode.SetPt_Convert:
+                                case TemperatureMode.Celcius:
                                     lblSetPointTemp1Value.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[6]["Value"])).ToString()) + " \u00B0C";
                                     lblSetPointTemp2Value.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[7]["Value"])).ToString()) + " \u00B0C";
                                     // All four compressor lockouts read row 8 in this layout.
@@ -68,7 +68,7 @@ namespace ValvaTro
                                 // Fahrenheit mode shows the stored cell text as it is, with no
                                 // parsing or rounding. Decimals therefore appear here but are
                                 // dropped in Celsius mode.
-                                case TemperatureMode.SetPt_Default:
+                                case TemperatureMode.Fahrenheit:
                                     lblSetPointTemp1Value.Text = objCommonDataBo.dtEctoBlock4.Rows[6]["Value"] + " \u00B0F";
                                     lblSetPointTemp2Value.Text = objCommonDataBo.dtEctoBlock4.Rows[7]["Value"] + " \u00B0F";
                                     lblComp1LockoutValue.Text = objCommonDataBo.dtEctoBlock4.Rows[8]["Value"] + " \u00B0F";
@@ -83,7 +83,7 @@ namespace ValvaTro
                             lblFanReStartDelayValue.Text = objCommonDataBo.dtEctoBlock4.Rows[4]["Value"] + " " + objCommonDataBo.dtEctoBlock4.Rows[4]["Units"];
                             switch (CommonProperty.TempMode)
                             {
-                                case TemperatureMode.SetPt_Convert:
+                                case TemperatureMode.Celcius:
                                     lblSetPointTemp1Value.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[5]["Value"])).ToString()) + " \u00B0C";
                                     lblSetPointTemp2Value.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[6]["Value"])).ToString()) + " \u00B0C";
                                     lblComp1LockoutValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[7]["Value"])).ToString()) + " \u00B0C";
@@ -91,7 +91,7 @@ namespace ValvaTro
                                     lblComp3LockoutValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[9]["Value"])).ToString()) + " \u00B0C";
                                     lblComp4LockoutValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[10]["Value"])).ToString()) + " \u00B0C";
                                     break;
-                                case TemperatureMode.SetPt_Default:
+                                case TemperatureMode.Fahrenheit:
                                     lblSetPointTemp1Value.Text = objCommonDataBo.dtEctoBlock4.Rows[5]["Value"] + " \u00B0F";
                                     lblSetPointTemp2Value.Text = objCommonDataBo.dtEctoBlock4.Rows[6]["Value"] + " \u00B0F";
                                     lblComp1LockoutValue.Text = objCommonDataBo.dtEctoBlock4.Rows[7]["Value"] + " \u00B0F";
@@ -106,7 +106,7 @@ namespace ValvaTro
                             lblFanReStartDelayValue.Text = objCommonDataBo.dtEctoBlock4.Rows[4]["Value"] + " " + objCommonDataBo.dtEctoBlock4.Rows[4]["Units"];
                             switch (CommonProperty.TempMode)
                             {
-                                case TemperatureMode.SetPt_Convert:
+                                case TemperatureMode.Celcius:
                                     lblSetPointTemp1Value.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[5]["Value"])).ToString()) + " \u00B0C";
                                     lblSetPointTemp2Value.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[6]["Value"])).ToString()) + " \u00B0C";
                                     lblComp1LockoutValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[7]["Value"])).ToString()) + " \u00B0C";
@@ -114,7 +114,7 @@ namespace ValvaTro
                                     lblComp3LockoutValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[9]["Value"])).ToString()) + " \u00B0C";
                                     lblComp4LockoutValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[10]["Value"])).ToString()) + " \u00B0C";
                                     break;
-                                case TemperatureMode.SetPt_Default:
+                                case TemperatureMode.Fahrenheit:
                                     lblSetPointTemp1Value.Text = objCommonDataBo.dtEctoBlock4.Rows[5]["Value"] + " \u00B0F";
                                     lblSetPointTemp2Value.Text = objCommonDataBo.dtEctoBlock4.Rows[6]["Value"] + " \u00B0F";
                                     lblComp1LockoutValue.Text = objCommonDataBo.dtEctoBlock4.Rows[7]["Value"] + " \u00B0F";
@@ -146,7 +146,7 @@ namespace ValvaTro
                             {
                                 // Rounding before Celsius conversion works the same way as in the
                                 // LCx and LGx branches.
-                                case TemperatureMode.SetPt_Convert:
+                                case TemperatureMode.Celcius:
                                     lblSetPointTemp1Value.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[6]["Value"])).ToString()) + " \u00B0C";
                                     lblSetPointTemp2Value.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[7]["Value"])).ToString()) + " \u00B0C";
                                     // Both compressor lockouts read row 8 in this layout.
@@ -154,7 +154,7 @@ namespace ValvaTro
                                     lblComp2LockoutValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[8]["Value"])).ToString()) + " \u00B0C";
 
                                     break;
-                                case TemperatureMode.SetPt_Default:
+                                case TemperatureMode.Fahrenheit:
                                     lblSetPointTemp1Value.Text = objCommonDataBo.dtEctoBlock2.Rows[6]["Value"] + " \u00B0F";
                                     lblSetPointTemp2Value.Text = objCommonDataBo.dtEctoBlock2.Rows[7]["Value"] + " \u00B0F";
                                     lblComp1LockoutValue.Text = objCommonDataBo.dtEctoBlock2.Rows[8]["Value"] + " \u00B0F";
@@ -172,13 +172,13 @@ namespace ValvaTro
                             lblFanReStartDelayValue.Text = objCommonDataBo.dtEctoBlock2.Rows[4]["Value"] + " " + objCommonDataBo.dtEctoBlock2.Rows[4]["Units"];
                             switch (CommonProperty.TempMode)
                             {
-                                case TemperatureMode.SetPt_Convert:
+                                case TemperatureMode.Celcius:
                                     lblSetPointTemp1Value.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[5]["Value"])).ToString()) + " \u00B0C";
                                     lblSetPointTemp2Value.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[6]["Value"])).ToString()) + " \u00B0C";
                                     lblComp1LockoutValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[7]["Value"])).ToString()) + " \u00B0C";
                                     lblComp2LockoutValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[8]["Value"])).ToString()) + " \u00B0C";
                                     break;
-                                case TemperatureMode.SetPt_Default:
+                                case TemperatureMode.Fahrenheit:
                                     lblSetPointTemp1Value.Text = objCommonDataBo.dtEctoBlock2.Rows[5]["Value"] + " \u00B0F";
                                     lblSetPointTemp2Value.Text = objCommonDataBo.dtEctoBlock2.Rows[6]["Value"] + " \u00B0F";
                                     lblComp1LockoutValue.Text = objCommonDataBo.dtEctoBlock2.Rows[7]["Value"] + " \u00B0F";
@@ -194,13 +194,13 @@ namespace ValvaTro
                             lblFanReStartDelayValue.Text = objCommonDataBo.dtEctoBlock2.Rows[4]["Value"] + " " + objCommonDataBo.dtEctoBlock2.Rows[4]["Units"];
                             switch (CommonProperty.TempMode)
                             {
-                                case TemperatureMode.SetPt_Convert:
+                                case TemperatureMode.Celcius:
                                     lblSetPointTemp1Value.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[5]["Value"])).ToString()) + " \u00B0C";
                                     lblSetPointTemp2Value.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[6]["Value"])).ToString()) + " \u00B0C";
                                     lblComp1LockoutValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[7]["Value"])).ToString()) + " \u00B0C";
                                     lblComp2LockoutValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[8]["Value"])).ToString()) + " \u00B0C";
                                     break;
-                                case TemperatureMode.SetPt_Default:
+                                case TemperatureMode.Fahrenheit:
                                     lblSetPointTemp1Value.Text = objCommonDataBo.dtEctoBlock2.Rows[5]["Value"] + " \u00B0F";
                                     lblSetPointTemp2Value.Text = objCommonDataBo.dtEctoBlock2.Rows[6]["Value"] + " \u00B0F";
                                     lblComp1LockoutValue.Text = objCommonDataBo.dtEctoBlock2.Rows[7]["Value"] + " \u00B0F";
@@ -229,7 +229,7 @@ namespace ValvaTro
                     {
                         // Property values go through the same double-to-int rounding as the table
                         // values before Celsius conversion.
-                        case TemperatureMode.SetPt_Convert:
+                        case TemperatureMode.Celcius:
                             lblSetPointTemp1Value.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.SetPointTemp1)).ToString()) + " \u00B0C";
                             lblSetPointTemp2Value.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.SetPointTemp2)).ToString()) + " \u00B0C";
                             lblComp1LockoutValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.Comp1LockoutM3)).ToString()) + " \u00B0C";
@@ -238,7 +238,7 @@ namespace ValvaTro
                             lblComp4LockoutValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.Comp4LockoutM3)).ToString()) + " \u00B0C";
                             break;
                         // Fahrenheit mode shows the property values exactly as stored.
-                        case TemperatureMode.SetPt_Default:
+                        case TemperatureMode.Fahrenheit:
                             lblSetPointTemp1Value.Text = objCommonDataBo.SetPointTemp1 + " \u00B0F";
                             lblSetPointTemp2Value.Text = objCommonDataBo.SetPointTemp2 + " \u00B0F";
                             lblComp1LockoutValue.Text = objCommonDataBo.Comp1LockoutM3 + " \u00B0F";
@@ -281,14 +281,14 @@ namespace ValvaTro
                         lblCoolingLimitsValue.Enabled = true;
                         switch (CommonProperty.TempMode)
                         {
-                            case TemperatureMode.SetPt_Convert:
+                            case TemperatureMode.Celcius:
                                 // Unlike the low-ambient values, the RAT limits go to
                                 // ConvertToCelsius as raw text, with no rounding to an integer
                                 // first.
                                 lblHeatingLimitsValue.Text = objCommonFunctionBO.ConvertToCelsius(objCommonDataBo.dtEctoBlock5.Rows[5]["Value"].ToString()) + " \u00B0C";
                                 lblCoolingLimitsValue.Text = objCommonFunctionBO.ConvertToCelsius(objCommonDataBo.dtEctoBlock5.Rows[6]["Value"].ToString()) + " \u00B0C";
                                 break;
-                            case TemperatureMode.SetPt_Default:
+                            case TemperatureMode.Fahrenheit:
                                 // Fahrenheit mode shows the cell text unchanged.
                                 lblHeatingLimitsValue.Text = objCommonDataBo.dtEctoBlock5.Rows[5]["Value"] + " \u00B0F";
                                 lblCoolingLimitsValue.Text = objCommonDataBo.dtEctoBlock5.Rows[6]["Value"] + " \u00B0F";
@@ -321,13 +321,13 @@ namespace ValvaTro
                         lblCoolingLimitsValue.Enabled = true;
                         switch (CommonProperty.TempMode)
                         {
-                            case TemperatureMode.SetPt_Convert:
+                            case TemperatureMode.Celcius:
                                 // The property strings are passed to ConvertToCelsius directly,
                                 // without rounding.
                                 lblHeatingLimitsValue.Text = objCommonFunctionBO.ConvertToCelsius(objCommonDataBo.RATHeatingLimit) + " \u00B0C";
                                 lblCoolingLimitsValue.Text = objCommonFunctionBO.ConvertToCelsius(objCommonDataBo.RATCoolingLimit) + " \u00B0C";
                                 break;
-                            case TemperatureMode.SetPt_Default:
+                            case TemperatureMode.Fahrenheit:
                                 lblHeatingLimitsValue.Text = objCommonDataBo.RATHeatingLimit + " \u00B0F";
                                 lblCoolingLimitsValue.Text = objCommonDataBo.RATCoolingLimit + " \u00B0F";
                                 break;

@@ -50,7 +50,7 @@ namespace ValvaTro
                         // whatever the label held before.
                         switch (CommonProperty.TempMode)
                         {
-                            case TemperatureMode.CELSIUS:
+                            case TemperatureMode.Celcius:
                                 // Row index 19 is zero-based and is shown to the user as ECTO
                                 // 6.20, so the displayed parameter number is the row index plus
                                 // one. The raw value is rounded to a whole number before it is
@@ -59,7 +59,7 @@ namespace ValvaTro
                                 lblFreshAirTemperingValue.Text = "Fresh Air Heating:\nSetpoint = " +
                                            objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock6.Rows[19]["Value"])).ToString()) + " °C (ECTO 6.20)\n";
                                 break;
-                            case TemperatureMode.FAHRENHEIT:
+                            case TemperatureMode.Fahrenheit:
                                 // In Fahrenheit mode the stored cell is shown unconverted, which
                                 // means the table holds the setpoint in degrees Fahrenheit.
                                 lblFreshAirTemperingValue.Text = "Fresh Air Heating:\nSetpoint = " +
@@ -82,14 +82,14 @@ namespace ValvaTro
                     {
                         switch (CommonProperty.TempMode)
                         {
-                            case TemperatureMode.CELSIUS:
+                            case TemperatureMode.Celcius:
                                 // Row index 5 is shown as ECTO 7.06, following the same rule of
                                 // index plus one. Rounding and conversion work the same way as for
                                 // heating.
                                 lblFreshAirTemperingValue.Text = lblFreshAirTemperingValue.Text +
                                             "\nFresh Air Cooling:\nSetpoint = " + objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.dtEctoBlock7.Rows[5]["Value"])).ToString()) + " °C (ECTO 7.06)\n";
                                 break;
-                            case TemperatureMode.FAHRENHEIT:
+                            case TemperatureMode.Fahrenheit:
                                 lblFreshAirTemperingValue.Text = lblFreshAirTemperingValue.Text +
                                         "\nFresh Air Cooling:\nSetpoint = " +
                                             objCommonDataBo.dtEctoBlock7.Rows[5]["Value"] + " °F (ECTO 7.06)\n";
@@ -128,13 +128,13 @@ namespace ValvaTro
                     lblFreshAirTempering.Text = "Fresh Air Tempering (FAT) Operation";
                     switch (CommonProperty.TempMode)
                     {
-                        case TemperatureMode.CELSIUS:
+                        case TemperatureMode.Celcius:
                             // FAHSP is rounded to a whole number before the Celsius conversion, in
                             // the same way as the ECTO values: 65.5 gives 66 and 64.5 gives 64.
                             lblFreshAirTemperingValue.Text = "Fresh Air Heating:\nSetpoint = " +
                                     objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.FAHSP)).ToString()) + " °C \n";
                             break;
-                        case TemperatureMode.FAHRENHEIT:
+                        case TemperatureMode.Fahrenheit:
                             lblFreshAirTemperingValue.Text = "Fresh Air Heating:\nSetpoint = " +
                                        objCommonDataBo.FAHSP + " °F \n";
                             break;
@@ -144,11 +144,11 @@ namespace ValvaTro
                     // swapped, the heating assignment would erase the cooling text.
                     switch (CommonProperty.TempMode)
                     {
-                        case TemperatureMode.CELSIUS:
+                        case TemperatureMode.Celcius:
                             lblFreshAirTemperingValue.Text = lblFreshAirTemperingValue.Text +
                                     "\nFresh Air Cooling:\nSetpoint = " + objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonDataBo.FACSP)).ToString()) + " °C \n";
                             break;
-                        case TemperatureMode.FAHRENHEIT:
+                        case TemperatureMode.Fahrenheit:
                             lblFreshAirTemperingValue.Text = lblFreshAirTemperingValue.Text +
                                         "\nFresh Air Cooling:\nSetpoint = " + objCommonDataBo.FACSP + " °F \n";
                             break;

@@ -591,7 +591,7 @@ namespace ValvaTro
         }
         private void btnDAC_Click(object sender, EventArgs e)
         {
-            frmDischargeControlStaging frmDischargeControlStaging = new frmDischargeControlStaging(objCommonDataBo);
+            frmDACPopup frmDischargeControlStaging = new frmDACPopup(objCommonDataBo);
             frmDischargeControlStaging.ShowDialog();
         }
         private void btnFAT_Click(object sender, EventArgs e)

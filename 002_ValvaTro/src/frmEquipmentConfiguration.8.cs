@@ -233,13 +233,13 @@ namespace ValvaTro
                 // labels with their previous text.
                 switch (CommonProperty.TempMode)
                 {
-                    case TemperatureMode.Celsius:
+                    case TemperatureMode.Celcius:
                         lblOccpHeatingSPValue.Text = objCommonFunctionBO.ConvertToCelsius(objCommonDataBo.OccupiedHeatingSP) + " °C";
                         lblUnoccpHeatingSPValue.Text = objCommonFunctionBO.ConvertToCelsius(objCommonDataBo.UnoccupiedHeatingSP) + " °C";
                         lblOccpCoolingSPValue.Text = objCommonFunctionBO.ConvertToCelsius(objCommonDataBo.OccupiedCoolingSP) + " °C";
                         lblUnoccpCoolingSPValue.Text = objCommonFunctionBO.ConvertToCelsius(objCommonDataBo.UnoccupiedCoolingSP) + " °C";
                         break;
-                    case TemperatureMode.Fehrenheit:
+                    case TemperatureMode.Fahrenheit:
                         lblOccpHeatingSPValue.Text = objCommonDataBo.OccupiedHeatingSP + " °F";
                         lblUnoccpHeatingSPValue.Text = objCommonDataBo.UnoccupiedHeatingSP + " °F";
                         lblOccpCoolingSPValue.Text = objCommonDataBo.OccupiedCoolingSP + " °F";
@@ -469,7 +469,7 @@ namespace ValvaTro
             // also true. Every other combination, including an ultra box of another box type,
             // opens frmUltra. Both windows open with ShowDialog, which blocks this form until the
             // dialog closes, and both receive the same objCommonDataBo instance.
-            if (objCommonDataBo.BoxType == M3BoxTypes.AHU_BOX && objCommonDataBo.IsUltraBox)
+            if (objCommonDataBo.BoxType == M3BoxTypes.A_Box && objCommonDataBo.IsUltraBox)
             {
                 frmInverterStatus form = new frmInverterStatus(objCommonDataBo);
                 form.ShowDialog();

@@ -428,7 +428,7 @@ namespace ValvaTro
                         lblMaxDefrostTimeValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock4.Rows[8]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoCoolingData8), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[8]["sign1"].ToString()), Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[8]["sign2"].ToString()))) + " mins";
                         lblMaxDefrostTimeValue.ForeColor = CommonProperty.ContentForecolor;
                         break;
-                    case LanvoZo.TemperatureMode.Celsius:
+                    case LanvoZo.TemperatureMode.Celcius:
                         // In Celsius mode the Fahrenheit result is first converted to an integer
                         // and then passed to ConvertToCelsius as a string, so any fraction is
                         // dropped before the conversion.
@@ -453,7 +453,7 @@ namespace ValvaTro
                         case LanvoZo.TemperatureMode.Fahrenheit:
                             lblHeatingLimitsValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock2.Rows[9]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoHeatingData9), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[9]["sign1"].ToString()), Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[9]["sign2"].ToString()))) + " °F";
                             break;
-                        case LanvoZo.TemperatureMode.Celsius:
+                        case LanvoZo.TemperatureMode.Celcius:
                             lblHeatingLimitsValue.Text =Convert.ToString(objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock2.Rows[9]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoHeatingData9), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[9]["sign1"].ToString()), Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[9]["sign2"].ToString()))).ToString())) + " °C";                                
                             break;
                     }
@@ -470,7 +470,7 @@ namespace ValvaTro
                         case LanvoZo.TemperatureMode.Fahrenheit:
                             lblCoolingLimitsValue.Text = objCommonFunctionBO.ECTOCodeRealToCountConversion(objCommonDataBo.EctoCoolingData10, Convert.ToString(10), objCommonDataBo.Version) + " °F";
                             break;
-                        case LanvoZo.TemperatureMode.Celsius:
+                        case LanvoZo.TemperatureMode.Celcius:
                             // The converted string is parsed to a double and then passed through
                             // Convert.ToInt32, which rounds to the nearest whole number, with
                             // halves going to the even number. For example, 72.5 becomes 72 and

@@ -71,35 +71,35 @@ namespace ValvaTro
                 // PrintError. The final general catch only logs and leaves Status unchanged.
                 if (CommonProperty.IsTCP == false)
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
-                objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (ArgumentNullException Exp)
             {
                 objCommonFunctionBO.LogWritter((Exp.Message).ToString() + " " + (Exp.StackTrace).ToString());
-                objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (ArgumentOutOfRangeException Exp)
             {
                 objCommonFunctionBO.LogWritter((Exp.Message).ToString() + " " + (Exp.StackTrace).ToString());
-                objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (TimeoutException)
             {
                 if (CommonProperty.IsTCP == false)
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
-                objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (InvalidOperationException)
             {
                 if (CommonProperty.IsTCP == false)
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
-                objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (IOException)
             {
                 if (CommonProperty.IsTCP == false)
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
-                objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (Exception Ex)
             {
@@ -114,7 +114,7 @@ namespace ValvaTro
             try
             {
                 // Alarms are listed on load only if the constructor left the connection up.
-                if (objCommonDataBO.Status != ConnectonStatus.NotConnected)
+                if (objCommonDataBO.Status != ConnectonStatus.Offline)
                 {
                     frmErrorLoad = true;
                     PrintError();
@@ -388,7 +388,7 @@ namespace ValvaTro
             {
                 if (CommonProperty.IsTCP == false)
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
-                objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
 
@@ -396,21 +396,21 @@ namespace ValvaTro
             {
                 if (CommonProperty.IsTCP == false)
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
-                objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (InvalidOperationException)
             {
                 if (CommonProperty.IsTCP == false)
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
-                objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (IOException)
             {
                 if (CommonProperty.IsTCP == false)
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
-                objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (System.Threading.ThreadAbortException)
@@ -496,28 +496,28 @@ namespace ValvaTro
                               {
                                   if (CommonProperty.IsTCP == false)
                                       objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
-                                  objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                                  objCommonDataBO.Status = ConnectonStatus.Offline;
                                   objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                               }
                               catch (TimeoutException)
                               {
                                   if (CommonProperty.IsTCP == false)
                                       objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
-                                  objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                                  objCommonDataBO.Status = ConnectonStatus.Offline;
                                   objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                               }
                               catch (InvalidOperationException)
                               {
                                   if (CommonProperty.IsTCP == false)
                                       objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
-                                  objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                                  objCommonDataBO.Status = ConnectonStatus.Offline;
                                   objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                               }
                               catch (IOException)
                               {
                                   if (CommonProperty.IsTCP == false)
                                       objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
-                                  objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                                  objCommonDataBO.Status = ConnectonStatus.Offline;
                                   objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                               }
                               catch (Exception Exp)
@@ -577,28 +577,28 @@ namespace ValvaTro
                               {
                                   if (CommonProperty.IsTCP == false)
                                       objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
-                                  objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                                  objCommonDataBO.Status = ConnectonStatus.Offline;
                                   objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                               }
                               catch (TimeoutException)
                               {
                                   if (CommonProperty.IsTCP == false)
                                       objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
-                                  objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                                  objCommonDataBO.Status = ConnectonStatus.Offline;
                                   objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                               }
                               catch (InvalidOperationException)
                               {
                                   if (CommonProperty.IsTCP == false)
                                       objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
-                                  objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                                  objCommonDataBO.Status = ConnectonStatus.Offline;
                                   objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                               }
                               catch (IOException)
                               {
                                   if (CommonProperty.IsTCP == false)
                                       objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
-                                  objCommonDataBO.Status = ConnectonStatus.NotConnected;
+                                  objCommonDataBO.Status = ConnectonStatus.Offline;
                                   objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                               }
                               catch (Exception Exp)

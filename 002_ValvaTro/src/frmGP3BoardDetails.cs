@@ -337,7 +337,7 @@ namespace ValvaTro
             #region get value for deviceid 0
 
             #region A.I CONFIG
-            if (objCommonDataBo.BoxType == M3BoxTypes.GAS_ELECTRIC)
+            if (objCommonDataBo.BoxType == M3BoxTypes.B_Box)
             {
                 if (objCommonDataBo.IsUltraBox == true)
                 {
@@ -377,7 +377,7 @@ namespace ValvaTro
                     // Any mode other than Celsius and Fahrenheit leaves both readings at "N/A".
                     switch (CommonProperty.TempMode)
                     {
-                        case TemperatureMode.Celsius:
+                        case TemperatureMode.Celcius:
 
                             // A reading whose text contains "-459.66" shows "---". The test is a
                             // substring match, so "-459.661" is caught too.
@@ -490,7 +490,7 @@ namespace ValvaTro
             #region DL/AI/AO CONFIG
             // Reads the fourth character of ConfigId1, and the third one further down. ConfigId1
             // needs at least 4 characters for this test.
-            if ((objCommonDataBo.BoxType == M3BoxTypes.GAS_ELECTRIC_Alt || objCommonDataBo.BoxType == M3BoxTypes.FURNACE_ONLY) && (objCommonDataBo.ConfigId1.Substring(3, 1) == "B" || objCommonDataBo.ConfigId1.Substring(3, 1) == "C"))
+            if ((objCommonDataBo.BoxType == M3BoxTypes.D_Box || objCommonDataBo.BoxType == M3BoxTypes.E_Box) && (objCommonDataBo.ConfigId1.Substring(3, 1) == "B" || objCommonDataBo.ConfigId1.Substring(3, 1) == "C"))
             {
                 if (objCommonDataBo.ConfigId1.Substring(3, 1) == "B")
                 {
@@ -572,7 +572,7 @@ namespace ValvaTro
             #region get value for deviceid 0
 
             #region A.I CONFIG
-            if (objCommonDataBo.BoxType == M3BoxTypes.GAS_ELECTRIC)
+            if (objCommonDataBo.BoxType == M3BoxTypes.B_Box)
             {
                 if (objCommonDataBo.IsUltraBox == true)
                 {
@@ -607,7 +607,7 @@ namespace ValvaTro
 
                     switch (CommonProperty.TempMode)
                     {
-                        case TemperatureMode.Celsius:
+                        case TemperatureMode.Celcius:
 
                             if (objCommonDataBo.GP3TempSensors1[DeviceID].Contains("-459.66"))
                             {
@@ -703,7 +703,7 @@ namespace ValvaTro
             }
             #endregion
             #region DL/AI/AO CONFIG
-            if ((objCommonDataBo.BoxType == M3BoxTypes.GAS_ELECTRIC_Alt || objCommonDataBo.BoxType == M3BoxTypes.FURNACE_ONLY) && (objCommonDataBo.ConfigId1.Substring(3, 1) == "B" || objCommonDataBo.ConfigId1.Substring(3, 1) == "C"))
+            if ((objCommonDataBo.BoxType == M3BoxTypes.D_Box || objCommonDataBo.BoxType == M3BoxTypes.E_Box) && (objCommonDataBo.ConfigId1.Substring(3, 1) == "B" || objCommonDataBo.ConfigId1.Substring(3, 1) == "C"))
             {
                 if (objCommonDataBo.ConfigId1.Substring(3, 1) == "B")
                 {
@@ -896,7 +896,7 @@ namespace ValvaTro
 
             switch (CommonProperty.TempMode)
             {
-                case TemperatureMode.Celsius:
+                case TemperatureMode.Celcius:
 
                     if (objCommonDataBo.GP3TempSensors1[DeviceID1].Contains("-459.66"))
                     {
@@ -997,7 +997,7 @@ namespace ValvaTro
 
             switch (CommonProperty.TempMode)
             {
-                case TemperatureMode.Celsius:
+                case TemperatureMode.Celcius:
 
                     if (objCommonDataBo.GP3TempSensors1[DeviceID].Contains("-459.66"))
                     {
@@ -1260,7 +1260,7 @@ namespace ValvaTro
                 // While connected, each tick may start a fetch. Once the status is Disconnected
                 // the timer stops itself, and in this form it starts again only when the form
                 // becomes visible.
-                if (objCommonDataBo.Status != ConnectonStatus.Disconnected)
+                if (objCommonDataBo.Status != ConnectonStatus.Offline)
                 {
                     // A new worker starts only when the last one has finished or was never
                     // started. A tick that finds it still running does nothing, so fetches never
@@ -1338,7 +1338,7 @@ namespace ValvaTro
                 objCommonFunctionBO.LogWritter("Error: " + e.Message.ToString() + " - File Name:" + this.Name);
                 // Marking Disconnected makes the next tick stop the timer. The three catches below
                 // do the same.
-                objCommonDataBo.Status = ConnectonStatus.Disconnected;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
             catch (InvalidOperationException e)
             {
@@ -1346,17 +1346,17 @@ namespace ValvaTro
                 // InvalidOperationException. So an Invoke on a disposed form also marks the unit
                 // Disconnected.
                 objCommonFunctionBO.LogWritter("Error: " + e.Message.ToString() + " - File Name:" + this.Name);
-                objCommonDataBo.Status = ConnectonStatus.Disconnected;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
             catch (System.IO.IOException e)
             {
                 objCommonFunctionBO.LogWritter("Error: " + e.Message.ToString() + " - File Name:" + this.Name);
-                objCommonDataBo.Status = ConnectonStatus.Disconnected;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
             catch (UnauthorizedAccessException e)
             {
                 objCommonFunctionBO.LogWritter("Error: " + e.Message.ToString() + " - File Name:" + this.Name);
-                objCommonDataBo.Status = ConnectonStatus.Disconnected;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
 
             }
             catch (Exception ex)

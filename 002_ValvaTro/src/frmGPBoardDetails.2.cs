@@ -519,23 +519,23 @@ namespace ValvaTro
                 lblEM1Error.Text = "Error Occurred while processing data.";
                 objCommonFunctionBO.LogWritter("Error:" + ex3.Message.ToString() + " - " + this.Name);
                 // A timeout marks the connection as failed, besides showing the error panel.
-                objCommonDataBo.Status = LanvoZo.ConnectonStatus.Error;
+                objCommonDataBo.Status = LanvoZo.ConnectonStatus.Offline;
             }
             catch (InvalidOperationException ex4)
             {
                 // Port and I/O failures only set the connection status and show no error text
                 // here.
-                objCommonDataBo.Status = LanvoZo.ConnectonStatus.Error;
+                objCommonDataBo.Status = LanvoZo.ConnectonStatus.Offline;
             }
             catch (IOException ex5)
             {
                 // FileNotFoundException derives from IOException, so it has to stay above this
                 // handler or it would never be reached separately.
-                objCommonDataBo.Status = LanvoZo.ConnectonStatus.Error;
+                objCommonDataBo.Status = LanvoZo.ConnectonStatus.Offline;
             }
             catch (UnauthorizedAccessException ex6)
             {
-                objCommonDataBo.Status = LanvoZo.ConnectonStatus.Error;
+                objCommonDataBo.Status = LanvoZo.ConnectonStatus.Offline;
             }
             catch (ThreadAbortException ex7)
             {

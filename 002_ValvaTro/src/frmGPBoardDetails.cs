@@ -231,28 +231,28 @@ namespace ValvaTro
                 pnlEM1Error.Visible = true;
                 lblEM1Error.Text = "Error occured while processing the data.";
                 objCommonFunctionBO.LogWritter("Error: " + toe_ex.Message.ToString() + " - File Name:" + this.Name);
-                objCommonDataBo.Status = ConnectonStatus.NO;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
             catch (InvalidOperationException ioe_ex)
             {
                 pnlEM1Error.Visible = true;
                 lblEM1Error.Text = "Error occured while processing the data.";
                 objCommonFunctionBO.LogWritter("Error: " + ioe_ex.Message.ToString() + " - File Name:" + this.Name);
-                objCommonDataBo.Status = ConnectonStatus.NO;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
             catch (System.IO.IOException ioe_ex)
             {
                 pnlEM1Error.Visible = true;
                 lblEM1Error.Text = "Error occured while processing the data.";
                 objCommonFunctionBO.LogWritter("Error: " + ioe_ex.Message.ToString() + " - File Name:" + this.Name);
-                objCommonDataBo.Status = ConnectonStatus.NO;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
             catch (UnauthorizedAccessException uae_ex)
             {
                 pnlEM1Error.Visible = true;
                 lblEM1Error.Text = "Error occured while processing the data.";
                 objCommonFunctionBO.LogWritter("Error: " + uae_ex.Message.ToString() + " - File Name:" + this.Name);
-                objCommonDataBo.Status = ConnectonStatus.NO;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
             catch (Exception generalException)
             {

@@ -250,7 +250,7 @@ namespace ValvaTro
 
         /// <summary>
         /// Runs on the UI thread every 5 seconds while the form is visible. It stops itself once
-        /// the connection reads NotConnected, and only a later show of the form starts it again.
+        /// the connection reads Offline, and only a later show of the form starts it again.
         /// </summary>
         private void tmrInver_Tick(object sender, EventArgs e)
         {
@@ -260,7 +260,7 @@ namespace ValvaTro
             try
             {
                 objCommonFunctionBO.LogWritter("timer Inverter is Started - File Name:" + this.Name);
-                if (objCommonDataBO.Status != ConnectonStatus.NotConnected)
+                if (objCommonDataBO.Status != ConnectonStatus.Offline)
                 {
                     GetInverterStatus();
                 }

@@ -553,7 +553,7 @@ namespace ValvaTro
                         objFrmStartup = new frmStartup();
                     }
                     // The port is already closed here. Only its name is passed on.
-                    objFrmStartup.LoadStartup(NetworkOption.LConnection, serialPort.PortName);
+                    objFrmStartup.LoadStartup(NetworkOption.LConnectionNework, serialPort.PortName);
                 }));
             }
             else
@@ -561,7 +561,7 @@ namespace ValvaTro
                 // This branch runs only when already on the UI thread, and it uses Parent.
                 objFrmStartup = (frmStartup)this.Parent;
                 this.Hide();
-                objFrmStartup.LoadStartup(NetworkOption.LConnection, serialPort.PortName);
+                objFrmStartup.LoadStartup(NetworkOption.LConnectionNework, serialPort.PortName);
             }
         }
         #endregion
@@ -668,7 +668,7 @@ namespace ValvaTro
                 item.Value.Serialport.Dispose();
             }
             ConnectedDeviceData.Clear();
-            CommonProperty.ConnectionType = NetworkOption.LConnection;
+            CommonProperty.ConnectionType = NetworkOption.LConnectionNework;
             try
             {
                 if (rbtnLConnection.Checked)
@@ -970,7 +970,7 @@ namespace ValvaTro
                             // If LConnectionUnit returns null, this line throws
                             // NullReferenceException. The general catch logs it, and the null
                             // check at 892 then skips the address.
-                            objCommondataBO.ConnectionType = NetworkOption.LConnection;
+                            objCommondataBO.ConnectionType = NetworkOption.LConnectionNework;
                         }
                         catch (System.IO.IOException)
                         {

@@ -514,7 +514,7 @@ namespace ValvaTro
                         }
                         else if (rbtnLConnection.Checked)
                         {
-                            objFrmStartup = new frmStartup(NetworkOption.L_Connection, this.serialPort.PortName);
+                            objFrmStartup = new frmStartup(NetworkOption.LConnectionNework, this.serialPort.PortName);
                             objFrmStartup.Show();
                         }
                         else if (rbtnSingleConnection.Checked)
@@ -532,7 +532,7 @@ namespace ValvaTro
                     }
                     else if (rbtnLConnection.Checked)
                     {
-                        objFrmStartup.LoadStartup(NetworkOption.L_Connection, this.serialPort.PortName);
+                        objFrmStartup.LoadStartup(NetworkOption.LConnectionNework, this.serialPort.PortName);
                     }
                     else if (rbtnSingleConnection.Checked)
                     {
@@ -558,7 +558,7 @@ namespace ValvaTro
                     }
                     else if (rbtnLConnection.Checked)
                     {
-                        objFrmStartup = new frmStartup(NetworkOption.L_Connection, this.serialPort.PortName);
+                        objFrmStartup = new frmStartup(NetworkOption.LConnectionNework, this.serialPort.PortName);
                         objFrmStartup.Show();
                     }
                     else if (rbtnSingleConnection.Checked)
@@ -574,7 +574,7 @@ namespace ValvaTro
                 }
                 else if (rbtnLConnection.Checked)
                 {
-                    objFrmStartup.LoadStartup(NetworkOption.L_Connection, this.serialPort.PortName);
+                    objFrmStartup.LoadStartup(NetworkOption.LConnectionNework, this.serialPort.PortName);
                 }
                 else if (rbtnSingleConnection.Checked)
                 {

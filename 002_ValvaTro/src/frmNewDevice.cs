@@ -73,13 +73,13 @@ namespace ValvaTro
                     switch (CommonProperty.ConnectionType)
                     {
 
-                        case NetworkOption.LConnection:
+                        case NetworkOption.LConnectionNework:
                             this.cmbNetworkOption.SelectedIndex = 1;
                             break;
-                        case NetworkOption.SingleStandaloneConnection:
+                        case NetworkOption.SingleConnection:
                             this.cmbNetworkOption.SelectedIndex = 2;
                             break;
-                        case NetworkOption.SingleComfortSensorConnection:
+                        case NetworkOption.SingleComfortSensor:
                             this.cmbNetworkOption.SelectedIndex = 3;
                             break;
 
@@ -297,7 +297,7 @@ namespace ValvaTro
                             objCommonFunctionBO.LogWritter("Adding " + objCommondataBO.DeviceAddress + " addressed device in Dashboard screen");
                             AddDevice();
                         }
-                        else if (ConnectedDeviceData[objCommondataBO.DeviceAddress].Status.ToString() == ConnectonStatus.Sleep.ToString())
+                        else if (ConnectedDeviceData[objCommondataBO.DeviceAddress].Status.ToString() == ConnectonStatus.Offline.ToString())
                         {
                             ConnectedDeviceData.Remove(objCommondataBO.DeviceAddress);
                             objCommonFunctionBO.LogWritter("Adding " + objCommondataBO.DeviceAddress + " addressed device in Dashboard screen");
@@ -391,7 +391,7 @@ namespace ValvaTro
 
 
 
-                objCommondataBO.ConnectionType = NetworkOption.SingleStandaloneConnection;
+                objCommondataBO.ConnectionType = NetworkOption.SingleConnection;
                 // Dictionary.Add throws on a duplicate address. Every caller either checks that
                 // the address is absent or removes the old entry first. If Add did throw, the
                 // outer catch would only log it, and the dashboard would not be rebuilt.
@@ -646,7 +646,7 @@ namespace ValvaTro
                     // does nothing more than re-enable the buttons in finally.
                     switch (CommonProperty.ConnectionType)
                     {
-                        case NetworkOption.SingleStandaloneConnection:
+                        case NetworkOption.SingleConnection:
                             ConnectNewSingleConnectionDevice();
                             break;
 

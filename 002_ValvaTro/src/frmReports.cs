@@ -476,7 +476,7 @@ namespace ValvaTro
                         objThread = new Thread(LoadRuntimeDataM3);
                         // While disconnected, only the labels are shown and the value column stays
                         // empty.
-                        if (objCommonDataBO.Status != ConnectonStatus.Disconnected)
+                        if (objCommonDataBO.Status != ConnectonStatus.Offline)
                         {
                             switch (objThread.ThreadState)
                             {
@@ -536,15 +536,15 @@ namespace ValvaTro
             }
             catch (System.InvalidOperationException)
             {
-                objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (System.IO.IOException)
             {
-                objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (System.UnauthorizedAccessException)
             {
-                objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (System.Exception)
             {
@@ -582,7 +582,7 @@ namespace ValvaTro
                 try
                 {
                     InitializeRunTimeReportBoardM3();
-                    if (objCommonDataBO.Status != ConnectonStatus.Disconnected)
+                    if (objCommonDataBO.Status != ConnectonStatus.Offline)
                     {
                         // A thread that is Running or in WaitSleepJoin matches no case, so a click
                         // during a sweep does not start a second thread on the same port. A
@@ -637,7 +637,7 @@ namespace ValvaTro
                 try
                 {
                     InitializeCycleReportBoardM3();
-                    if (objCommonDataBO.Status != ConnectonStatus.Disconnected)
+                    if (objCommonDataBO.Status != ConnectonStatus.Offline)
                     {
                         // Unlike the runtime handler, the Unstarted case also makes a new thread.
                         // An unstarted objThread here would be the one created for
@@ -693,15 +693,15 @@ namespace ValvaTro
             }
             catch (System.InvalidOperationException)
             {
-                objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (System.IO.IOException)
             {
-                objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (System.UnauthorizedAccessException)
             {
-                objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (System.Exception)
             {

@@ -449,7 +449,7 @@ namespace ValvaTro
         /// </summary>
         private void hscDZSCalibrations1_Scroll(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Celsius)
+            if (CommonProperty.TempMode == TemperatureMode.Celcius)
             {
                 // Both branches give value / 100, or value / 200 in Celsius. The non-multiple
                 // branch multiplies by 25 after dividing by 25, which leaves the value unchanged
@@ -486,7 +486,7 @@ namespace ValvaTro
         /// </summary>
         private void hscDZSCalibrations1_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Celsius)
+            if (CommonProperty.TempMode == TemperatureMode.Celcius)
             {
                 if (hscDZSCalibrations1.Value % 25 == 0)
                 {
@@ -516,7 +516,7 @@ namespace ValvaTro
         /// </summary>
         private void hscDZSCalibrations2_Scroll(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Celsius)
+            if (CommonProperty.TempMode == TemperatureMode.Celcius)
             {
                 if (hscDZSCalibrations2.Value % 25 == 0)
                 {
@@ -545,7 +545,7 @@ namespace ValvaTro
         /// </summary>
         private void hscDZSCalibrations2_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Celsius)
+            if (CommonProperty.TempMode == TemperatureMode.Celcius)
             {
                 if (hscDZSCalibrations2.Value % 25 == 0)
                 {
@@ -639,7 +639,7 @@ namespace ValvaTro
         /// </summary>
         private void hscDZSCalibrationsCSZ1_Scroll(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Celsius)
+            if (CommonProperty.TempMode == TemperatureMode.Celcius)
             {
                 if (hscDZSCalibrationsCSZ1.Value % 25 == 0)
                 {
@@ -665,7 +665,7 @@ namespace ValvaTro
 
         private void hscDZSCalibrationsCSZ1_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Celsius)
+            if (CommonProperty.TempMode == TemperatureMode.Celcius)
             {
                 if (hscDZSCalibrationsCSZ1.Value % 25 == 0)
                 {
@@ -695,7 +695,7 @@ namespace ValvaTro
         /// </summary>
         private void hscDZSCalibrationsCSZ2_Scroll(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Celsius)
+            if (CommonProperty.TempMode == TemperatureMode.Celcius)
             {
                 if (hscDZSCalibrationsCSZ2.Value % 25 == 0)
                 {
@@ -721,7 +721,7 @@ namespace ValvaTro
 
         private void hscDZSCalibrationsCSZ2_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Celsius)
+            if (CommonProperty.TempMode == TemperatureMode.Celcius)
             {
                 if (hscDZSCalibrationsCSZ2.Value % 25 == 0)
                 {

@@ -20,7 +20,7 @@ namespace ValvaTro
         /// </summary>
         private void hscDZSCooling2_Scroll(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Farenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSCooling2.Text=DZSECTOCodeToRealValues(hscDZSCooling2.Value.ToString(),17) +" °F";
             }
@@ -39,7 +39,7 @@ namespace ValvaTro
         /// </summary>
         private void hscDZSCooling2_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Farenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSCooling2.Text = DZSECTOCodeToRealValues(hscDZSCooling2.Value.ToString(), 17) + " °F";
             }
@@ -79,7 +79,7 @@ namespace ValvaTro
 
         private void hscDZSCooling4_Scroll(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Farenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSCooling4.Text = DZSECTOCodeToRealValues(hscDZSCooling4.Value.ToString(), 19) +" °F";
             }
@@ -91,7 +91,7 @@ namespace ValvaTro
 
         private void hscDZSCooling4_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Farenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSCooling4.Text = DZSECTOCodeToRealValues(hscDZSCooling4.Value.ToString(), 19) + " °F";
             }
@@ -119,7 +119,7 @@ namespace ValvaTro
 
         private void hscDZSHeating0_Scroll(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Farenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating0.Text = DZSECTOCodeToRealValues(hscDZSHeating0.Value.ToString(), 21) +" °F";
             }
@@ -132,7 +132,7 @@ namespace ValvaTro
 
         private void hscDZSHeating0_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Farenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating0.Text = DZSECTOCodeToRealValues(hscDZSHeating0.Value.ToString(), 21) + " °F";
             }
@@ -145,7 +145,7 @@ namespace ValvaTro
 
         private void hscDZSHeating1_Scroll(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Farenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating1.Text = DZSECTOCodeToRealValues(hscDZSHeating1.Value.ToString(), 22) +" °F";
             }
@@ -158,7 +158,7 @@ namespace ValvaTro
 
         private void hscDZSHeating1_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Farenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating1.Text = DZSECTOCodeToRealValues(hscDZSHeating1.Value.ToString(), 22) + " °F";
             }
@@ -171,7 +171,7 @@ namespace ValvaTro
 
         private void hscDZSHeating2_Scroll(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Farenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating2.Text = DZSECTOCodeToRealValues(hscDZSHeating2.Value.ToString(), 23) + " °F";
             }
@@ -184,7 +184,7 @@ namespace ValvaTro
 
         private void hscDZSHeating2_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Farenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating2.Text = DZSECTOCodeToRealValues(hscDZSHeating2.Value.ToString(), 23) + " °F";
             }
@@ -223,7 +223,7 @@ namespace ValvaTro
 
         private void hscDZSHeating4_Scroll(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Farenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating4.Text = DZSECTOCodeToRealValues(hscDZSHeating4.Value.ToString(), 25) + " °F";
             }
@@ -236,7 +236,7 @@ namespace ValvaTro
 
         private void hscDZSHeating4_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Farenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating4.Text = DZSECTOCodeToRealValues(hscDZSHeating4.Value.ToString(), 25) + " °F";
             }
@@ -263,7 +263,7 @@ namespace ValvaTro
 
         private void hscDZSHeating5_Scroll(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Farenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating5.Text = DZSECTOCodeToRealValues(hscDZSHeating5.Value.ToString(), 26) + " °F";
             }
@@ -275,7 +275,7 @@ namespace ValvaTro
 
         private void hscDZSHeating5_ValueChanged(object sender, EventArgs e)
         {
-            if (CommonProperty.TempMode == TemperatureMode.Farenheit)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating5.Text = DZSECTOCodeToRealValues(hscDZSHeating5.Value.ToString(), 26) + " °F";
             }

@@ -422,7 +422,7 @@ namespace ValvaTro
             // HexToDecimal turns the two-character pair into the slider position. For example,
             // "0A" gives position 10.
             hscDZSHeating0.Value = objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(42, 2));
-            if (LanvoZo.CommonProperty.TempMode == TemperatureMode.FAHRENHEIT)
+            if (LanvoZo.CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 // The second argument picks the parameter row used to convert the slider position
                 // into a displayed value. Heating sliders 0 to 5 use rows 21 to 26 in order.
@@ -436,7 +436,7 @@ namespace ValvaTro
             hscDZSHeating1.Minimum = 0;
             hscDZSHeating1.Maximum = 12;
             hscDZSHeating1.Value = objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(44, 2));
-            if (LanvoZo.CommonProperty.TempMode == TemperatureMode.FAHRENHEIT)
+            if (LanvoZo.CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating1.Text = DZSECTOCodeToRealValues(hscDZSHeating1.Value.ToString(), 22) + " °F";
             }
@@ -447,7 +447,7 @@ namespace ValvaTro
             hscDZSHeating2.Minimum = 0;
             hscDZSHeating2.Maximum = 12;
             hscDZSHeating2.Value = objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(46, 2));
-            if (LanvoZo.CommonProperty.TempMode == TemperatureMode.FAHRENHEIT)
+            if (LanvoZo.CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating2.Text = DZSECTOCodeToRealValues(hscDZSHeating2.Value.ToString(), 23) + " °F";
             }
@@ -489,7 +489,7 @@ namespace ValvaTro
             {
                 chkDZSHeatingPIOff.Checked = true;
                 hscDZSHeating4.Enabled = false;
-                if (LanvoZo.CommonProperty.TempMode == TemperatureMode.FAHRENHEIT)
+                if (LanvoZo.CommonProperty.TempMode == TemperatureMode.Fahrenheit)
                 {
                     lblDZSHeating4.Text = DZSECTOCodeToRealValues(hscDZSHeating4.Value.ToString(), 25) + " °F";
                 }
@@ -505,7 +505,7 @@ namespace ValvaTro
                 // This assignment is reached only for bytes other than 31, so it is the only place
                 // the range check on this slider can fail.
                 hscDZSHeating4.Value = objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(50, 2));
-                if (LanvoZo.CommonProperty.TempMode == TemperatureMode.FAHRENHEIT)
+                if (LanvoZo.CommonProperty.TempMode == TemperatureMode.Fahrenheit)
                 {
                     lblDZSHeating4.Text = DZSECTOCodeToRealValues(hscDZSHeating4.Value.ToString(), 25) + " °F";
                 }
@@ -518,7 +518,7 @@ namespace ValvaTro
             hscDZSHeating5.Minimum = 0;
             hscDZSHeating5.Maximum = 80;
             hscDZSHeating5.Value = objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(52, 2));
-            if (LanvoZo.CommonProperty.TempMode == TemperatureMode.FAHRENHEIT)
+            if (LanvoZo.CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 lblDZSHeating5.Text = DZSECTOCodeToRealValues(hscDZSHeating5.Value.ToString(), 26) + " °F";
             }

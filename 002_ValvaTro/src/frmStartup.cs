@@ -61,7 +61,7 @@ namespace ValvaTro
             InitializeComponent();
             portname = PortName;
             // For COMFORTSENSOR the stored connection type is left as it was.
-            if (NetworkType != NetworkOption.COMFORTSENSOR)
+            if (NetworkType != NetworkOption.SingleComfortSensor)
             {
                 CommonProperty.ConnectionType = NetworkType;
             }
@@ -115,6 +115,7 @@ namespace ValvaTro
                 // failures from reading the configuration. Each one maps to an error code and ends
                 // the application.
                 ConnectDevice(CommonProperty.ConnectionType);
+                Console.Error.WriteLine("DBG dowork done");
             }
             catch (ArgumentException)
             {
@@ -193,12 +194,12 @@ namespace ValvaTro
                                 if (!ConnectedDeviceData.ContainsKey(objCommonData.DeviceAddress))
                                 {
                                     objCommonFunctionBO.LogWritter("Store in device detail in data dictionary");
-                                    objCommonData.ConnectionType = NetworkOption.RS485;
-                                    objCommonData.Status = ConnectonStatus.Connected;
+                                    objCommonData.ConnectionType = NetworkOption.SingleConnection;
+                                    objCommonData.Status = ConnectonStatus.Online;
                                     ConnectedDeviceData.Add(objCommonData.DeviceAddress, objCommonData);
                                     // For RS485 only the first new unit is kept and the scan
                                     // stops.
-                                    if (CommonProperty.ConnectionType == NetworkOption.RS485)
+                                    if (CommonProperty.ConnectionType == NetworkOption.SingleConnection)
                                         break;
                                 }
                             }
@@ -257,7 +258,7 @@ namespace ValvaTro
                     if (i == 35)
                     {
                         // An RS485 scan never goes past address 34.
-                        if (CommonProperty.ConnectionType == NetworkOption.RS485)
+                        if (CommonProperty.ConnectionType == NetworkOption.SingleConnection)
                             break;
 
                         // Addresses 35 to 62 are probed only if a unit answered at 32, 33 or 34.
@@ -327,11 +328,11 @@ namespace ValvaTro
                         if (!ConnectedDeviceData.ContainsKey(objCommonData.DeviceAddress) && objCommonData.ControllerType != "N/A")
                         {
                             objCommonFunctionBO.LogWritter("Store in device detail in data dictionary");
-                            objCommonData.ConnectionType = NetworkOption.NLCONNECTION;
-                            objCommonData.Status = ConnectonStatus.Connected;
+                            objCommonData.ConnectionType = NetworkOption.LConnectionNework;
+                            objCommonData.Status = ConnectonStatus.Online;
                             ConnectedDeviceData.Add(objCommonData.DeviceAddress, objCommonData);
                             // For RS485 the first new unit ends the scan.
-                            if (CommonProperty.ConnectionType == NetworkOption.RS485)
+                            if (CommonProperty.ConnectionType == NetworkOption.SingleConnection)
                                 break;
                         }
                     }
@@ -369,7 +370,7 @@ namespace ValvaTro
                 {
                     if (i == 35)
                     {
-                        if (CommonProperty.ConnectionType == NetworkOption.RS485)
+                        if (CommonProperty.ConnectionType == NetworkOption.SingleConnection)
                             break;
 
                         // Same address windows as the NCP scan: 35 to 62 only after a unit at 32
@@ -434,10 +435,10 @@ namespace ValvaTro
                         if (!ConnectedDeviceData.ContainsKey(objCommonData.DeviceAddress))
                         {
                             objCommonFunctionBO.LogWritter("Store in device detail in data dictionary");
-                            objCommonData.ConnectionType = NetworkOption.NLCONNECTION;
-                            objCommonData.Status = ConnectonStatus.Connected;
+                            objCommonData.ConnectionType = NetworkOption.LConnectionNework;
+                            objCommonData.Status = ConnectonStatus.Online;
                             ConnectedDeviceData.Add(objCommonData.DeviceAddress, objCommonData);
-                            if (CommonProperty.ConnectionType == NetworkOption.RS485)
+                            if (CommonProperty.ConnectionType == NetworkOption.SingleConnection)
                                 break;
                         }
                     }
@@ -471,7 +472,7 @@ namespace ValvaTro
         {
             switch (NetworkType)
             {
-                case NetworkOption.NLCONNECTION:
+                case NetworkOption.LConnectionNework:
                     try
                     {
                         if (CommonProperty.IsTCP == false)
@@ -548,7 +549,7 @@ namespace ValvaTro
                     }
                     break;
 
-                case NetworkOption.RS485:
+                case NetworkOption.SingleConnection:
                     try
                     {
                         setSerialPort(portname);
@@ -598,7 +599,7 @@ namespace ValvaTro
                 // FindDevice probes comfort sensors only if CommonProperty.ConnectionType is
                 // already COMFORTSENSOR. The constructor taking a NetworkOption does not set it
                 // for this type, so it must come from LoadStartup.
-                case NetworkOption.COMFORTSENSOR:
+                case NetworkOption.SingleComfortSensor:
                     CommonProperty.FindDevice = true;
                     FindDevice();
                     CommonProperty.ConnectionType = NetworkType;
@@ -643,7 +644,7 @@ namespace ValvaTro
                                         // Reset per port so that a port whose probe throws does
                                         // not reuse the unit found on the previous port.
                                         objCommonData = null;
-                                        if (CommonProperty.ConnectionType == NetworkOption.COMFORTSENSOR)
+                                        if (CommonProperty.ConnectionType == NetworkOption.SingleComfortSensor)
                                         {
                                             objCommonData = objStartupBo.SingleComfortSensor(Port);
                                         }
@@ -695,15 +696,15 @@ namespace ValvaTro
                                             // A unit found is tagged COMFORTSENSOR or RS485 to
                                             // match the selected connection type, not by what
                                             // answered.
-                                            if (CommonProperty.ConnectionType == NetworkOption.COMFORTSENSOR)
+                                            if (CommonProperty.ConnectionType == NetworkOption.SingleComfortSensor)
                                             {
-                                                objCommonData.ConnectionType = NetworkOption.COMFORTSENSOR;
+                                                objCommonData.ConnectionType = NetworkOption.SingleComfortSensor;
                                             }
                                             else
                                             {
-                                                    objCommonData.ConnectionType = NetworkOption.RS485;
+                                                    objCommonData.ConnectionType = NetworkOption.SingleConnection;
                                             }
-                                            objCommonData.Status = ConnectonStatus.Connected;
+                                            objCommonData.Status = ConnectonStatus.Online;
                                             ConnectedDeviceData.Add(objCommonData.DeviceAddress, objCommonData);
                                         }
                                         else
@@ -750,7 +751,7 @@ namespace ValvaTro
                 {
                     try
                     {
-                        if (CommonProperty.ConnectionType == NetworkOption.COMFORTSENSOR)
+                        if (CommonProperty.ConnectionType == NetworkOption.SingleComfortSensor)
                         {
                             objCommonData = objStartupBo.SingleComfortSensor(portname);
                             if (objCommonData != null && objCommonData.DeviceAddress != null)
@@ -760,8 +761,8 @@ namespace ValvaTro
                                 if (!ConnectedDeviceData.ContainsKey(objCommonData.DeviceAddress))
                                 {
                                     objCommonFunctionBO.LogWritter("Store in device detail in data dictionary");
-                                    objCommonData.ConnectionType = NetworkOption.COMFORTSENSOR;
-                                    objCommonData.Status = ConnectonStatus.Connected;
+                                    objCommonData.ConnectionType = NetworkOption.SingleComfortSensor;
+                                    objCommonData.Status = ConnectonStatus.Online;
                                     ConnectedDeviceData.Add(objCommonData.DeviceAddress, objCommonData);
                                 }
                                 else
@@ -906,10 +907,10 @@ namespace ValvaTro
                             if (!ConnectedDeviceData.ContainsKey(objCommonData.DeviceAddress))
                             {
                                 objCommonFunctionBO.LogWritter("Store in device detail in data dictionary");
-                                objCommonData.ConnectionType = NetworkOption.RS485;
-                                objCommonData.Status = ConnectonStatus.Connected;
+                                objCommonData.ConnectionType = NetworkOption.SingleConnection;
+                                objCommonData.Status = ConnectonStatus.Online;
                                 ConnectedDeviceData.Add(objCommonData.DeviceAddress, objCommonData);
-                                if (CommonProperty.ConnectionType == NetworkOption.RS485)
+                                if (CommonProperty.ConnectionType == NetworkOption.SingleConnection)
                                     break;
                             }
                             else
@@ -990,10 +991,11 @@ namespace ValvaTro
             // Runs after DoWork finishes, including when no unit was found. The one-second sleep
             // keeps the full bar on screen before the dashboard opens, and it blocks the UI thread
             // for that time.
+            Console.Error.WriteLine("DBG completed thread=" + System.Threading.Thread.CurrentThread.ManagedThreadId + " invokeReq=" + InvokeRequired + " err=" + e.Error + " n=" + ConnectedDeviceData.Count);
             this.pbarLoadDevice.Value = 100;
             this.timer.Stop();
             Thread.Sleep(1000);
-            LoadDashBoard();
+            try { LoadDashBoard(); } catch (Exception ex) { Console.Error.WriteLine("DBG " + ex); }
         }
         #endregion
 
@@ -1057,6 +1059,7 @@ namespace ValvaTro
 
                 // Started last, once logging and error codes are in place. The timer drives the
                 // progress bar while the scan runs.
+                Console.Error.WriteLine("DBG start thread=" + System.Threading.Thread.CurrentThread.ManagedThreadId + " ctx=" + System.Threading.SynchronizationContext.Current);
                 this.bgworkerLoadDevice.RunWorkerAsync();
                 this.timer.Start();
         }
@@ -1084,7 +1087,7 @@ namespace ValvaTro
             CommonProperty.SelectedHeadingForecolor = Color.White;
             CommonProperty.Lennoxlogo = ValvaTro.Properties.Resources.Sytanix_Logo;
             CommonProperty.HeaderBorderStyle = BorderStyle.FixedSingle;
-            CommonProperty.CurrentTheme = CommonProperty.Theme.Dark;
+            CommonProperty.CurrentTheme = CommonProperty.Theme.Default;
             CommonProperty.Panel2BorderStyle = BorderStyle.None;
             CommonProperty.ChartForecolor = Color.White;
             CommonProperty.ButttonFlatstyle = FlatStyle.Flat;

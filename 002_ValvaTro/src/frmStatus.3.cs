@@ -470,7 +470,7 @@ namespace ValvaTro
 
                                 switch (CommonProperty.TempMode)
                                 {
-                                    case TemperatureMode.CELSIUS:
+                                    case TemperatureMode.Celcius:
                                         // "---" marks a missing reading and is shown without a
                                         // unit or conversion. Any other value is treated as
                                         // Fahrenheit and converted. In the Fahrenheit branch a
@@ -480,7 +480,7 @@ namespace ValvaTro
                                         lblHeat2Value.Text = objCommonDataBo.CSHeatSetpoint != null && objCommonDataBo.CSHeatSetpoint == "---" ? "---" : objCommonFunctionBO.ConvertToCelsius(objCommonDataBo.CSHeatSetpoint) + " °C";
                                         lblHeat3Value.Text = objCommonDataBo.CSCoolSetpoint != null && objCommonDataBo.CSCoolSetpoint == "---" ? "---" : objCommonFunctionBO.ConvertToCelsius(objCommonDataBo.CSCoolSetpoint) + " °C";
                                         break;
-                                    case TemperatureMode.FAHRENHEIT:
+                                    case TemperatureMode.Fahrenheit:
                                         lblHeat1Value.Text = objCommonDataBo.CSZoneTemp != null && objCommonDataBo.CSZoneTemp == "---" ? "---" : objCommonDataBo.CSZoneTemp + " °F";
                                         lblHeat2Value.Text = objCommonDataBo.CSHeatSetpoint != null && objCommonDataBo.CSHeatSetpoint == "---" ? "---" : objCommonDataBo.CSHeatSetpoint + " °F";
                                         lblHeat3Value.Text = objCommonDataBo.CSCoolSetpoint != null && objCommonDataBo.CSCoolSetpoint == "---" ? "---" : objCommonDataBo.CSCoolSetpoint + " °F";
@@ -598,12 +598,12 @@ namespace ValvaTro
 
                                 switch (CommonProperty.TempMode)
                                 {
-                                    case TemperatureMode.CELSIUS:
+                                    case TemperatureMode.Celcius:
                                         lblHeat1Value.Text = objCommonDataBo.CSZZoneTemp != null && objCommonDataBo.CSZZoneTemp == "---" ? "---" : objCommonFunctionBO.ConvertToCelsius(objCommonDataBo.CSZZoneTemp) + " °C";
                                         lblHeat2Value.Text = objCommonDataBo.CSZHeatSetpoint != null && objCommonDataBo.CSZHeatSetpoint == "---" ? "---" : objCommonFunctionBO.ConvertToCelsius(objCommonDataBo.CSZHeatSetpoint) + " °C";
                                         lblHeat3Value.Text = objCommonDataBo.CSZCoolSetpoint != null && objCommonDataBo.CSZCoolSetpoint == "---" ? "---" : objCommonFunctionBO.ConvertToCelsius(objCommonDataBo.CSZCoolSetpoint) + " °C";
                                         break;
-                                    case TemperatureMode.FAHRENHEIT:
+                                    case TemperatureMode.Fahrenheit:
                                         lblHeat1Value.Text = objCommonDataBo.CSZZoneTemp != null && objCommonDataBo.CSZZoneTemp == "---" ? "---" : objCommonDataBo.CSZZoneTemp + " °F";
                                         lblHeat2Value.Text = objCommonDataBo.CSZHeatSetpoint != null && objCommonDataBo.CSZHeatSetpoint == "---" ? "---" : objCommonDataBo.CSZHeatSetpoint + " °F";
                                         lblHeat3Value.Text = objCommonDataBo.CSZCoolSetpoint != null && objCommonDataBo.CSZCoolSetpoint == "---" ? "---" : objCommonDataBo.CSZCoolSetpoint + " °F";
@@ -637,7 +637,7 @@ namespace ValvaTro
             }
             catch (Exception)
             {
-                objCommonDataBo.Status = ConnectonStatus.ERROR;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
         }
         #endregion        
@@ -679,7 +679,7 @@ namespace ValvaTro
                 lblOccupiedValue.Text = "NO";
             }
 
-            if (CommonProperty.TempMode == TemperatureMode.FAHRENHEIT)
+            if (CommonProperty.TempMode == TemperatureMode.Fahrenheit)
             {
                 // "---" is shown as is. Any other value gets the °F unit.
                 if (objCommonDataBo.ZON != "---")

@@ -558,7 +558,7 @@ namespace ValvaTro
                     }
                     else
                     {
-                        objCommonDataBo.Status = ConnectonStatus.DISCONNECTED;
+                        objCommonDataBo.Status = ConnectonStatus.Offline;
                         CommonProperty.CurrentStatus.Text = objCommonDataBo.Status.ToString().Replace('_', ' ');
                     }
                 }

@@ -163,7 +163,7 @@ namespace ValvaTro
                             lblZONEndValue.Text = "";
                         }
                         break;
-                    case LanvoZo.TemperatureMode.Celsius:
+                    case LanvoZo.TemperatureMode.Celcius:
                         if (objCommonDataBo.OAT != "---")
                         {
                             // The converted Celsius string is used both for display and for

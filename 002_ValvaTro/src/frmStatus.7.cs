@@ -27,7 +27,7 @@ namespace ValvaTro
                 // untouched.
                 if (objCommonDataBo.ISM3)
                 {
-                    if (objCommonDataBo.BoxType == M3BoxTypes.M3_2002)
+                    if (objCommonDataBo.BoxType == M3BoxTypes.A_Box)
                     {
                         lblCCH.ForeColor = CommonProperty.ContentForecolor;
                         // CrankHeater1 says whether the heater is fitted. The status flag is shown
@@ -47,9 +47,9 @@ namespace ValvaTro
                             lblCCH.ForeColor = System.Drawing.Color.Silver;
                         }
                     }
-                    else if (objCommonDataBo.BoxType == M3BoxTypes.M3_UltraTech2002 || objCommonDataBo.BoxType == M3BoxTypes.M3_UltraTech15)
+                    else if (objCommonDataBo.BoxType == M3BoxTypes.B_Box || objCommonDataBo.BoxType == M3BoxTypes.C_Box)
                     {
-                        if (objCommonDataBo.BoxType == M3BoxTypes.M3_UltraTech2002 && objCommonDataBo.IsUltraBox)
+                        if (objCommonDataBo.BoxType == M3BoxTypes.B_Box && objCommonDataBo.IsUltraBox)
                         {
                             // Only these two exact versions take this path. The version is
                             // converted through its string form, so a non-numeric version throws a
@@ -122,7 +122,7 @@ namespace ValvaTro
                         // read the CrankcaseHeaterNStatus fields. The 8.00/8.01 branch above reads
                         // CrankHeaterNstatus instead. An UltraTech15 box that is not an ultra box
                         // updates no heater labels at all.
-                        if (((objCommonDataBo.BoxType == M3BoxTypes.M3_UltraTech2002) && objCommonDataBo.IsUltraBox && Convert.ToDouble(objCommonDataBo.Version.ToString()) >= 8.02) || ((objCommonDataBo.BoxType == M3BoxTypes.M3_UltraTech15) && objCommonDataBo.IsUltraBox))
+                        if (((objCommonDataBo.BoxType == M3BoxTypes.B_Box) && objCommonDataBo.IsUltraBox && Convert.ToDouble(objCommonDataBo.Version.ToString()) >= 8.02) || ((objCommonDataBo.BoxType == M3BoxTypes.C_Box) && objCommonDataBo.IsUltraBox))
                         {
                             lblCCH.ForeColor = CommonProperty.ContentForecolor;
                             if (objCommonDataBo.CrankHeater1)
@@ -742,7 +742,7 @@ namespace ValvaTro
                 objCommonFunctionBO.LogWritter("timerStatus is Started - File Name:" + this.Name);
                 // A COM error stops the timer for good. Nothing here restarts it, so refreshing
                 // stays off until something else calls Start.
-                if (objCommonDataBo.Status != ConnectonStatus.COM_ERROR)
+                if (objCommonDataBo.Status != ConnectonStatus.Offline)
                 {
                     switch (objThread.ThreadState)
                     {

@@ -8,7 +8,6 @@ namespace ValvaTro
     using LanvoZo;
     using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
     using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
-    using Desktop = LanvoZo.Desktop;
     using MessageBox = System.Windows.Forms.MessageBox;
     using System.Resources;
     #endregion

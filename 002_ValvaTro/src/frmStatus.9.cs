@@ -93,9 +93,9 @@ namespace ValvaTro
        }
        private void btnultra_Click(object sender, EventArgs e)
        {
-           // Only an SCB001 box that is also an ultra box opens the inverter window. Every other
-           // case, including a non-ultra SCB001, opens frmUltra.
-           if ((objCommonDataBo.BoxType == M3BoxTypes.SCB001) && objCommonDataBo.IsUltraBox)
+           // Only an A_Box box that is also an ultra box opens the inverter window. Every other
+           // case, including a non-ultra A_Box, opens frmUltra.
+           if ((objCommonDataBo.BoxType == M3BoxTypes.A_Box) && objCommonDataBo.IsUltraBox)
            {
                frmInverterStatus frmInverterStatus = new frmInverterStatus(objCommonDataBo);
                // ShowDialog is modal, so this handler does not return until the window is closed.
@@ -127,11 +127,11 @@ namespace ValvaTro
         private string GetFanSpeed(int FanNo)
         {
             string strSpeed = "ON";
-            if (objCommonDataBo.BoxType == M3BoxTypes.SCB001)
+            if (objCommonDataBo.BoxType == M3BoxTypes.A_Box)
             {
-                // An SCB001 box with a different efficiency does not return here. It goes on to
+                // An A_Box box with a different efficiency does not return here. It goes on to
                 // the model-number check below.
-                if (objCommonDataBo.Efficiency==CoolingEfficiency.FiveTon_10Seer ||objCommonDataBo.Efficiency==CoolingEfficiency.ThreeTon_13Seer)
+                if (objCommonDataBo.Efficiency==CoolingEfficiency.FiveTon_16_18_SEER ||objCommonDataBo.Efficiency==CoolingEfficiency.ThreeTon_16_SEER)
                 {
 
                     switch (FanNo)
@@ -163,7 +163,7 @@ namespace ValvaTro
             // ModelNumber is read here, so it must be non-null whenever this check is reached.
             // Contains matches case-sensitively anywhere in the string, so longer model numbers
             // that include these codes also match.
-            if ((objCommonDataBo.BoxType == M3BoxTypes.SCL001 && objCommonDataBo.Efficiency == CoolingEfficiency.FiveTon_10Seer) || objCommonDataBo.ModelNumber.Contains("LCH150H4B")|| objCommonDataBo.ModelNumber.Contains("LGH150H4B"))
+            if ((objCommonDataBo.BoxType == M3BoxTypes.B_Box && objCommonDataBo.Efficiency == CoolingEfficiency.FiveTon_16_18_SEER) || objCommonDataBo.ModelNumber.Contains("LCH150H4B")|| objCommonDataBo.ModelNumber.Contains("LGH150H4B"))
             {
                 switch (FanNo)
                 {
@@ -190,7 +190,7 @@ namespace ValvaTro
             }
             // This last case has no return of its own. It falls through to the shared return
             // below.
-            if ((objCommonDataBo.BoxType == M3BoxTypes.SHB001) && objCommonDataBo.Efficiency == CoolingEfficiency.FiveTon_10Seer)
+            if ((objCommonDataBo.BoxType == M3BoxTypes.C_Box) && objCommonDataBo.Efficiency == CoolingEfficiency.FiveTon_16_18_SEER)
             {
                 switch (FanNo)
                 {

@@ -460,7 +460,7 @@ namespace ValvaTro
                 }
                 // The link is marked as lost whether the mode is serial or network. Only the log
                 // line depends on the mode.
-                objCommonDataBo.Status = ConnectonStatus.COMPORT;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
             catch (TimeoutException)
             {
@@ -473,7 +473,7 @@ namespace ValvaTro
                 }
                 // A timeout marks the link as lost the same way an access failure does. Code that
                 // reads Status cannot tell these two causes apart.
-                objCommonDataBo.Status = ConnectonStatus.COMPORT;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
             catch (InvalidOperationException)
             {
@@ -482,7 +482,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter(objCommonDataBo.Serialport.PortName.ToString() + " is closed");
                 }
                 // A closed port is treated as a lost link, the same as the other serial failures.
-                objCommonDataBo.Status = ConnectonStatus.COMPORT;
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
             catch (IOException)
             {
@@ -491,8 +491,8 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter(objCommonDataBo.Serialport.PortName.ToString() + " is does not exist");
                 }
                 // Every link failure handled above leaves the same status value,
-                // ConnectonStatus.COMPORT.
-                objCommonDataBo.Status = ConnectonStatus.COMPORT;
+                // ConnectonStatus.Offline.
+                objCommonDataBo.Status = ConnectonStatus.Offline;
             }
 
             catch (Exception ex)

@@ -116,7 +116,7 @@ namespace ValvaTro
                 }
                 // These four communication failures mark the link as disconnected and show error
                 // 26. Any other exception is only logged, and Status is left as it was.
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (TimeoutException)
@@ -126,7 +126,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " +
                           CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (InvalidOperationException)
@@ -135,7 +135,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (IOException)
@@ -144,7 +144,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (Exception ex)
@@ -235,7 +235,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() +
                          " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (TimeoutException)
@@ -245,7 +245,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " +
                           CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (InvalidOperationException)
@@ -254,7 +254,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (IOException)
@@ -263,7 +263,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (Exception ex)
@@ -349,7 +349,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() +
                          " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (TimeoutException)
@@ -359,7 +359,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " +
                           CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (InvalidOperationException)
@@ -368,7 +368,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (IOException)
@@ -377,7 +377,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (Exception ex)
@@ -464,7 +464,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() +
                          " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (TimeoutException)
@@ -474,7 +474,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " +
                           CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (InvalidOperationException)
@@ -483,7 +483,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (IOException)
@@ -492,7 +492,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (Exception ex)
@@ -536,7 +536,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() +
                          " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (TimeoutException)
@@ -546,7 +546,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " +
                           CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (InvalidOperationException)
@@ -555,7 +555,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (IOException)
@@ -564,7 +564,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (Exception ex)
@@ -727,7 +727,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() +
                          " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (TimeoutException)
@@ -737,7 +737,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " +
                           CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (InvalidOperationException)
@@ -746,7 +746,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (IOException)
@@ -755,7 +755,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.No;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (Exception ex)

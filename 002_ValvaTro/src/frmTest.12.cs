@@ -2,10 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using LanvoZo.Module;
-using ValvaTro.SytanixLocalFunctions;
-using ValvaTro.Controls;
-using LanvoZo.Module.BUnitData;
 using System.Data.SqlClient;
 
 

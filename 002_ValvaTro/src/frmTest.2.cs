@@ -595,7 +595,7 @@ namespace ValvaTro
 
         /// <summary>
         /// Refreshes the shared data and redraws the test screen. Communication failures are
-        /// handled here rather than passed up: the connection is marked DISCONNECTED and error "26"
+        /// handled here rather than passed up: the connection is marked Offline and error "26"
         /// is shown.
         /// </summary>
         private void GetGlobalData()
@@ -637,12 +637,12 @@ namespace ValvaTro
             catch (UnauthorizedAccessException)
             {
                 // Port names exist only for serial links, so nothing is logged over TCP. The
-                // status still changes to DISCONNECTED.
+                // status still changes to Offline.
                 if (CommonProperty.IsTCP == false)
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (TimeoutException)
@@ -653,7 +653,7 @@ namespace ValvaTro
                     // so the log names the port that timed out.
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (InvalidOperationException)
@@ -662,7 +662,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (IOException)
@@ -671,7 +671,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (System.Threading.ThreadAbortException)
@@ -715,12 +715,12 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (ArgumentOutOfRangeException ex)
             {
                 objCommonFunctionBO.LogWritter(ex.Message.ToString() + " " + ex.StackTrace.ToString());
-                objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (TimeoutException)
             {
@@ -728,7 +728,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (InvalidOperationException)
             {
@@ -736,7 +736,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (IOException)
             {
@@ -744,12 +744,12 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (Exception ex)
             {
                 objCommonFunctionBO.LogWritter(ex.Message.ToString() + " " + ex.StackTrace.ToString());
-                objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
         }
 

@@ -4,7 +4,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using BackgroundWorkerAssistant;
 using LanvoZo;
 using Math = System.Math;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -717,7 +716,7 @@ namespace ValvaTro
                         txtVAV.Enabled = false;
                         lblVAVValue.Text = "";
                     }
-                    if ((objCommonDataBO.BoxType == M3BoxTypes.BC075_AC064_HP064 || objCommonDataBO.BoxType == M3BoxTypes.EC075_EC062) &&
+                    if ((objCommonDataBO.BoxType == M3BoxTypes.D_Box || objCommonDataBO.BoxType == M3BoxTypes.E_Box) &&
                         objCommonDataBO.ConfigId1.Substring(3, 1) == "B" || objCommonDataBO.ConfigId1.Substring(3, 1) == "C")
                     {
                         // In ConfigId1, the third character selects the exhaust type. "V" enables
@@ -832,7 +831,7 @@ namespace ValvaTro
                     // each group, a fan's slider and text box are enabled only when its
                     // OutdoorFanN flag is set. Fans whose flag is clear keep whatever state they
                     // already had.
-                    if (objCommonDataBO.BoxType == M3BoxTypes.AC090_060 &&
+                    if (objCommonDataBO.BoxType == M3BoxTypes.A_Box &&
                         (objCommonDataBO.Efficiency == CoolingEfficiency.ThreeTon_16_SEER || objCommonDataBO.Efficiency == CoolingEfficiency.FiveTon_16_18_SEER))
                     {
                         pnlUltraFans.Visible = true;
@@ -882,7 +881,7 @@ namespace ValvaTro
                         }
                     }
                     //LCH150H4B
-                    else if (objCommonDataBO.BoxType == M3BoxTypes.BC150 &&
+                    else if (objCommonDataBO.BoxType == M3BoxTypes.B_Box &&
                         (objCommonDataBO.ModelNumber.Contains("LCH150H4B") || objCommonDataBO.ModelNumber.Contains("LGH150H4B")))
                     {
                         pnlUltraFans.Visible = true;
@@ -931,7 +930,7 @@ namespace ValvaTro
                             }
                         }
                     }
-                    else if (objCommonDataBO.BoxType == M3BoxTypes.BC060 && objCommonDataBO.Efficiency == CoolingEfficiency.FiveTon_16_18_SEER)
+                    else if (objCommonDataBO.BoxType == M3BoxTypes.C_Box && objCommonDataBO.Efficiency == CoolingEfficiency.FiveTon_16_18_SEER)
                     {
                         pnlUltraFans.Visible = true;
                         pnlUltraFans.BringToFront();
@@ -987,7 +986,7 @@ namespace ValvaTro
                         pnlUltraFans.SendToBack();
                     }
                     // The inverter compressor speed is enabled for any box from version 9. Between
-                    // 8.03 and 9, only the AC090_060 ultra box gets it. For example, version 8.5
+                    // 8.03 and 9, only the A box ultra unit gets it. For example, version 8.5
                     // on any other box leaves it greyed out.
                     if (Convert.ToDouble(objCommonDataBO.Version.ToString()) >= 9)
                     {
@@ -1001,7 +1000,7 @@ namespace ValvaTro
                         lblInvCompSpeedNote.Text = "Working Limit is [" + objCommonDataBO.InverterComp1MinSpeed + " % , " + objCommonDataBO.InverterComp1MaxSpeed + " %]";
                         lblCompSpeed.Text = objCommonDataBO.InverterComp1CurrentSpeed + " %";
                     }
-                    else if (Convert.ToDouble(objCommonDataBO.Version.ToString()) >= 8.03 && objCommonDataBO.BoxType == M3BoxTypes.AC090_060
+                    else if (Convert.ToDouble(objCommonDataBO.Version.ToString()) >= 8.03 && objCommonDataBO.BoxType == M3BoxTypes.A_Box
                         && objCommonDataBO.IsUltraBox == true)
                     {
                         tbCompSpeed.Enabled = true;

@@ -632,7 +632,7 @@ namespace ValvaTro
                     {
                         switch (CommonProperty.TempMode)
                         {
-                            case LanvoZo.TemperatureMode.Ferinhiet:
+                            case LanvoZo.TemperatureMode.Fahrenheit:
                                 {
                                     lblDATValue.Text = objCommonDataBO.DAT.ToString() + " °F";
                                     // GetSensorValue maps the temperature onto the bar scale, with
@@ -706,7 +706,7 @@ namespace ValvaTro
                     {
                         switch (CommonProperty.TempMode)
                         {
-                            case LanvoZo.TemperatureMode.Ferinhiet:
+                            case LanvoZo.TemperatureMode.Fahrenheit:
                                 {
                                     lblRATValue.Text = objCommonDataBO.RAT.ToString() + " °F";
                                     SensorValue = objCommonFunctionBO.GetSensorValue(objCommonDataBO.RAT, -8.746, 164.45);
@@ -771,7 +771,7 @@ namespace ValvaTro
                     {
                         switch (CommonProperty.TempMode)
                         {
-                            case LanvoZo.TemperatureMode.Ferinhiet:
+                            case LanvoZo.TemperatureMode.Fahrenheit:
                                 {
                                     lblZONValue.Text = objCommonDataBO.ZON.ToString() + " °F";
                                     // The zone bar uses a separate scale from 36.50 °F to 99.75

@@ -612,10 +612,10 @@ namespace ValvaTro
                         // neither value, the label is not updated.
                         switch (CommonProperty.TempMode)
                         {
-                            case TemperatureMode.CELSIUS:
+                            case TemperatureMode.Celcius:
                                 lblThmrOATSensorValue.Text = objCommonFunctionBO.ConvertToCelsius(objCommonDataBO.OAT) + " °C";
                                 break;
-                            case TemperatureMode.FAHRENHEIT:
+                            case TemperatureMode.Fahrenheit:
                                 lblThmrOATSensorValue.Text = objCommonDataBO.OAT + " °F";
                                 break;
                         }
@@ -631,10 +631,10 @@ namespace ValvaTro
                     {
                         switch (CommonProperty.TempMode)
                         {
-                            case TemperatureMode.CELSIUS:
+                            case TemperatureMode.Celcius:
                                 lblThmrDATSensorValue.Text = objCommonFunctionBO.ConvertToCelsius(objCommonDataBO.DAT) + " °C";
                                 break;
-                            case TemperatureMode.FAHRENHEIT:
+                            case TemperatureMode.Fahrenheit:
                                 lblThmrDATSensorValue.Text = objCommonDataBO.DAT + " °F";
                                 break;
                         }
@@ -650,12 +650,12 @@ namespace ValvaTro
                     {
                         switch (CommonProperty.TempMode)
                         {
-                            case TemperatureMode.CELSIUS:
+                            case TemperatureMode.Celcius:
                                 // Unlike the OAT and DAT labels, the Celsius return air text has
                                 // no space before the unit.
                                 lblThmrRATSensorValue.Text = objCommonFunctionBO.ConvertToCelsius(objCommonDataBO.RAT) + "°C";
                                 break;
-                            case TemperatureMode.FAHRENHEIT:
+                            case TemperatureMode.Fahrenheit:
                                 lblThmrRATSensorValue.Text = objCommonDataBO.RAT + " °F";
                                 break;
                         }
@@ -961,7 +961,7 @@ namespace ValvaTro
                         // Each connection failure marks the unit disconnected and shows the same
                         // message ("26", "LUC"). Only the log line differs, and it is written for
                         // serial links only.
-                        objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (System.TimeoutException)
@@ -971,7 +971,7 @@ namespace ValvaTro
                             objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                         }
                         
-                        objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (System.InvalidOperationException)
@@ -981,7 +981,7 @@ namespace ValvaTro
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                         }
 
-                        objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (System.IO.IOException)
@@ -991,7 +991,7 @@ namespace ValvaTro
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                         }
 
-                        objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (Exception ex)
@@ -1049,7 +1049,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                 }
                 
-                objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                 // Each catch turns the timer back on, so polling goes on and can pick up the unit
                 // again after a port or connection fault.
@@ -1062,7 +1062,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
                 
-                objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                 timer.Enabled = true;
             }
@@ -1073,7 +1073,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
 
-                objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                 timer.Enabled = true;
             }
@@ -1084,7 +1084,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
 
-                objCommonDataBO.Status = ConnectonStatus.DISCONNECTED;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                 timer.Enabled = true;
             }

@@ -244,7 +244,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnect;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (TimeoutException)
@@ -256,7 +256,7 @@ namespace ValvaTro
                             // against the port that actually timed out.
                             objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnect;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (InvalidOperationException)
@@ -265,7 +265,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnect;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (System.IO.IOException)
@@ -274,7 +274,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnect;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (Exception exp)
@@ -558,7 +558,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnect;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (TimeoutException)
@@ -567,7 +567,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnect;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (InvalidOperationException)
@@ -576,7 +576,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnect;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (System.IO.IOException)
@@ -585,7 +585,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnect;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (Exception exp)

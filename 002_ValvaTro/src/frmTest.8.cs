@@ -62,7 +62,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (TimeoutException)
@@ -73,7 +73,7 @@ namespace ValvaTro
                     // than the current serial port.
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
 
             }
@@ -83,7 +83,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
 
             }
@@ -93,7 +93,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
 
             }
@@ -201,7 +201,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
 
 
             }
@@ -211,7 +211,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(ex.Message.ToString() + " " + ex.StackTrace.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
 
 
             }
@@ -221,7 +221,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(ex.Message.ToString() + " " + ex.StackTrace.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
 
 
             }
@@ -231,7 +231,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
 
             }
             catch (InvalidOperationException)
@@ -240,7 +240,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
 
             }
             catch (IOException)
@@ -249,7 +249,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
 
             }
             catch (Exception ex)
@@ -344,7 +344,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
 
             }
             catch (ArgumentNullException ex)
@@ -353,7 +353,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(ex.Message.ToString() + " " + ex.StackTrace.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (ArgumentOutOfRangeException ex)
             {
@@ -361,7 +361,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(ex.Message.ToString() + " " + ex.StackTrace.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
 
             }
             catch (TimeoutException)
@@ -370,7 +370,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
 
             }
             catch (InvalidOperationException)
@@ -379,7 +379,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
 
             }
             catch (IOException)
@@ -388,7 +388,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
 
             }
             catch (Exception ex)
@@ -571,7 +571,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (TimeoutException)
@@ -580,7 +580,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (InvalidOperationException)
@@ -589,7 +589,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (IOException)
@@ -598,7 +598,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (Exception ex)
@@ -1032,7 +1032,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (TimeoutException)
@@ -1041,7 +1041,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (InvalidOperationException)
@@ -1050,7 +1050,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (IOException)
@@ -1059,7 +1059,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Failure;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (Exception ex)

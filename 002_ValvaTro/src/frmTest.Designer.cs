@@ -322,7 +322,7 @@ namespace ValvaTro
         }
         private void btnultra_Click(object sender, System.EventArgs e)
         {
-            if (objCommonDataBO.BoxType == M3BoxTypes.Obsolete && objCommonDataBO.IsUltraBox == true)
+            if (objCommonDataBO.BoxType == M3BoxTypes.A_Box && objCommonDataBO.IsUltraBox == true)
             {
                 frmInverterStatus objfrmInverterCompressorStatus = new frmInverterStatus(objCommonDataBO);
                 objfrmInverterCompressorStatus.ShowDialog();

@@ -403,7 +403,7 @@ namespace ValvaTro
                 objCommonFunctionBO.LogWritter("frmTest - Constructor is Called. - File Name: " + this.Name);
                 // Requires the combo box to hold at least one item. With an empty list this throws
                 // ArgumentOutOfRangeException, which is caught below and marks the connection as
-                // an invalid port.
+                // Offline.
                 cmbTest.SelectedIndex = 0; 
                 pnlThermostartTest.Visible = false;
                 // These values must lie inside the range set on each track bar, or the setter
@@ -465,23 +465,23 @@ namespace ValvaTro
             catch (UnauthorizedAccessException UAex)
             {
                 // A port name exists only on a serial connection, so the name is logged only when
-                // the connection is not TCP. The status is set to InvalidPort in both cases.
+                // the connection is not TCP. The status is set to Offline in both cases.
                 if (!CommonProperty.IsTCP)
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                 }
 
-                objCommonDataBO.Status = ConnectonStatus.InvalidPort;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (ArgumentNullException ANEx)
             {
                 objCommonFunctionBO.LogWritter(ANEx.Message.ToString() + " " + ANEx.StackTrace.ToString());
-                objCommonDataBO.Status = ConnectonStatus.InvalidPort;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (ArgumentOutOfRangeException AOREx)
             {
                 objCommonFunctionBO.LogWritter(AOREx.Message.ToString() + " " + AOREx.StackTrace.ToString());
-                objCommonDataBO.Status = ConnectonStatus.InvalidPort;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (TimeoutException TEx)
             {
@@ -491,7 +491,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
 
-                objCommonDataBO.Status = ConnectonStatus.InvalidPort;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (InvalidOperationException IOEx)
             {
@@ -500,7 +500,7 @@ namespace ValvaTro
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
 
-                objCommonDataBO.Status = ConnectonStatus.InvalidPort;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (IOException IOEx)
             {
@@ -508,7 +508,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.InvalidPort;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (Exception Ex)
             {

@@ -29,7 +29,7 @@ namespace ValvaTro
         }
 
         /// <summary>
-        /// Receives the shared CommonDataBO. Link failures during setup set Status to Error; any
+        /// Receives the shared CommonDataBO. Link failures during setup set Status to Offline; any
         /// other exception is only logged.
         /// </summary>
         public frmTestBC(CommonDataBO Object)
@@ -56,17 +56,17 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Error;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (ArgumentNullException exception)
             {
                 objCommonFunctionBO.LogWritter(exception.Message.ToString() + " " + exception.StackTrace.ToString());
-                objCommonDataBO.Status = ConnectonStatus.Error;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (ArgumentOutOfRangeException exception)
             {
                 objCommonFunctionBO.LogWritter(exception.Message.ToString() + " " + exception.StackTrace.ToString());
-                objCommonDataBO.Status = ConnectonStatus.Error;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (TimeoutException)
             {
@@ -74,7 +74,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.Error;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (InvalidOperationException)
             {
@@ -82,7 +82,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Error;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (IOException)
             {
@@ -90,7 +90,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Error;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (Exception exception)
             {
@@ -127,12 +127,12 @@ namespace ValvaTro
             catch (UnauthorizedAccessException)
             {
                 // The port name is logged only for a serial link; on TCP only the status changes.
-                // Every handled link failure sets Status to Error and shows message "26".
+                // Every handled link failure sets Status to Offline and shows message "26".
                 if (!CommonProperty.IsTCP)
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Error;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (TimeoutException)
@@ -141,7 +141,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.Error;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (InvalidOperationException)
@@ -150,7 +150,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Error;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (IOException)
@@ -159,7 +159,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Error;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (ThreadAbortException)
@@ -320,7 +320,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Error;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (TimeoutException)
@@ -329,7 +329,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Error;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (InvalidOperationException)
@@ -338,7 +338,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Error;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (IOException)
@@ -347,7 +347,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Error;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (Exception ex)
@@ -569,7 +569,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Error;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (ArgumentNullException exception)
                     {
@@ -577,7 +577,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(exception.Message.ToString() + " " + exception.StackTrace.ToString());
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Error;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (ArgumentOutOfRangeException exception)
                     {
@@ -585,7 +585,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(exception.Message.ToString() + " " + exception.StackTrace.ToString());
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Error;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (TimeoutException)
                     {
@@ -593,7 +593,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Error;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (InvalidOperationException)
                     {
@@ -601,7 +601,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Error;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (IOException)
                     {
@@ -609,7 +609,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Error;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (Exception ex)
                     {

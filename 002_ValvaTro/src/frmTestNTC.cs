@@ -93,12 +93,12 @@ namespace ValvaTro
             {
                 // The port name is only logged on a serial link. Over TCP, Serialport and
                 // TimedoutSerialPort are not read here. Every link failure marks the connection
-                // Disconnected, so other screens see the drop.
+                // Offline, so other screens see the drop.
                 if (!CommonProperty.IsTCP)
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (TimeoutException ex)
@@ -107,7 +107,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                 }
-                objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (InvalidOperationException ex)
@@ -116,7 +116,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (System.IO.IOException ex)
@@ -125,7 +125,7 @@ namespace ValvaTro
                 {
                     objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                 }
-                objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
 
             }
@@ -237,7 +237,7 @@ namespace ValvaTro
         {
             switch (CommonProperty.TempMode)
             {
-                case TemperatureMode.Celsius:
+                case TemperatureMode.Celcius:
                     // null leaves the OAT label, bar and range labels as they were. "---" means no
                     // reading: it is shown as is, with an empty bar and no range.
                     if(objCommonDataBO.OAT != null)
@@ -322,7 +322,7 @@ namespace ValvaTro
             // example (164.45 − 32) × 5/9 ≈ 73.58 and (−8.746 − 32) × 5/9 ≈ −22.636.
             switch (CommonProperty.TempMode)
             {
-                case TemperatureMode.Celsius:
+                case TemperatureMode.Celcius:
                     if (objCommonDataBO.DAT != null)
                     {
                         if (objCommonDataBO.DAT != "---")
@@ -397,7 +397,7 @@ namespace ValvaTro
 
             switch (CommonProperty.TempMode)
             {
-                case TemperatureMode.Celsius:
+                case TemperatureMode.Celcius:
                     if (objCommonDataBO.RAT != null)
                     {
                         if (objCommonDataBO.RAT != "---")
@@ -473,7 +473,7 @@ namespace ValvaTro
             // modes cover the same span.
             switch (CommonProperty.TempMode)
             {
-                case TemperatureMode.Celsius:
+                case TemperatureMode.Celcius:
                     if (objCommonDataBO.ZON != null)
                     {
                         if (objCommonDataBO.ZON != "---")
@@ -582,7 +582,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (TimeoutException ex)
@@ -591,7 +591,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (InvalidOperationException ex)
@@ -600,7 +600,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (System.IO.IOException ex)
@@ -609,7 +609,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (Exception ex)
@@ -819,7 +819,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (ArgumentNullException ex)
                     {
@@ -827,7 +827,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(ex.Message.ToString() + " " + ex.StackTrace.ToString());
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (ArgumentOutOfRangeException ex)
                     {
@@ -835,7 +835,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(ex.Message.ToString() + " " + ex.StackTrace.ToString());
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (TimeoutException ex)
                     {
@@ -843,7 +843,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (InvalidOperationException ex)
                     {
@@ -851,7 +851,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (System.IO.IOException ex)
                     {
@@ -859,7 +859,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Disconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (Exception ex)
                     {

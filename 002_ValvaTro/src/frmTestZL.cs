@@ -76,25 +76,25 @@ namespace ValvaTro
             catch (UnauthorizedAccessException Uex)
             {
                 objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
-                objCommonDataBO.Status = ConnectonStatus.Notconnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (TimeoutException Timex)
             {
                 objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
-                objCommonDataBO.Status = ConnectonStatus.Notconnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (InvalidOperationException Inox)
             {
                 objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
-                objCommonDataBO.Status = ConnectonStatus.Notconnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (System.IO.IOException Ioex)
             {
                 objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
-                objCommonDataBO.Status = ConnectonStatus.Notconnected;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
                 objCommonFunctionBO.ShowErrorMessage("26", "LUC");
             }
             catch (ThreadAbortException)
@@ -545,7 +545,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Notconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (ArgumentNullException Argex)
                     {
@@ -553,7 +553,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(Argex.Message.ToString() + " " + Argex.StackTrace.ToString());
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Notconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (ArgumentOutOfRangeException AROex)
                     {
@@ -561,7 +561,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(AROex.Message.ToString() + " " + AROex.StackTrace.ToString());
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Notconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (TimeoutException Timex)
                     {
@@ -569,7 +569,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Notconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (InvalidOperationException Inox)
                     {
@@ -577,7 +577,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Notconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (System.IO.IOException Ioex)
                     {
@@ -585,7 +585,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Notconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                     }
                     catch (Exception ex)
                     {
@@ -805,7 +805,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is already access another application or denied to access");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Notconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (TimeoutException Timex)
@@ -814,7 +814,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter("Command cannot be sent to " + CommonProperty.TimedoutSerialPort.PortName.ToString());
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Notconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (InvalidOperationException Inox)
@@ -823,7 +823,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is closed");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Notconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (System.IO.IOException Ioex)
@@ -832,7 +832,7 @@ namespace ValvaTro
                         {
                             objCommonFunctionBO.LogWritter(objCommonDataBO.Serialport.PortName.ToString() + " is does not exist");
                         }
-                        objCommonDataBO.Status = ConnectonStatus.Notconnected;
+                        objCommonDataBO.Status = ConnectonStatus.Offline;
                         objCommonFunctionBO.ShowErrorMessage("26", "LUC");
                     }
                     catch (Exception ex)

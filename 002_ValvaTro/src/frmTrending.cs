@@ -33,14 +33,22 @@ namespace ValvaTro
 
         private void frmTrending_Load(object sender, System.EventArgs e)
         {
-            // Only files directly inside Images are listed, not those in its subfolders. The
-            // folder must exist or loading the window throws.
+            // Files inside Images are listed, then those of its subfolders (such as PRODIGY, where
+            // frmProdigyUpload puts images) as folder\name. The folder must exist or loading the
+            // window throws.
             string[] files = Directory.GetFiles(Directory.GetCurrentDirectory() + "\\Images");
             string[] directories = Directory.GetDirectories(Directory.GetCurrentDirectory() + "\\Images");
             foreach (string file in files)
             {
                 FileInfo fi = new FileInfo(file);
                 lstbxImages.Items.Add(fi.Name);
+            }
+            foreach (string directory in directories)
+            {
+                foreach (string file in Directory.GetFiles(directory))
+                {
+                    lstbxImages.Items.Add(Path.GetFileName(directory) + "\\" + Path.GetFileName(file));
+                }
             }
 
         }

@@ -1,0 +1,184 @@
+// Stand-in for the device, not part of the product: a rooftop unit controller (bus address 01) and its comfort sensor
+// (address 61), reached over TCP. It answers the service tool's bus frames (AA 55 LEN DST GRP CMD SRC DATA CS) from a
+// plain table of values that write commands update: one reply per request, nothing unsolicited, no reply for addresses
+// it does not emulate. Run: mono UnitController.exe [port]   (default port 10001)
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+
+namespace UnitController
+{
+    public class Device
+    {
+        public const byte Tool = 0xA1, Unit = 0x01, Sensor = 0x61;
+        public byte DeviceId = 0x37;
+        public string Version = "9.01", SensorVersion = "1.00";
+        /// <summary>Parameters by DIN (20/20, 20/26 reads, 20/23 writes; 20/00 sets the system state flags at DIN F200).</summary>
+        public readonly Dictionary<int, uint> Din = new Dictionary<int, uint>();
+        /// <summary>ECTO blocks 0..10 of the unit, 28 bytes each (27 values and a checksum).</summary>
+        public readonly Dictionary<int, byte[]> Ecto = new Dictionary<int, byte[]>();
+        public byte[] GlobalStatus = new byte[72];
+        /// <summary>Error slots 0..83 (0 = empty): 06/A2 gives 0-27, 06/A1 28-55, 06/A0 56-83; 06/A8 clears them.</summary>
+        public readonly byte[] Errors = new byte[84];
+        public byte[] SensorEcto = new byte[27];
+        /// <summary>Data answered to other reads, by group + command (hex).</summary>
+        public readonly Dictionary<string, byte[]> Reads = new Dictionary<string, byte[]>();
+        /// <summary>Payload (hex) of the last request, by address + group + command (hex), e.g. "010301".</summary>
+        public readonly Dictionary<string, string> LastCommand = new Dictionary<string, string>();
+        /// <summary>When set, replies carry a wrong checksum.</summary>
+        public bool BadChecksum;
+        /// <summary>When set, each request and reply is written here as hex (the program sets it to the console).</summary>
+        public System.IO.TextWriter Log;
+        public int Port { get; private set; }
+        TcpListener listener;
+        string co2Command = "";
+
+        public Device()
+        {
+            for (int n = 0; n <= 10; n++) { Ecto[n] = new byte[28]; Ecto[n][27] = 1; }
+            foreach (string k in new[] { "0601", "0602", "0603", "068D", "068E", "068F", "069E", "06B0", "06B1", "06B2", "06B3", "E006" }) Reads[k] = new byte[32];
+            Reads["069F"] = new byte[4]; Reads["06B4"] = new byte[25]; Reads["06B5"] = new byte[5];
+            // Sample values (layouts in /work/codes.md): device ID, 2 compressors, 1 fan, main board; DAT RAT OAT ZON HSP CSP
+            // (°F), RH %, CO2/10; sensor zone temperature, set points, RH, CO2/10, occupied; heating/cooling set points.
+            new byte[] { DeviceId, 2, 1, 0x01 }.CopyTo(Reads["0601"], 0);
+            new byte[] { 0, 55, 72, 80, 72, 68, 75, 45, 60, 20 }.CopyTo(GlobalStatus, 0);
+            new byte[] { 72, 68, 75, 45, 60, 1 }.CopyTo(Reads["E006"], 0);
+            new byte[] { 68, 62, 75, 82 }.CopyTo(Reads["0603"], 0);
+        }
+
+        public static void Main(string[] args)
+        {
+            Device device = new Device { Log = Console.Out }.Start(args.Length > 0 ? int.Parse(args[0]) : 10001);
+            Console.WriteLine("UnitController stand-in listening on 127.0.0.1:" + device.Port);
+            Thread.Sleep(Timeout.Infinite);
+        }
+
+        /// <summary>Listens on 127.0.0.1:port (0 = a free port, see Port) and serves each connection on its own thread.</summary>
+        public Device Start(int port)
+        {
+            listener = new TcpListener(IPAddress.Loopback, port);
+            listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+            listener.Start();
+            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            new Thread(() => { try { while (true) { TcpClient c = listener.AcceptTcpClient(); new Thread(() => Serve(c)) { IsBackground = true }.Start(); } } catch (Exception) { } }) { IsBackground = true }.Start();
+            return this;
+        }
+
+        public void Stop() { listener.Stop(); }
+
+        void Serve(TcpClient client)
+        {
+            List<byte> buffer = new List<byte>(); byte[] chunk = new byte[1024]; int n;
+            try
+            {
+                NetworkStream stream = client.GetStream();
+                while ((n = stream.Read(chunk, 0, chunk.Length)) > 0)
+                {
+                    buffer.AddRange(chunk.Take(n));
+                    for (byte[] f = NextFrame(buffer); f != null; f = NextFrame(buffer))
+                    {
+                        byte[] reply;
+                        lock (this) { reply = Request(f[3], f[4], f[5], f.Skip(7).Take(f.Length - 8).ToArray()); }
+                        if (Log != null) Log.WriteLine(Hex(f) + " -> " + (reply == null ? "no reply" : Hex(reply)));
+                        if (reply != null) stream.Write(reply, 0, reply.Length);
+                    }
+                }
+            }
+            catch (Exception) { }
+            client.Close();
+        }
+
+        // Takes the next frame with a valid length and checksum off the buffer, dropping bytes that start none.
+        static byte[] NextFrame(List<byte> b)
+        {
+            while (b.Count >= 3)
+            {
+                if (b[0] != 0xAA || b[1] != 0x55 || b[2] < 6) { b.RemoveAt(0); continue; }
+                int length = b[2] + 2;
+                if (b.Count < length) return null;
+                byte[] f = b.Take(length).ToArray();
+                if ((byte)f.Skip(2).Take(length - 3).Sum(x => x) == f[length - 1]) { b.RemoveRange(0, length); return f; }
+                b.RemoveAt(0);
+            }
+            return null;
+        }
+
+        /// <summary>Answers one request; returns the reply frame, or null for no reply.</summary>
+        public byte[] Request(byte address, byte group, byte command, byte[] data)
+        {
+            byte[] body = Answer(address, group, command, data);
+            if (body == null) return null;
+            List<byte> f = new List<byte> { 0xAA, 0x55, (byte)(4 + body.Length), Tool, body[0], body[1], address };
+            f.AddRange(body.Skip(2));
+            f.Add((byte)(f.Skip(2).Sum(x => x) + (BadChecksum ? 1 : 0)));
+            return f.ToArray();
+        }
+
+        // Reply group, command and data of an emulated device, or null.
+        byte[] Answer(byte address, byte group, byte command, byte[] d)
+        {
+            string key = group.ToString("X2") + command.ToString("X2");
+            LastCommand[address.ToString("X2") + key] = Hex(d);
+            if (address == Unit) return UnitAnswer(key, group, command, d);
+            if (address == Sensor) return SensorAnswer(key, group, command, d);
+            return null;
+        }
+
+        byte[] UnitAnswer(string key, byte group, byte command, byte[] d)
+        {
+            switch (key)
+            {
+                case "0290": return new byte[] { 0x00, DeviceId };
+                case "2020":
+                case "2026": return Body(0x02, 0x64, Enumerable.Range(0, d.Length / 4).SelectMany(i => Value(Id(d, i * 4))).ToArray());
+                case "2023": Din[Id(d, 0)] = (uint)Id(d, 4); return Ack(group, command);
+                case "2000": Din[0xF200] = 1u << (d[0] - 1); return Ack(group, command);
+                case "0605": return Body(0x06, 0x05, GlobalStatus);
+                case "06C0": return Body(0x06, 0xC0, Encoding.ASCII.GetBytes(Version));
+                case "06A0":
+                case "06A1":
+                case "06A2": return Body(0x06, command, new[] { command }.Concat(Errors.Skip((0xA2 - command) * 28).Take(28)).ToArray());
+                case "06A7": return new byte[] { 0x06, 0xA7, 0xF7 };
+                case "06A8": Array.Clear(Errors, 0, Errors.Length); return Ack(group, command);
+                case "05F0": return null;
+                case "C070":
+                    byte[] inner = d.Length >= 3 ? Answer(d[0], d[1], d[2], d.Skip(3).ToArray()) : null;
+                    return inner == null ? null : Body(0xC0, 0x71, new[] { d[0] }.Concat(inner).ToArray());
+            }
+            if (group == 0x04)
+            {
+                int n = command & 0x0F;
+                if (command < 0x10 && d.Length > 0) { Ecto[n] = d.Take(28).ToArray(); return Ack(group, command); }
+                return Body(0x04, (byte)(0x10 | n), new[] { (byte)n }.Concat(Ecto[n]).ToArray());
+            }
+            return Reads.ContainsKey(key) ? Body(group, command, Reads[key]) : Ack(group, command);
+        }
+
+        byte[] SensorAnswer(string key, byte group, byte command, byte[] d)
+        {
+            switch (key)
+            {
+                case "E013": return Body(0xE0, 0x14, SensorEcto);
+                case "E012": SensorEcto = d; return Ack(group, command);
+                case "06C0": return Body(0x06, 0xC0, Encoding.ASCII.GetBytes(SensorVersion));
+                case "E022": co2Command = Hex(d); return new byte[] { 0x02, 0x62, 0x00 };
+                case "E023":
+                    if (co2Command.StartsWith("020D")) return Body(0xE0, 0x24, new byte[] { 0 }.Concat(Encoding.ASCII.GetBytes(SensorVersion.PadRight(11)).Reverse()).ToArray());
+                    return Body(0xE0, 0x24, co2Command == "0203" || co2Command == "020F" || co2Command == "0210" ? new byte[2] : new byte[1]);
+                case "E031":
+                case "E041": return null;
+            }
+            return Reads.ContainsKey(key) ? Body(group, command, Reads[key]) : Ack(group, command);
+        }
+
+        byte[] Value(int din) { uint v; Din.TryGetValue(din, out v); return new[] { (byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v }; }
+        static int Id(byte[] d, int i) { return d.Length < i + 4 ? 0 : (d[i] << 24) | (d[i + 1] << 16) | (d[i + 2] << 8) | d[i + 3]; }
+        static byte[] Body(byte group, byte command, byte[] data) { return new[] { group, command }.Concat(data).ToArray(); }
+        static byte[] Ack(byte group, byte command) { return new byte[] { group, command, 0x00 }; }
+        static string Hex(byte[] d) { return string.Concat(d.Select(x => x.ToString("X2"))); }
+    }
+}

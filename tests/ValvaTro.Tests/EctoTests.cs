@@ -1,0 +1,90 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LanvoZo;
+using UnitController;
+using Xunit;
+
+namespace ValvaTro.Tests
+{
+    public class EctoTests
+    {
+        static readonly Device device = StandIn.Device;
+
+        // The block tables as frmMain loads them, then filled from the unit by MainBO.
+        static CommonDataBO ReadUnitEcto()
+        {
+            CommonDataBO unit = new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC", DeviceType = "LGx", Version = "9.01" };
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XMLFiles", "IMC");
+            foreach (int block in new[] { 0, 2, 4, 5, 6, 7, 8, 9, 10 })
+                typeof(CommonDataBO).GetProperty("dtEctoBlock" + block).SetValue(unit, new EctoBO(unit).LoadandConvertEctoBlockXml(block.ToString(), unit.Version, path), null);
+            CommonProperty.MainTimer = new Timer();
+            new MainBO(unit).GetEctoData();
+            return unit;
+        }
+
+        [Fact]
+        public void UnitBlocksAreReadConvertedUploadedAndReadBack()
+        {
+            device.Ecto[6][0] = 7;
+            device.Ecto[6][8] = 0x80;
+            device.Ecto[8][15] = 12;
+            CommonDataBO unit = ReadUnitEcto();
+            // Byte N of a block is parameter N+1; a plain count stays a count, code N is 0..2 inWC.
+            Assert.Equal("7", unit.dtEctoBlock6.Rows[0]["Value"]);
+            Assert.Equal(1.004, Convert.ToDouble(unit.dtEctoBlock6.Rows[8]["Value"]), 3);
+            Assert.Equal("12", unit.EctoSys3Data15);
+
+            // The upload frmDeviceSelection sends: converted values, the rest as read, checksum last.
+            unit.dtEctoBlock6.Rows[0]["Value"] = "42";
+            new CommonFunctionBO(unit).UploadIMCEcto(unit, "04", "06", new EctoBO().ProcessDataForUpload(unit.dtEctoBlock6, unit.EctoBlock6, unit.Version).ToString());
+            Assert.Equal(new byte[] { 42, 0x80 }, new[] { device.Ecto[6][0], device.Ecto[6][8] });
+            Assert.Equal((byte)(device.Ecto[6].Take(27).Sum(b => b) + 1), device.Ecto[6][27]);
+            Assert.Equal("42", ReadUnitEcto().dtEctoBlock6.Rows[0]["Value"]);
+        }
+
+        [Fact]
+        public void ComfortSensorEctoIsReadAndUploaded()
+        {
+            device.SensorEcto = Enumerable.Range(0, 27).Select(i => (byte)i).ToArray();
+            CommonDataBO sensor = new CommonDataBO { DeviceAddress = "61", CSParentAddress = "01", ControllerType = "CS" };
+            string[] ecto = new EctoBO(sensor).GetComfortSensorECTO();
+            Assert.Equal(new[] { "00", "01", "1A" }, new[] { ecto[0], ecto[1], ecto[26] });
+            ecto[9] = "80";
+            new CommonFunctionBO(sensor).UploadEcto(sensor, "E0", "12", string.Concat(ecto));
+            Assert.Equal("80", new EctoBO(sensor).GetComfortSensorECTO()[9]);
+        }
+
+        // The grid of the ECTO page takes a typed value only inside the parameter's Min..Max (0..255).
+        [Theory]
+        [InlineData("300", "0", "")]
+        [InlineData("-1", "0", "")]
+        [InlineData("42", "42", "Y")]
+        public void GridTakesOnlyValuesInsideTheRange(string typed, string stored, string isEdit)
+        {
+            device.Ecto[3] = new byte[28];
+            CommonDataBO unit = ReadUnitEcto();
+            CommonProperty.CurrentProcess = new Label();
+            string warning = null;
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<frmWarningMessage>().ToList()) { warning = f.Controls.Find("lblMessage", true)[0].Text; f.Close(); } };
+            using (frmEctoParameters page = new frmEctoParameters(unit))
+            {
+                page.Show();
+                DataGridView grid = (DataGridView)typeof(frmEctoParameters).GetField("gvEcto", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+                grid.CurrentCell = grid["gvEctoColValue", 0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = typed;
+                closer.Start();
+                grid.EndEdit();
+                closer.Stop();
+                Assert.Equal(stored, unit.dtEctoBlock2.Rows[0]["Value"]);
+                Assert.Equal(isEdit, unit.dtEctoBlock2.Rows[0]["IsEdit"].ToString());
+                Assert.Equal(isEdit == "", warning != null);
+            }
+        }
+    }
+}

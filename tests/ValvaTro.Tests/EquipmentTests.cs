@@ -1,0 +1,60 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LanvoZo;
+using UnitController;
+using Xunit;
+
+namespace ValvaTro.Tests
+{
+    public class EquipmentTests
+    {
+        static readonly Device device = StandIn.Device;
+
+        // An M3 unit (board flags bit 6) on firmware 9.01: the page reads its configuration with the 20/26 batches.
+        static CommonDataBO M3Unit(uint modelInfo, uint iaqMode)
+        {
+            device.Reads["0601"] = new byte[32];
+            device.Reads["0601"][3] = 0x40;
+            device.Din[0x0052] = 120;
+            device.Din[0x0055] = 45;
+            device.Din[0x010F] = modelInfo;
+            device.Din[0x0086] = iaqMode;
+            device.Din[0x0075] = 30;
+            return new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC", Version = "9.01", ISM3 = true };
+        }
+
+        static string Text(Form page, string control)
+        {
+            return ((Control)typeof(frmEquipmentConfiguration).GetField(control, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).Text;
+        }
+
+        [Fact]
+        public void ConfigurationIsReadFromTheUnit()
+        {
+            CommonDataBO unit = M3Unit(0, 0);
+            new EquipmentConfigurationBO(unit).GetEquipmentScreenData();
+            Assert.True(unit.ISM3);
+            Assert.Equal(new[] { "120", "45", "30" }, new[] { unit.FanRestartDelay, unit.Comp1LockoutM3, unit.DCVMaxDamperOpen });
+        }
+
+        // ModelInfo bits 0-2 compressors, 3-4 compressor type (1 = two stages each), 5-7 fans, 16-19 blower type;
+        // the IAQ input mode picks the ventilation section.
+        [Theory]
+        [InlineData(0x20000 | 3 << 5 | 1 << 3 | 2, 0, "3", "4", "D_DIRECT_DRIVE", "Ventilation Disabled")]
+        [InlineData(0x80000 | 1 << 5 | 2 << 3 | 3, 1, "1", "3", "", "Demand Control Ventilation")]
+        [InlineData(5 << 16 | 2 << 5 | 1, 6, "2", "1", "E_ECM_DIRECT_FORWARD_CURVED", "Outdoor Air Control")]
+        [InlineData(0, 7, "0", "0", "T_2_SPEED", "Building Pressure Control")]
+        public void PageDecodesTheConfiguration(int modelInfo, int iaqMode, string fans, string stages, string blower, string ventilation)
+        {
+            CommonProperty.CurrentProcess = new Label();
+            CommonProperty.TempMode = TemperatureMode.Fahrenheit;
+            using (frmEquipmentConfiguration page = new frmEquipmentConfiguration(M3Unit((uint)modelInfo, (uint)iaqMode)))
+            {
+                page.Show();
+                Assert.Equal(new[] { fans, stages, blower, ventilation, "120 Sec", "45 °F" },
+                    new[] { "lblNoofFansValue", "lblNoofCompressorsValue", "lblBlowerTypeValue", "lblDemandCtrlVentilation", "lblFanReStartDelayValue", "lblComp1LockoutValue" }.Select(c => Text(page, c)));
+            }
+        }
+    }
+}

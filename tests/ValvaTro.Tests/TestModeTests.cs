@@ -1,0 +1,115 @@
+using System;
+using System.Linq;
+using LanvoZo;
+using UnitController;
+using Xunit;
+
+namespace ValvaTro.Tests
+{
+    public class TestModeTests
+    {
+        static readonly Device device = StandIn.Device;
+
+        static CommonDataBO Unit(string type) { return new CommonDataBO { DeviceAddress = "01", ControllerType = type }; }
+
+        // The payloads the stand-in received for the given address+group+command keys while act ran (null = not sent).
+        static string[] Sent(Action act, params string[] keys)
+        {
+            foreach (string key in keys) device.LastCommand.Remove(key);
+            act();
+            return keys.Select(k => device.LastCommand.ContainsKey(k) ? device.LastCommand[k] : null).ToArray();
+        }
+
+        [Fact]
+        public void ImcOutputIsSwitchedInTestModeAndLeavingRestoresTheMode()
+        {
+            CommonDataBO unit = Unit("IMC");
+            unit.PastOperationMode = new CommonFunctionBO().GetCurrentOperationMode("Zone Sensor Control Mode With No Backup");
+            TestBO test = new TestBO(unit);
+            Assert.Equal(new[] { "", "", "" }, Sent(test.ChangeMode, "010138", "0108D1", "0108D0"));
+            unit.Fan1 = true;
+            Assert.Equal(new[] { "" }, Sent(() => test.OutPutTest("Fan1", ""), "010351"));
+            Assert.Equal(new[] { "", "", "" }, Sent(() => { test.ChangePastOperationMode(); test.LocalThermostatControlMode(); }, "0108D1", "010801", "010800"));
+        }
+
+        [Fact]
+        public void NtcTerminalIsSwitchedAndLeavingRestoresTheMode()
+        {
+            CommonDataBO unit = Unit("NTC");
+            unit.PastOperationMode = "0";
+            TestBO test = new TestBO(unit);
+            unit.Heat1 = false;
+            Assert.Equal(new[] { "" }, Sent(() => test.OutputTestNTC("W1"), "010319"));
+            Assert.Equal(new[] { "", "" }, Sent(test.ChangePastOperationMode, "0108D1", "010800"));
+        }
+
+        [Fact]
+        public void BcOutputSetsItsBitAndResetRestoresTheSchedule()
+        {
+            CommonDataBO unit = Unit("BC");
+            unit.ManualONStatus = "5";
+            unit.ManualOFFStatus = "2";
+            unit.Output1State = true;
+            TestBO test = new TestBO(unit);
+            Assert.Equal(new[] { "000403" }, Sent(() => test.OutputTestBC("Output1"), "01D001"));
+            unit.PreviousBCTimeSchedule = "01";
+            unit.PreviousBCOverRideON = "00";
+            unit.PreviousBCOverRideOFF = "00";
+            Assert.Equal(new[] { "010000" }, Sent(test.Reset, "01D001"));
+        }
+
+        [Fact]
+        public void CszAndZoneLinkTestsGoThroughTheUnitRelay()
+        {
+            CommonDataBO zone = Unit("CSZ");
+            Assert.Equal(new[] { "61E03101", "01" }, Sent(() => new CommonFunctionBO().CSZTestDataCommand(zone, "61E03101"), "01C070", "61E031"));
+            Assert.Equal(new[] { "B0C0CC0132", "0132" }, Sent(() => new CommonFunctionBO().ZoneLinkTestDataCommand(Unit("ZL"), "0132"), "01C070", "B0C0CC"));
+        }
+
+        [Theory]
+        [InlineData(true, "0108D0", null)]
+        [InlineData(false, "0108D0", "")]
+        [InlineData(true, "012000", "07")]
+        [InlineData(false, "012000", null)]
+        public void TestModeEntryDependsOnM3(bool m3, string key, string payload)
+        {
+            CommonDataBO unit = Unit("IMC");
+            unit.ISM3 = m3;
+            unit.M3SystemMode = "00000001";
+            Assert.Equal(new[] { payload }, Sent(() => new TestBO(unit).OutPutTestMode("32"), key));
+        }
+
+        [Theory]
+        [InlineData("LCx", true, null)]
+        [InlineData("LCx", false, "")]
+        [InlineData("LGx", true, "")]
+        public void CompressorIsSwitchedOffOnHeatPumpsOnlyWithHeatOff(string deviceType, bool heat, string payload)
+        {
+            CommonDataBO unit = Unit("IMC");
+            unit.DeviceType = deviceType;
+            unit.Heat2 = heat;
+            Assert.Equal(new[] { payload }, Sent(() => new TestBO(unit).CompressorHeatTest("Compressor1"), "010309"));
+        }
+
+        [Fact]
+        public void NoSavedModeRestoresNothing()
+        {
+            Assert.Equal(new string[] { null }, Sent(new TestBO(Unit("IMC")).ChangePastOperationMode, "0108D1"));
+        }
+
+        [Theory]
+        [InlineData(0x37, false, false)]
+        [InlineData(0x3C, false, true)]
+        [InlineData(0x5C, false, true)]
+        [InlineData(0x52, true, false)]
+        [InlineData(0x60, true, true)]
+        public void EmFlagFollowsBit3OfTheDeviceId(int deviceId, bool before, bool em)
+        {
+            CommonDataBO unit = Unit("IMC");
+            unit.DeviceID = deviceId;
+            unit.EM = before;
+            new TestBO(unit).SetEM();
+            Assert.Equal(em, unit.EM);
+        }
+    }
+}
