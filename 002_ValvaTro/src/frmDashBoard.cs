@@ -62,7 +62,9 @@ namespace ValvaTro
                 try
                 {
                     DashBoardBO objDashBoardBO = new DashBoardBO(device.Value);
-                    objDashBoardBO.GetGlobalData();
+                    if (string.IsNullOrEmpty(device.Value.Version))
+                        objDashBoardBO.GetVersion();
+                    objDashBoardBO.GetDeviceGlobalData();
                     AddButton(objDashBoardBO.GetDeviceData());
                     ListViewItem item = objDashBoardBO.getDeviveData();
                     string type = item.Text.Contains("IMC") ? "IMC" : item.Text.Contains("NTC") ? "NTC" : item.Text.Contains("BC") ? "BC" : "";
@@ -77,7 +79,7 @@ namespace ValvaTro
                 }
                 catch (Exception ex)
                 {
-                    objCommonFunctionBO.LogWritter(ex.Message + ex.StackTrace); Console.Error.WriteLine("DBG " + ex);
+                    objCommonFunctionBO.LogWritter(ex.Message + ex.StackTrace);
                 }
             }
             Button btnNewDevice = new Button();

@@ -130,6 +130,8 @@ namespace ValvaTro
             pnlDocument.BackColor = CommonProperty.FormBackcolor;
             lblDocument.ForeColor = CommonProperty.ContentForecolor;
             lblMessage.ForeColor = CommonProperty.ContentForecolor;
+            lstbxDocuments.BackColor = CommonProperty.FormBackcolor;
+            lstbxDocuments.ForeColor = CommonProperty.ContentForecolor;
             foreach (Button btn in new Button[] { btnBrowse, btnUpload, btnCancel })
             {
                 btn.BackColor = CommonProperty.ButtonBackcolor;

@@ -246,6 +246,7 @@ namespace ValvaTro
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMain_FormClosing);
             this.Load += new System.EventHandler(this.frmMain_Load);
+            this.Shown += new System.EventHandler(this.frmMain_Shown);
             this.LocationChanged += new System.EventHandler(this.frmMain_LocationSizeChanged);
             this.SizeChanged += new System.EventHandler(this.frmMain_LocationSizeChanged);
             this.VisibleChanged += new System.EventHandler(this.frmMain_VisibleChanged);

@@ -76,6 +76,10 @@ namespace ValvaTro
                 objCommonFunctionBO.LogWritter(ex.Message + " " + ex.StackTrace);
             }
             tmrMain.Start();
+        }
+
+        private void frmMain_Shown(object sender, EventArgs e)
+        {
             TabHeadingClick("btnTabStatus");
         }
 

@@ -115,7 +115,6 @@ namespace ValvaTro
                 // failures from reading the configuration. Each one maps to an error code and ends
                 // the application.
                 ConnectDevice(CommonProperty.ConnectionType);
-                Console.Error.WriteLine("DBG dowork done");
             }
             catch (ArgumentException)
             {
@@ -991,11 +990,10 @@ namespace ValvaTro
             // Runs after DoWork finishes, including when no unit was found. The one-second sleep
             // keeps the full bar on screen before the dashboard opens, and it blocks the UI thread
             // for that time.
-            Console.Error.WriteLine("DBG completed thread=" + System.Threading.Thread.CurrentThread.ManagedThreadId + " invokeReq=" + InvokeRequired + " err=" + e.Error + " n=" + ConnectedDeviceData.Count);
             this.pbarLoadDevice.Value = 100;
             this.timer.Stop();
             Thread.Sleep(1000);
-            try { LoadDashBoard(); } catch (Exception ex) { Console.Error.WriteLine("DBG " + ex); }
+            LoadDashBoard();
         }
         #endregion
 
@@ -1059,7 +1057,6 @@ namespace ValvaTro
 
                 // Started last, once logging and error codes are in place. The timer drives the
                 // progress bar while the scan runs.
-                Console.Error.WriteLine("DBG start thread=" + System.Threading.Thread.CurrentThread.ManagedThreadId + " ctx=" + System.Threading.SynchronizationContext.Current);
                 this.bgworkerLoadDevice.RunWorkerAsync();
                 this.timer.Start();
         }

@@ -47,7 +47,7 @@ namespace ValvaTro
             {
                 foreach (string file in Directory.GetFiles(directory))
                 {
-                    lstbxImages.Items.Add(Path.GetFileName(directory) + "\\" + Path.GetFileName(file));
+                    lstbxImages.Items.Add(Path.Combine(Path.GetFileName(directory), Path.GetFileName(file)));
                 }
             }
 
@@ -60,10 +60,11 @@ namespace ValvaTro
 
         private void listBox1_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            string imagePath = Directory.GetCurrentDirectory() + "\\Images\\";
-            // The list holds bare file names, so the full path is rebuilt from the current
-            // directory, which must still be the folder used when the list was filled.
-            pBxImage.Image = new Bitmap(imagePath + lstbxImages.SelectedItem.ToString());
+            // Path.Combine, not "\\": GDI+ opens the file itself, so under Mono a backslash path fails.
+            string imagePath = Path.Combine(Directory.GetCurrentDirectory(), "Images");
+            // The list holds file names relative to Images, so the full path is rebuilt from the
+            // current directory, which must still be the folder used when the list was filled.
+            pBxImage.Image = new Bitmap(Path.Combine(imagePath, lstbxImages.SelectedItem.ToString()));
         }
 
         #endregion

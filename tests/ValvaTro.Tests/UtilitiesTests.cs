@@ -128,9 +128,12 @@ namespace ValvaTro.Tests
             using (frmTrending gallery = new frmTrending())
             {
                 gallery.Show();
-                Assert.Contains("PRODIGY\\" + Path.GetFileName(image), Get<ListBox>(gallery, "lstbxImages").Items.Cast<string>());
+                ListBox list = Get<ListBox>(gallery, "lstbxImages");
+                list.SelectedItem = Path.Combine("PRODIGY", Path.GetFileName(image));
+                Assert.Equal(20, Get<PictureBox>(gallery, "pBxImage").Image.Width);
             }
             File.Delete(Path.Combine(exeDir, "Images", "PRODIGY", Path.GetFileName(image)));
+            File.Delete(image);
         }
 
         [Fact]
