@@ -34,7 +34,8 @@ namespace ValvaTro
             // Device images: the default one and those added through Image gallery (Images\PRODIGY),
             // picked per controller type by XMLFiles\Path.xml.
             imglstDevices.Images.Add("connectedDevice", Properties.Resources.ButtonDashboard_black);
-            string imageFolder = Application.StartupPath + "\\Images\\PRODIGY";
+            string exeFolder = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
+            string imageFolder = exeFolder + "\\Images\\PRODIGY";
             if (Directory.Exists(imageFolder))
                 foreach (string file in Directory.GetFiles(imageFolder))
                 {
@@ -47,7 +48,7 @@ namespace ValvaTro
                         objCommonFunctionBO.LogWritter(file + " is not an image: " + ex.Message);
                     }
                 }
-            ds.ReadXml(Application.StartupPath + "\\XMLFiles\\Path.xml");
+            ds.ReadXml(exeFolder + "\\XMLFiles\\Path.xml");
         }
 
         /// <summary>
@@ -191,6 +192,13 @@ namespace ValvaTro
             CommonProperty.ChangeNetworkOption = true;
             CommonProperty.ResumeForm = this;
             new frmNetworkOption(true).ShowDialog();
+            // A new network hides the dialog and leaves ChangeNetworkOption set; this dashboard
+            // gives way (Mono leaves the owner of a hidden dialog disabled and unclosed).
+            if (CommonProperty.ChangeNetworkOption)
+            {
+                this.Enabled = true;
+                this.Close();
+            }
         }
 
         #region MainMenu Events

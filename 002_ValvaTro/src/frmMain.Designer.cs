@@ -140,7 +140,7 @@ namespace ValvaTro
             this.btnTabStatus.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnTabStatus.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTabStatus.Name = "btnTabStatus";
-            this.btnTabStatus.Size = new System.Drawing.Size(170, 28);
+            this.btnTabStatus.Size = new System.Drawing.Size(150, 28);
             this.btnTabStatus.TabIndex = 0;
             this.btnTabStatus.Text = "Status";
             this.btnTabStatus.Click += new System.EventHandler(this.btnTab_Click);
@@ -152,7 +152,7 @@ namespace ValvaTro
             this.btnTabTest.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnTabTest.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTabTest.Name = "btnTabTest";
-            this.btnTabTest.Size = new System.Drawing.Size(170, 28);
+            this.btnTabTest.Size = new System.Drawing.Size(150, 28);
             this.btnTabTest.TabIndex = 1;
             this.btnTabTest.Text = "Test";
             this.btnTabTest.Click += new System.EventHandler(this.btnTab_Click);
@@ -164,7 +164,7 @@ namespace ValvaTro
             this.btnTabEcto.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnTabEcto.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTabEcto.Name = "btnTabEcto";
-            this.btnTabEcto.Size = new System.Drawing.Size(170, 28);
+            this.btnTabEcto.Size = new System.Drawing.Size(150, 28);
             this.btnTabEcto.TabIndex = 2;
             this.btnTabEcto.Text = "ECTO";
             this.btnTabEcto.Click += new System.EventHandler(this.btnTab_Click);
@@ -176,7 +176,7 @@ namespace ValvaTro
             this.btnTabEquipmentConfig.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnTabEquipmentConfig.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTabEquipmentConfig.Name = "btnTabEquipmentConfig";
-            this.btnTabEquipmentConfig.Size = new System.Drawing.Size(170, 28);
+            this.btnTabEquipmentConfig.Size = new System.Drawing.Size(150, 28);
             this.btnTabEquipmentConfig.TabIndex = 3;
             this.btnTabEquipmentConfig.Text = "Equipment Configuration";
             this.btnTabEquipmentConfig.Click += new System.EventHandler(this.btnTab_Click);
@@ -188,7 +188,7 @@ namespace ValvaTro
             this.btnTabGPBoardDetails.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnTabGPBoardDetails.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTabGPBoardDetails.Name = "btnTabGPBoardDetails";
-            this.btnTabGPBoardDetails.Size = new System.Drawing.Size(170, 28);
+            this.btnTabGPBoardDetails.Size = new System.Drawing.Size(150, 28);
             this.btnTabGPBoardDetails.TabIndex = 4;
             this.btnTabGPBoardDetails.Text = "GP Board Details";
             this.btnTabGPBoardDetails.Click += new System.EventHandler(this.btnTab_Click);
@@ -200,7 +200,7 @@ namespace ValvaTro
             this.btnTabEconomizer.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnTabEconomizer.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTabEconomizer.Name = "btnTabEconomizer";
-            this.btnTabEconomizer.Size = new System.Drawing.Size(170, 28);
+            this.btnTabEconomizer.Size = new System.Drawing.Size(150, 28);
             this.btnTabEconomizer.TabIndex = 5;
             this.btnTabEconomizer.Text = "Economizer";
             this.btnTabEconomizer.Click += new System.EventHandler(this.btnTab_Click);
@@ -212,7 +212,7 @@ namespace ValvaTro
             this.btnError.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnError.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnError.Name = "btnError";
-            this.btnError.Size = new System.Drawing.Size(170, 28);
+            this.btnError.Size = new System.Drawing.Size(150, 28);
             this.btnError.TabIndex = 6;
             this.btnError.Text = "Alarms";
             this.btnError.Click += new System.EventHandler(this.btnTab_Click);

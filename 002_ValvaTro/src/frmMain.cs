@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using LanvoZo;
 
@@ -56,13 +55,13 @@ namespace ValvaTro
         {
             try
             {
-                // ECTO tables of IMC/NTC units: block layouts from XMLFiles\<type>\Ecto_Block<N>_<version>.xml,
-                // values read from the unit by MainBO.
+                // ECTO tables of IMC/NTC units: layouts from
+                // XMLFiles\<type>\Ecto_Block<N>_<version>.xml, values read from the unit by MainBO.
                 int[] blocks = objCommonDataBO.ControllerType == "IMC" ? new[] { 0, 2, 4, 5, 6, 7, 8, 9, 10 } : objCommonDataBO.ControllerType == "NTC" ? new[] { 2, 4, 5, 6 } : new int[0];
                 if (blocks.Length > 0)
                 {
                     EctoBO objEctoBO = new EctoBO(objCommonDataBO);
-                    string path = Application.StartupPath + "\\XMLFiles\\" + objCommonDataBO.ControllerType;
+                    string path = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + "\\XMLFiles\\" + objCommonDataBO.ControllerType;
                     foreach (int block in blocks)
                     {
                         if (block < 10 || Convert.ToDouble(objCommonDataBO.Version) >= 7.12)

@@ -96,7 +96,8 @@ namespace ValvaTro
             if (this.Visible)
             {
                 this.BackColor = CommonProperty.FormBackcolor;
-                lblNetworkNames.ForeColor = CommonProperty.ContentForecolor;
+                lblNetworkNames.ForeColor = lstNetworkNames.ForeColor = CommonProperty.ContentForecolor;
+                lstNetworkNames.BackColor = CommonProperty.FormBackcolor;
                 foreach (Button btn in new[] { btnAdd, btnEdit, btnDelete, btnPrint, btnClose })
                 {
                     btn.BackColor = CommonProperty.ButtonBackcolor;

@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LanvoZo;
+using UnitController;
+using Xunit;
+
+namespace ValvaTro.Tests
+{
+    public class StartTests
+    {
+        static object Invoke(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        static T Field<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        [Fact]
+        public void DiscoveredUnitsReachTheDashboard()
+        {
+            Device device = StandIn.Device;
+            new StartupBO().LConnectionUnit(null, 1);   // starts the TCP receive thread
+            int interval = CommonProperty.TCPIntervalTime;
+            CommonProperty.TCPIntervalTime = 30;
+            CommonProperty.ConnectionType = NetworkOption.LConnectionNework;
+            CommonProperty.NCPPresent = CommonProperty.ZoneLinkPresent = false;
+            frmStartup startup = new frmStartup(NetworkOption.LConnectionNework, "");
+            try
+            {
+                // The scan frmStartup.ConnectDevice runs on a TCP network, then its hand-over.
+                Invoke(startup, "FindDeviceLConnectionZoneLinkNotPresent_SingleZoneNetwork");
+                Dictionary<string, CommonDataBO> found = Field<Dictionary<string, CommonDataBO>>(startup, "ConnectedDeviceData");
+                CommonDataBO unit = found.Values.Single();
+                Assert.Equal(new object[] { "01", (int)device.DeviceId, "IMC", ConnectonStatus.Online, NetworkOption.LConnectionNework },
+                    new object[] { unit.DeviceAddress, unit.DeviceID, unit.ControllerType, unit.Status, unit.ConnectionType });
+                Invoke(startup, "LoadDashBoard");
+                Assert.Same(found, CommonProperty.ConnectedDeviceList);
+                Assert.Equal(new[] { "01", "01ZON", "newDevice" }, CommonProperty.DashBoardDeviceList.Controls.Cast<Control>().Select(c => c.Name));
+                Assert.Equal("9.01", unit.Version);
+                CommonProperty.ObjectDashBoard.Hide();
+            }
+            finally
+            {
+                CommonProperty.TCPIntervalTime = interval;
+            }
+        }
+
+        [Fact]
+        public void PhoneBookEntriesAreSavedOfferedAndDeleted()
+        {
+            Device device = StandIn.Device;
+            string file = Path.Combine(Path.GetDirectoryName(typeof(frmNetworkPhoneBook).Assembly.Location), "PhoneBook", "NetworkNames.xml");
+            byte[] saved = File.ReadAllBytes(file);
+            // The add dialog confirms with a message box; the test closes it.
+            Timer close = new Timer { Interval = 200 };
+            close.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<frmSuccessMessage>().ToList()) f.Close(); };
+            try
+            {
+                DataSet book = new StartupBO().GetXml(file);
+                using (frmAddNetworkPhoneBook add = new frmAddNetworkPhoneBook(true, book, -1))
+                {
+                    add.Show();
+                    Field<TextBox>(add, "txtNetworkName").Text = "Roof";
+                    Field<ComboBox>(add, "cmbConnectUsing").SelectedItem = "TCP/IP";
+                    Field<TextBox>(add, "txtHostAddress").Text = "127.0.0.1";
+                    Field<TextBox>(add, "txtPortNumber").Text = device.Port.ToString();
+                    close.Start();
+                    Invoke(add, "btnDone_Click", null, null);
+                }
+                DataRow row = new StartupBO().GetXml(file).Tables[0].Select("NetworkName='Roof'").Single();
+                Assert.Equal(new[] { "TCP/IP", "127.0.0.1", device.Port.ToString() }, new[] { row["Connect"], row["HostAddress"], row["PortNumber"] });
+
+                using (frmNetworkPhoneBook list = new frmNetworkPhoneBook())
+                {
+                    list.Show();
+                    ListBox names = Field<ListBox>(list, "lstNetworkNames");
+                    names.SelectedItem = "Roof";
+                    Assert.Equal("Roof", names.SelectedItem);
+                    Invoke(list, "btnDelete_Click", null, null);
+                }
+                Assert.Empty(new StartupBO().GetXml(file).Tables[0].Select("NetworkName='Roof'"));
+            }
+            finally
+            {
+                close.Dispose();
+                File.WriteAllBytes(file, saved);
+            }
+        }
+    }
+}

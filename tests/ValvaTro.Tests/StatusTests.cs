@@ -1,0 +1,93 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LanvoZo;
+using UnitController;
+using Xunit;
+
+namespace ValvaTro.Tests
+{
+    public class StatusTests
+    {
+        static readonly Device device = StandIn.Device;
+
+        // An IMC unit (not M3) whose 72-byte global status has OAT 75, inputs W1+Y1 and outputs blower+compressor 1.
+        static CommonDataBO Unit(byte inputs)
+        {
+            device.Reads["0601"] = new byte[32];
+            device.Reads["0601"][0] = 0x37;
+            device.Reads["0601"][3] = 0x04;
+            device.GlobalStatus[3] = 75;
+            device.GlobalStatus[10] = inputs;
+            device.GlobalStatus[11] = 0x03;
+            device.GlobalStatus[12] = 0x07;
+            CommonProperty.ScreenField = "frmDashBoard";
+            CommonProperty.CurrentActiveTab = "btnTabStatus";
+            CommonProperty.TempMode = TemperatureMode.Fahrenheit;
+            foreach (PropertyInfo p in new[] { "OperationMode", "CurrentStatus", "CurrentProcess" }.Select(typeof(CommonProperty).GetProperty))
+                p.SetValue(null, new Label());
+            return new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC", Version = "9.01", ConfigID2 = "NNNNNNN", ConfigId1 = "NNNNNNNN" };
+        }
+
+        static string Text(Form page, string control)
+        {
+            return ((Control)page.GetType().GetField(control, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).Text;
+        }
+
+        // The status text follows the precedence of frmStatus.ShowCurrentStatus; firmware below 4 has no reheat states.
+        [Theory]
+        [InlineData("9.01", 0x05, "REHEAT HEATING AND COOLING")]
+        [InlineData("3.50", 0x05, "ENTHALPY GAS HEATING AND COOLING")]
+        [InlineData("9.01", 0x45, "SMOKE")]
+        [InlineData("9.01", 0x04, "GAS HEATING")]
+        [InlineData("9.01", 0x00, "FAN ONLY")]
+        public void StatusTabShowsTheGlobalStatusOfTheUnit(string version, byte inputs, string status)
+        {
+            CommonDataBO unit = Unit(inputs);
+            unit.Version = version;
+            using (frmStatus page = new frmStatus(unit))
+            {
+                page.Show();
+                Assert.Equal(new[] { "75 °F", "ON", "ON", status },
+                    new[] { Text(page, "lblOATValue"), Text(page, "lblCOMP1NA"), Text(page, "lblBlowerNA"), CommonProperty.CurrentStatus.Text });
+            }
+        }
+
+        // Economizer byte (D12): bit 3 free-cooling lockout, bits 5/6 SW1/SW2; D58 bits 0-2: operation code.
+        [Theory]
+        [InlineData(5, 0x60, "FREE COOLING", "ODE")]
+        [InlineData(7, 0x08, "MINIMUM DAMPER/FREE COOLING LOCKOUT", "DSET")]
+        [InlineData(0, 0x40, "OFF", "TMP DIFF")]
+        public void EconomizerTabShowsItsOperation(byte operation, byte economizer, string text, string mode)
+        {
+            CommonDataBO unit = Unit(0);
+            device.GlobalStatus[12] = economizer;
+            device.GlobalStatus[17] = 40;
+            device.GlobalStatus[58] = operation;
+            new DashBoardBO(unit).GetGlobalData();
+            new EconomizerDetailBO(unit).GetEconomizerData(); System.Console.WriteLine("DBG D58=[" + unit.DataAtD58 + "] op=[" + unit.EconomizerOperation + "]");
+            using (frmEconomizerDetail page = new frmEconomizerDetail(unit))
+            {
+                page.Show(); System.Console.WriteLine("DBG2 op=[" + unit.EconomizerOperation + "] err=" + Text(page, "lblEM1Error"));
+                Assert.Equal(new[] { text, mode, "40" }, new[] { Text(page, "lblOperationValue"), Text(page, "lblControlModeValue"), Text(page, "lblDamperPositionValue") });
+            }
+        }
+
+        [Fact]
+        public void GPBoardTabShowsTheBoardInputs()
+        {
+            CommonDataBO unit = Unit(0);
+            device.Reads["0601"][3] = 0x08;
+            device.Reads["06B0"] = new byte[32];
+            device.Reads["06B0"][0] = 3;
+            device.Reads["06B0"][6] = 0x01;
+            new DashBoardBO(unit).GetGlobalData();
+            new GPBoardDetailsBO(unit).GetGPBoardDetailScreenData();
+            using (frmGPBoardDetails page = new frmGPBoardDetails(unit))
+            {
+                page.Show();
+                Assert.Equal(new[] { "On", "3.00 " }, new[] { Text(page, "lblGPDigitalInput1Value"), Text(page, "lblGPAnaloginput1Value") });
+            }
+        }
+    }
+}
