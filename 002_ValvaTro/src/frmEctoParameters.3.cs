@@ -111,6 +111,21 @@ namespace ValvaTro
             new frmDeviceSelection(objCommonDataBO).ShowDialog();
         }
 
+        private void btnDAC_Click(object sender, EventArgs e)
+        {
+            new frmDACPopup(objCommonDataBO).ShowDialog();
+        }
+
+        private void btnDCV_Click(object sender, EventArgs e)
+        {
+            new frmDCVPopup(objCommonDataBO).ShowDialog();
+        }
+
+        private void btnFAT_Click(object sender, EventArgs e)
+        {
+            new frmFATControlStaging(objCommonDataBO).ShowDialog();
+        }
+
         /// <summary>
         /// Marks the clicked block button as the selected one.
         /// </summary>

@@ -442,21 +442,21 @@ namespace ValvaTro
             this.btnDAC.Location = new System.Drawing.Point(662, 5);
             this.btnDAC.Name = "btnDAC";
             this.btnDAC.Text = "DAC";
-            this.btnDAC.Visible = false;
+            this.btnDAC.Click += new System.EventHandler(this.btnDAC_Click);
             // 
             // btnDCV
             // 
             this.btnDCV.Location = new System.Drawing.Point(735, 5);
             this.btnDCV.Name = "btnDCV";
             this.btnDCV.Text = "DCV";
-            this.btnDCV.Visible = false;
+            this.btnDCV.Click += new System.EventHandler(this.btnDCV_Click);
             // 
             // btnFAT
             // 
             this.btnFAT.Location = new System.Drawing.Point(808, 5);
             this.btnFAT.Name = "btnFAT";
             this.btnFAT.Text = "FAT";
-            this.btnFAT.Visible = false;
+            this.btnFAT.Click += new System.EventHandler(this.btnFAT_Click);
             // 
             // btnDefault
             // 
