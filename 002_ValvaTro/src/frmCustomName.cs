@@ -91,11 +91,13 @@ namespace ValvaTro
                         {
                             DataRow myrow = ds.Tables[0].NewRow();
                             myrow["ControllerType"] = pair.Value.ControllerType;
-                            myrow["UnitType"] = pair.Value.UnitType;
-                            myrow["Version"] = pair.Value.Version;
+                            // Stored as the filter above compares them, with no value as empty text (a null
+                            // is not saved and would never match again).
+                            myrow["UnitType"] = pair.Value.UnitType ?? "";
+                            myrow["Version"] = pair.Value.Version ?? "";
 
-                            myrow["ModelNumber"] = pair.Value.ModelNumber;
-                            myrow["SerialNumber"] = pair.Value.SerialNumber;
+                            myrow["ModelNumber"] = pair.Value.ModelNumber ?? "";
+                            myrow["SerialNumber"] = pair.Value.SerialNumber ?? "";
                             myrow["CustomName"] = "";
 
                             ds.Tables[0].Rows.Add(myrow);

@@ -749,6 +749,7 @@ namespace ValvaTro
                 CommonProperty.NCPPresent = false;
                 CommonProperty.IsTCP = false;
                 CommonProperty.IsTCPConnected = false;
+                if (CommonProperty.TCPClientSocket != null) CommonProperty.TCPClientSocket.Close();
                 CommonProperty.TCPClientSocket = null;
                 CommonProperty.TCPStream = null;
 

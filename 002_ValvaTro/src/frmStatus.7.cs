@@ -826,8 +826,8 @@ namespace ValvaTro
                 objThread = new System.Threading.Thread(SetStatusScreenData);
             }
             // Load uses ConfigID2 for the second blower row, while M1Board uses ConfigId1.
-            // Whichever runs last sets the label state.
-            if (objCommonDataBo.ConfigID2[6] == 'T')
+            // Whichever runs last sets the label state. ConfigID2 is read only from M3 units.
+            if (objCommonDataBo.ConfigID2 != null && objCommonDataBo.ConfigID2[6] == 'T')
             {
                 lblblowerlabel.Enabled = true;
                 lblblowerlabel.ForeColor = CommonProperty.ContentForecolor;

@@ -42,10 +42,9 @@ namespace ValvaTro
                 lblBlowerNA.ForeColor = CommonProperty.ContentForecolor;
                 lblBlowerValue.ForeColor = CommonProperty.ContentForecolor;
                 // Position 6 of ConfigID2 enables the second blower only when it is 'T'.
-                // FindVAVBoradPresent reads the same position and looks for "Y" instead. There is
-                // no length check, so a ConfigID2 shorter than seven characters, or a null one,
-                // throws out of this method.
-                if (objCommonDataBo.ConfigID2[6] == 'T')
+                // FindVAVBoradPresent reads the same position and looks for "Y" instead. ConfigID2
+                // is read only from M3 units; a shorter one throws out of this method.
+                if (objCommonDataBo.ConfigID2 != null && objCommonDataBo.ConfigID2[6] == 'T')
                 {
                     lblblowerlabel.Enabled = true;
                     lblblowerlabel.ForeColor = CommonProperty.ContentForecolor;

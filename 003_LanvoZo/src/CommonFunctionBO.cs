@@ -828,6 +828,7 @@ namespace LanvoZo
                     Byte[] receivedBytes = new Byte[CommonProperty.TCPClientSocket.ReceiveBufferSize];
 
                     int VarRecBytes = CommonProperty.TCPStream.Read(receivedBytes, 0, CommonProperty.TCPClientSocket.ReceiveBufferSize);
+                    if (VarRecBytes == 0) break;
 
                     // A null TCPReceivedByte marks the first chunk after a send. Later chunks are
                     // added onto the text built so far and the whole of it is parsed again.
@@ -860,7 +861,7 @@ namespace LanvoZo
             {
 
             }
-
+            finally { CommonProperty.IsTCPReceivedStarted = false; }
         }
 
         public byte[] FindOriginalByte(byte[] comByte, int length)

@@ -170,6 +170,16 @@ namespace LanvoZo
                     }
 
                     objDicData.Add(objReceiveCommandBO.Group + objReceiveCommandBO.Command, objReceiveCommandBO.Data);
+                    // An IMC's model and serial number are read once, with its version.
+                    foreach (ReceiveCommandBO objIdentity in objCommonDataBO.ControllerType == "IMC" ? new[] { objCommonFunctionBO.GetModelNumber(objCommonDataBO), objCommonFunctionBO.GetSerialNumber(objCommonDataBO) } : new ReceiveCommandBO[0])
+                    {
+                        if (objIdentity != null) objDicData.Add(objIdentity.Group + objIdentity.Command, objIdentity.Data);
+                    }
+                    // The runtime and cycle counters are held for the report of an IMC or NTC (frmReports of a non-M3 board).
+                    foreach (ReceiveCommandBO objCounters in objCommonDataBO.ControllerType == "IMC" || objCommonDataBO.ControllerType == "NTC" ? new[] { objCommonFunctionBO.GetRuntimeData(objCommonDataBO), objCommonFunctionBO.GetCycleData(objCommonDataBO) } : new ReceiveCommandBO[0])
+                    {
+                        if (objCounters != null) objDicData.Add(objCounters.Group + objCounters.Command, objCounters.Data);
+                    }
                     objScreenFieldDataset = new DataSet();
                     objScreenFieldDataset = objCommonFunctionBO.GetXML(CommonProperty.ScreenField);
                     objScreenFieldDataset = objCommonFunctionBO.FilterDatasetByControllertype(objScreenFieldDataset, objCommonDataBO.ControllerType);

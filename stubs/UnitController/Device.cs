@@ -24,7 +24,7 @@ namespace UnitController
         public byte[] GlobalStatus = new byte[72];
         /// <summary>Error slots 0..83 (0 = empty): 06/A2 gives 0-27, 06/A1 28-55, 06/A0 56-83; 06/A8 clears them.</summary>
         public readonly byte[] Errors = new byte[84];
-        public byte[] SensorEcto = new byte[27];
+        public byte[] SensorEcto = { 0x0F, 0x35, 0x80, 0, 0, 0, 0, 1, 1, 0x10, 0x20, 0x30, 0x40, 0x64, 1, 4, 6, 8, 0x3C, 4, 1, 4, 6, 8, 0x3C, 4, 0x14 };
         /// <summary>Data answered to other reads, by group + command (hex).</summary>
         public readonly Dictionary<string, byte[]> Reads = new Dictionary<string, byte[]>();
         /// <summary>Payload (hex) of the last request, by address + group + command (hex), e.g. "010301".</summary>
@@ -48,6 +48,15 @@ namespace UnitController
             new byte[] { 0, 55, 72, 80, 72, 68, 75, 45, 60, 20 }.CopyTo(GlobalStatus, 0);
             new byte[] { 72, 68, 75, 45, 60, 1 }.CopyTo(Reads["E006"], 0);
             new byte[] { 68, 62, 75, 82 }.CopyTo(Reads["0603"], 0);
+            // Three alarms (smoke, filter, high pressure) in slots 0-2: the pointer (D29) counts down from F7 per alarm; D28 is
+            // the current error. Runtime hours (06/C3, 25 counts) and cycle counts (06/C4, 20 counts), 2 bytes each.
+            new byte[] { 4, 6, 12 }.CopyTo(Errors, 0);
+            GlobalStatus[28] = 12; GlobalStatus[29] = 0xF4;
+            Reads["06C3"] = Counts(1200, 310, 120, 0, 0, 260, 40, 90, 0, 1150, 520, 480, 0, 0, 500, 470, 0, 0, 0, 0, 0, 8760, 1150, 1150, 1150);
+            Reads["06C4"] = Counts(35, 410, 150, 0, 0, 300, 60, 95, 0, 420, 900, 850, 0, 0, 880, 840, 0, 0, 0, 0);
+            // Model and serial number texts (06/C1, 06/C2); discharge air cooling and heating set points (01/09).
+            Reads["06C1"] = Encoding.ASCII.GetBytes("LGH092H4BM1G"); Reads["06C2"] = Encoding.ASCII.GetBytes("5612C01234");
+            Reads["0109"] = new byte[] { 55, 100 };
         }
 
         public static void Main(string[] args)
@@ -142,8 +151,8 @@ namespace UnitController
                 case "06A0":
                 case "06A1":
                 case "06A2": return Body(0x06, command, new[] { command }.Concat(Errors.Skip((0xA2 - command) * 28).Take(28)).ToArray());
-                case "06A7": return new byte[] { 0x06, 0xA7, 0xF7 };
-                case "06A8": Array.Clear(Errors, 0, Errors.Length); return Ack(group, command);
+                case "06A7": return new byte[] { 0x06, 0xA7, GlobalStatus[29] };
+                case "06A8": Array.Clear(Errors, 0, Errors.Length); GlobalStatus[28] = 0; GlobalStatus[29] = 0xF7; return Ack(group, command);
                 case "05F0": return null;
                 case "C070":
                     byte[] inner = d.Length >= 3 ? Answer(d[0], d[1], d[2], d.Skip(3).ToArray()) : null;
@@ -177,6 +186,7 @@ namespace UnitController
 
         byte[] Value(int din) { uint v; Din.TryGetValue(din, out v); return new[] { (byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v }; }
         static int Id(byte[] d, int i) { return d.Length < i + 4 ? 0 : (d[i] << 24) | (d[i + 1] << 16) | (d[i + 2] << 8) | d[i + 3]; }
+        static byte[] Counts(params int[] v) { return v.SelectMany(x => new[] { (byte)(x >> 8), (byte)x }).ToArray(); }
         static byte[] Body(byte group, byte command, byte[] data) { return new[] { group, command }.Concat(data).ToArray(); }
         static byte[] Ack(byte group, byte command) { return new byte[] { group, command, 0x00 }; }
         static string Hex(byte[] d) { return string.Concat(d.Select(x => x.ToString("X2"))); }

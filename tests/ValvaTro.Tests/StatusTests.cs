@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -26,7 +28,7 @@ namespace ValvaTro.Tests
             CommonProperty.TempMode = TemperatureMode.Fahrenheit;
             foreach (PropertyInfo p in new[] { "OperationMode", "CurrentStatus", "CurrentProcess" }.Select(typeof(CommonProperty).GetProperty))
                 p.SetValue(null, new Label());
-            return new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC", Version = "9.01", ConfigID2 = "NNNNNNN", ConfigId1 = "NNNNNNNN" };
+            return new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC", Version = "9.01" };
         }
 
         static string Text(Form page, string control)
@@ -65,10 +67,11 @@ namespace ValvaTro.Tests
             device.GlobalStatus[17] = 40;
             device.GlobalStatus[58] = operation;
             new DashBoardBO(unit).GetGlobalData();
-            new EconomizerDetailBO(unit).GetEconomizerData(); System.Console.WriteLine("DBG D58=[" + unit.DataAtD58 + "] op=[" + unit.EconomizerOperation + "]");
+            new EconomizerDetailBO(unit).GetEconomizerData();
+            unit.dtEctoBlock5 = new EctoBO(unit).LoadandConvertEctoBlockXml("5", unit.Version, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XMLFiles", "IMC"));
             using (frmEconomizerDetail page = new frmEconomizerDetail(unit))
             {
-                page.Show(); System.Console.WriteLine("DBG2 op=[" + unit.EconomizerOperation + "] err=" + Text(page, "lblEM1Error"));
+                page.Show();
                 Assert.Equal(new[] { text, mode, "40" }, new[] { Text(page, "lblOperationValue"), Text(page, "lblControlModeValue"), Text(page, "lblDamperPositionValue") });
             }
         }
@@ -86,7 +89,7 @@ namespace ValvaTro.Tests
             using (frmGPBoardDetails page = new frmGPBoardDetails(unit))
             {
                 page.Show();
-                Assert.Equal(new[] { "On", "3.00 " }, new[] { Text(page, "lblGPDigitalInput1Value"), Text(page, "lblGPAnaloginput1Value") });
+                Assert.Equal(new[] { "On", "3.00 V" }, new[] { Text(page, "lblGPDigitalInput1Value"), Text(page, "lblGPAnaloginput1Value") });
             }
         }
     }
