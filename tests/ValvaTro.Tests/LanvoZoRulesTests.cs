@@ -1,4 +1,3 @@
-using System.Net.Sockets;
 using LanvoZo;
 using UnitController;
 using Xunit;
@@ -10,32 +9,18 @@ namespace ValvaTro.Tests
         [Fact]
         public void FramesReachTheDeviceAndRepliesFillTheScreenFields()
         {
-            Device device = new Device().Start(0);
+            Device device = StandIn.Device;
             device.Din[0xF21A] = 0x2A;
             device.GlobalStatus[3] = 75;
-            TcpClient client = new TcpClient("127.0.0.1", device.Port);
-            CommonProperty.IsTCP = CommonProperty.IsTCPConnected = true;
-            CommonProperty.TCPClientSocket = client;
-            CommonProperty.TCPStream = client.GetStream();
-            CommonProperty.TCPIntervalTime = 2000;
-            try
-            {
-                CommonDataBO unit = new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC" };
-                // The stand-in answers only frames whose length byte and checksum are right.
-                ReceiveCommandBO reply = new CommonFunctionBO(unit).SendCommand(null, 1, "20", "20", "0000F21A");
-                Assert.Equal(new[] { "02", "64", "01", "0000002A" }, new[] { reply.Group, reply.Command, reply.DeviceAddress, reply.Data });
+            CommonDataBO unit = new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC" };
+            // The stand-in answers only frames whose length byte and checksum are right.
+            ReceiveCommandBO reply = new CommonFunctionBO(unit).SendCommand(null, 1, "20", "20", "0000F21A");
+            Assert.Equal(new[] { "02", "64", "01", "0000002A" }, new[] { reply.Group, reply.Command, reply.DeviceAddress, reply.Data });
 
-                CommonProperty.ScreenField = "frmDashBoard";
-                new DashBoardBO(unit).GetVersion();
-                new EconomizerDetailBO(unit).GetEconomizerData();
-                Assert.Equal(new[] { "9.01", "75" }, new[] { unit.Version, unit.OAT });
-            }
-            finally
-            {
-                client.Close();
-                device.Stop();
-                CommonProperty.IsTCP = CommonProperty.IsTCPConnected = CommonProperty.IsTCPReceivedStarted = false;
-            }
+            CommonProperty.ScreenField = "frmDashBoard";
+            new DashBoardBO(unit).GetVersion();
+            new EconomizerDetailBO(unit).GetEconomizerData();
+            Assert.Equal(new[] { "9.01", "75" }, new[] { unit.Version, unit.OAT });
         }
 
         [Theory]
