@@ -44,6 +44,7 @@ namespace ValvaTro.Tests
             finally
             {
                 Array.Clear(device.GlobalStatus, 13, 3);
+                CommonProperty.CurrentActiveTab = "";
             }
         }
     }
