@@ -974,6 +974,8 @@ namespace ValvaTro
             // The same dictionary instance goes to CommonProperty and to the dashboard, so changes
             // made through either are seen by both.
             CommonProperty.ConnectedDeviceList = ConnectedDeviceData;
+            // The scan is over: from now on a unit that stops answering is retried, then marked Offline.
+            CommonProperty.FindDevice = false;
             objDashBoard = new frmDashBoard(ConnectedDeviceData);
             // The startup form is hidden, not closed, and the dashboard is shown modeless.
             this.Hide();

@@ -13,11 +13,10 @@ namespace ValvaTro.Tests
     {
         static readonly Device device = StandIn.Device;
 
-        // An IMC unit (not M3) whose 72-byte global status has OAT 75, inputs W1+Y1 and outputs blower+compressor 1.
+        // An IMC unit (not M3, economizer board) whose 72-byte global status has OAT 75, the given thermostat inputs
+        // (bit 0 Y1, 2 W1, 6 smoke) and outputs blower + compressor 1.
         static CommonDataBO Unit(byte inputs)
         {
-            device.Reads["0601"] = new byte[32];
-            device.Reads["0601"][0] = 0x37;
             device.Reads["0601"][3] = 0x04;
             device.GlobalStatus[3] = 75;
             device.GlobalStatus[10] = inputs;
@@ -31,10 +30,12 @@ namespace ValvaTro.Tests
             return new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC", Version = "9.01" };
         }
 
-        static string Text(Form page, string control)
+        static Control Ctl(Form page, string control)
         {
-            return ((Control)page.GetType().GetField(control, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).Text;
+            return (Control)page.GetType().GetField(control, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
         }
+
+        static string Text(Form page, string control) { return Ctl(page, control).Text; }
 
         // The status text follows the precedence of frmStatus.ShowCurrentStatus; firmware below 4 has no reheat states.
         [Theory]
@@ -52,6 +53,7 @@ namespace ValvaTro.Tests
                 page.Show();
                 Assert.Equal(new[] { "75 °F", "ON", "ON", status },
                     new[] { Text(page, "lblOATValue"), Text(page, "lblCOMP1NA"), Text(page, "lblBlowerNA"), CommonProperty.CurrentStatus.Text });
+                Assert.False(Ctl(page, "pnlBCStatus").Visible);
             }
         }
 
@@ -81,7 +83,6 @@ namespace ValvaTro.Tests
         {
             CommonDataBO unit = Unit(0);
             device.Reads["0601"][3] = 0x08;
-            device.Reads["06B0"] = new byte[32];
             device.Reads["06B0"][0] = 3;
             device.Reads["06B0"][6] = 0x01;
             new DashBoardBO(unit).GetGlobalData();
@@ -91,6 +92,18 @@ namespace ValvaTro.Tests
                 page.Show();
                 Assert.Equal(new[] { "On", "3.00 V" }, new[] { Text(page, "lblGPDigitalInput1Value"), Text(page, "lblGPAnaloginput1Value") });
             }
+        }
+
+        // Once discovery is over, a unit that stops answering is marked Offline, which closes the unit window.
+        [Fact]
+        public void UnitThatDoesNotAnswerGoesOffline()
+        {
+            CommonDataBO unit = Unit(0);
+            unit.DeviceAddress = "02";
+            CommonProperty.FindDevice = false;
+            try { new StatusBO(unit).GetStatusScreenData(); }
+            finally { CommonProperty.FindDevice = true; }
+            Assert.Equal(ConnectonStatus.Offline, unit.Status);
         }
     }
 }
