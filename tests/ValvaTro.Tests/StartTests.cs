@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System;
 using LanvoZo;
 using UnitController;
 using Xunit;
@@ -20,6 +21,11 @@ namespace ValvaTro.Tests
         static T Field<T>(object target, string field)
         {
             return (T)target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        static void Click(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
         }
 
         [Fact]
@@ -86,6 +92,62 @@ namespace ValvaTro.Tests
                     Invoke(list, "btnDelete_Click", null, null);
                 }
                 Assert.Empty(new StartupBO().GetXml(file).Tables[0].Select("NetworkName='Roof'"));
+            }
+            finally
+            {
+                close.Dispose();
+                File.WriteAllBytes(file, saved);
+            }
+        }
+
+        [Fact]
+        public void ConnectingAgainFindsTheUnitOnTheNewLink()
+        {
+            new StartupBO().LConnectionUnit(null, 1);   // a receive thread reads the link in use
+            int interval = CommonProperty.TCPIntervalTime;
+            CommonProperty.TCPIntervalTime = 30;
+            CommonProperty.TCPIPAddress = "127.0.0.1";
+            CommonProperty.TCPPortNo = StandIn.Device.Port;
+            CommonProperty.NCPPresent = CommonProperty.ZoneLinkPresent = false;
+            try
+            {
+                for (int n = 0; n < 2; n++)
+                {
+                    // Connect in Network Options drops the link in use (with no port chosen it stops there).
+                    frmNetworkOption options = new frmNetworkOption(true);
+                    options.Show();
+                    Click(options, "btnConnect_Click");
+                    options.Hide();
+                    CommonProperty.IsTCP = true;
+                    frmStartup startup = new frmStartup(NetworkOption.LConnectionNework, "");
+                    startup.ConnectDevice(NetworkOption.LConnectionNework);
+                    Assert.Equal("01", Field<Dictionary<string, CommonDataBO>>(startup, "ConnectedDeviceData").Keys.Single());
+                }
+            }
+            finally
+            {
+                CommonProperty.TCPIntervalTime = interval;
+            }
+        }
+
+        [Fact]
+        public void CustomNamesKeepOneRowForAUnitWithoutSerialNumber()
+        {
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XMLFiles", "Customname.xml");
+            byte[] saved = File.ReadAllBytes(file);
+            Dictionary<string, CommonDataBO> units = new Dictionary<string, CommonDataBO> { { "01", new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC", Version = "9.01", UnitType = "Gas/Electric RTU" } } };
+            Timer close = new Timer { Interval = 100 };
+            close.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<frmSuccessMessage>().ToList()) f.Close(); };
+            try
+            {
+                close.Start();
+                for (int n = 0; n < 2; n++)
+                    using (frmCustomName names = new frmCustomName(units))
+                    {
+                        names.Show();
+                        Assert.Equal(2, Field<DataGridView>(names, "gvEcto").Rows.Count);
+                        Click(names, "btnUpdate_Click");
+                    }
             }
             finally
             {

@@ -105,5 +105,15 @@ namespace ValvaTro.Tests
             finally { CommonProperty.FindDevice = true; }
             Assert.Equal(ConnectonStatus.Offline, unit.Status);
         }
+
+        // The Test, Status and GP3 pages test characters of the model number; it is read once, with the version.
+        [Fact]
+        public void ModelAndSerialNumberAreReadWithTheVersion()
+        {
+            CommonDataBO unit = new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC" };
+            CommonProperty.ScreenField = "frmDashBoard";
+            new DashBoardBO(unit).GetVersion();
+            Assert.Equal(new[] { "LGH092H4BM1G", "5612C01234" }, new[] { unit.ModelNumber, unit.SerialNumber });
+        }
     }
 }

@@ -6,6 +6,7 @@ using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Collections.Generic;
 using LanvoZo;
 using UnitController;
 using Xunit;
@@ -196,6 +197,49 @@ namespace ValvaTro.Tests
                 Assert.Equal(path == "/manual.txt", File.Exists(target));
             }
             finally { server.Close(); }
+        }
+
+        [Fact]
+        public void ErrorsStartAtThePointerOfTheGlobalStatusAndANewPointerTrapsAnAlarm()
+        {
+            Array.Clear(device.Errors, 0, 84);
+            new byte[] { 4, 6, 12 }.CopyTo(device.Errors, 0);
+            device.GlobalStatus[28] = 12;
+            device.GlobalStatus[29] = 0xF4;
+            CommonProperty.CurrentProcess = new Label();
+            CommonProperty.OperationMode = new Label();
+            CommonProperty.ScreenField = "frmDashBoard";
+            CommonProperty.ConnectedDeviceList = CommonProperty.ConnectedDeviceList ?? new Dictionary<string, CommonDataBO>();
+            CommonDataBO unit = new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC", Version = "9.01", DeviceID = 0x37 };
+            using (frmErrors page = new frmErrors(unit))
+            {
+                page.Show();
+                Assert.Equal(new[] { "1\t12\tNot Available*", "2\t6\tNot Available*", "3\t4\tNot Available*" }, Get<ListBox>(page, "lbxErrorHistory").Items.Cast<string>());
+            }
+            Assert.Equal(new object[] { "12", false }, new object[] { unit.SystemError, unit.AlarmTrapped });
+            device.GlobalStatus[29] = 0xF3;
+            DashBoardBO status = new DashBoardBO(unit);
+            status.GetGlobalData();
+            bool trapped = unit.AlarmTrapped;
+            status.GetGlobalData();
+            Assert.Equal(new[] { true, false }, new[] { trapped, unit.AlarmTrapped });
+            device.GlobalStatus[29] = 0xF4;
+        }
+
+        [Fact]
+        public void ReportOfANonM3UnitShowsTheCountersReadWithItsVersion()
+        {
+            CommonProperty.ScreenField = "frmDashBoard";
+            CommonDataBO unit = new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC" };
+            new DashBoardBO(unit).GetVersion();
+            using (frmReports report = new frmReports(unit, !unit.ISM3))
+            {
+                report.Show();
+                DataGridView grid = Get<DataGridView>(report, "dgvReports");
+                object[] runtime = { grid["colParameterValue", 4].Value, grid["colParameterValue", 13].Value };
+                Get<Button>(report, "btnCycleReport").PerformClick();
+                Assert.Equal(new object[] { "1200 HOURS", "1150 HOURS", "35 CYCLES", "420 CYCLES" }, runtime.Concat(new[] { grid["colParameterValue", 4].Value, grid["colParameterValue", 13].Value }));
+            }
         }
     }
 }
