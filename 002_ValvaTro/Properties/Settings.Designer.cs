@@ -13,7 +13,7 @@ namespace ValvaTro.Properties
         }
 
         [System.Configuration.ApplicationScopedSetting()]
-        [System.Configuration.DefaultSettingValue("1.0")]
+        [System.Configuration.DefaultSettingValue("1.0.24")]
         public string version
         {
             get { return (string)this["version"]; }

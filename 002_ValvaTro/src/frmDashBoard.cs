@@ -35,7 +35,7 @@ namespace ValvaTro
             // picked per controller type by XMLFiles\Path.xml.
             imglstDevices.Images.Add("connectedDevice", Properties.Resources.ButtonDashboard_black);
             string exeFolder = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            string imageFolder = exeFolder + "\\Images\\PRODIGY";
+            string imageFolder = Path.Combine(exeFolder, "Images", "PRODIGY");
             if (Directory.Exists(imageFolder))
                 foreach (string file in Directory.GetFiles(imageFolder))
                 {

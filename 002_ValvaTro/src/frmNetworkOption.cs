@@ -1523,8 +1523,8 @@ namespace ValvaTro
 
         /// <summary>
         /// Selects the entry's Connect value only when that item is currently listed; for example,
-        /// "TCP/IP" exists only in L Connection mode. Setting SelectedItem raises
-        /// cmbPortList_SelectedIndexChanged, which fills the address and port from the same row.
+        /// "TCP/IP" exists only in L Connection mode. cmbPortList_SelectedIndexChanged then fills
+        /// the address and port from the same row, also when the Connect value is already selected.
         /// </summary>
         private void cmbNetworkName_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -1533,6 +1533,7 @@ namespace ValvaTro
                 if (cmbPortList.Items.Contains(objDataset.Tables[0].Rows[cmbNetworkName.SelectedIndex - 1]["Connect"].ToString()))
                 {
                     cmbPortList.SelectedItem = objDataset.Tables[0].Rows[cmbNetworkName.SelectedIndex - 1]["Connect"].ToString();
+                    cmbPortList_SelectedIndexChanged(sender, e);
                 }
             }
         }

@@ -210,14 +210,14 @@ namespace LanvoZo
         // Global status: 06/05, answered with 06/05 and 72 data bytes (the request code is this project's choice).
         public ReceiveCommandBO GetGlobalData(CommonDataBO Object) { return SendCommand(Object.Serialport, UnitAddress(Object), "06", "05", ""); }
         public ReceiveCommandBO GetVersion(CommonDataBO Object) { return SendCommand(Object.Serialport, UnitAddress(Object), "06", "C0", ""); }
-        // Model and serial number, ASCII text like the version: 06/C1 and 06/C2 (this project's choice, see /work/codes.md).
+        // Model and serial number, ASCII text like the version: 06/C1 and 06/C2 (this project's choice).
         public ReceiveCommandBO GetModelNumber(CommonDataBO Object) { return SendCommand(Object.Serialport, UnitAddress(Object), "06", "C1", ""); }
         public ReceiveCommandBO GetSerialNumber(CommonDataBO Object) { return SendCommand(Object.Serialport, UnitAddress(Object), "06", "C2", ""); }
-        // Runtime hours and cycle counts, 2 bytes each, held for the report of a non-M3 unit: 06/C3 and 06/C4 (this project's choice, see /work/codes.md).
+        // Runtime hours and cycle counts, 2 bytes each, held for the report of a non-M3 unit: 06/C3 and 06/C4 (this project's choice).
         public ReceiveCommandBO GetRuntimeData(CommonDataBO Object) { return SendCommand(Object.Serialport, UnitAddress(Object), "06", "C3", ""); }
         public ReceiveCommandBO GetCycleData(CommonDataBO Object) { return SendCommand(Object.Serialport, UnitAddress(Object), "06", "C4", ""); }
         public ReceiveCommandBO GetDaughterBoard(CommonDataBO Object) { return SendCommand(Object.Serialport, UnitAddress(Object), "06", "9F", ""); }
-        // The request codes of the following reads are not in the code; these are this project's choice (see /work/codes.md).
+        // The request codes of the following reads are not in the code; these are this project's choice.
         public ReceiveCommandBO GetEquipmentConfiguration(CommonDataBO Object) { return SendCommand(Object.Serialport, UnitAddress(Object), "06", "01", ""); }
         public ReceiveCommandBO GetMCBStatus(CommonDataBO Object) { return SendCommand(Object.Serialport, UnitAddress(Object), "06", "02", ""); }
         public ReceiveCommandBO GetHeatingAndCoolingSetpoints(CommonDataBO Object) { return SendCommand(Object.Serialport, UnitAddress(Object), "06", "03", ""); }

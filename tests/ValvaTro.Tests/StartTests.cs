@@ -100,6 +100,35 @@ namespace ValvaTro.Tests
             }
         }
 
+        static string PhoneBookRow(string name, string host, int port)
+        {
+            return "<Table1><NetworkName>" + name + "</NetworkName><Connect>TCP/IP</Connect><HostAddress>" + host + "</HostAddress><PortNumber>" + port + "</PortNumber></Table1>";
+        }
+
+        [Fact]
+        public void PickingASecondPhoneBookNetworkFillsItsAddressAndPort()
+        {
+            int port = StandIn.Device.Port;
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PhoneBook", "NetworkNames.xml");
+            byte[] saved = File.ReadAllBytes(file);
+            File.WriteAllText(file, "<NewDataSet>" + PhoneBookRow("First", "127.0.0.1", port) + PhoneBookRow("Second", "localhost", port + 1) + "</NewDataSet>");
+            try
+            {
+                using (frmNetworkOption options = new frmNetworkOption(true))
+                {
+                    options.Show();
+                    ComboBox networks = Field<ComboBox>(options, "cmbNetworkName");
+                    networks.SelectedIndex = 1;
+                    networks.SelectedIndex = 2;
+                    Assert.Equal(new[] { "localhost", (port + 1).ToString() }, new[] { Field<TextBox>(options, "txtMasterAddress").Text, Field<TextBox>(options, "txtPortNo").Text });
+                }
+            }
+            finally
+            {
+                File.WriteAllBytes(file, saved);
+            }
+        }
+
         [Fact]
         public void ConnectingAgainFindsTheUnitOnTheNewLink()
         {
