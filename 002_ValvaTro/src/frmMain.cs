@@ -111,6 +111,9 @@ namespace ValvaTro
                 currentPage = CreatePage(TabName);
                 currentPage.TopLevel = false;
                 currentPage.FormBorderStyle = FormBorderStyle.None;
+                // A maximized page (frmErrors) gets no VisibleChanged on Hide under Mono, so it would
+                // never stop and click btnPage; a page filling pnlContent needs no window state.
+                currentPage.WindowState = FormWindowState.Normal;
                 currentPage.Dock = DockStyle.Fill;
                 pnlContent.Controls.Add(currentPage);
                 pages[TabName] = currentPage;
@@ -212,6 +215,7 @@ namespace ValvaTro
                     header.ForeColor = CommonProperty.HeadingForecolor;
                 foreach (Control tab in pnlTabs.Controls)
                 {
+                    tab.BackColor = CommonProperty.ButtonBackcolor;
                     tab.ForeColor = CommonProperty.ButtonForecolor;
                     ((Button)tab).FlatStyle = CommonProperty.ButttonFlatstyle;
                 }
