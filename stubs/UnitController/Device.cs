@@ -1,7 +1,8 @@
 // Stand-in for the device, not part of the product: a rooftop unit controller (bus address 01) and its comfort sensor
 // (address 61), reached over TCP. It answers the service tool's bus frames (AA 55 LEN DST GRP CMD SRC DATA CS) from a
 // plain table of values that write commands update: one reply per request, nothing unsolicited, no reply for addresses
-// it does not emulate. Run: mono UnitController.exe [port]   (default port 10001)
+// it does not emulate. Run: mono UnitController.exe [port] [device ID] [board flags]   (hex; default 10001 37 0D: an IMC
+// unit with main, economizer and GP boards; see README)
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,7 +13,7 @@ using System.Threading;
 
 namespace UnitController
 {
-    public class Device
+    public partial class Device
     {
         public const byte Tool = 0xA1, Unit = 0x01, Sensor = 0x61;
         public byte DeviceId = 0x37;
@@ -42,11 +43,21 @@ namespace UnitController
             for (int n = 0; n <= 10; n++) { Ecto[n] = new byte[28]; Ecto[n][27] = 1; }
             foreach (string k in new[] { "0601", "0602", "0603", "068D", "068E", "068F", "069E", "06B0", "06B1", "06B2", "06B3", "E006" }) Reads[k] = new byte[32];
             Reads["069F"] = new byte[4]; Reads["06B4"] = new byte[25]; Reads["06B5"] = new byte[5];
-            // Sample values (layouts in /work/codes.md): device ID, 2 compressors, 1 fan, main board; DAT RAT OAT ZON HSP CSP
-            // (°F), RH %, CO2/10; sensor zone temperature, set points, RH, CO2/10, occupied; heating/cooling set points.
-            new byte[] { DeviceId, 2, 1, 0x01 }.CopyTo(Reads["0601"], 0);
+            // Sample values (layouts this project's choice where the code gives none): device ID, 2 compressors, 1 fan, main,
+            // economizer and GP boards; DAT RAT OAT ZON HSP CSP (°F), RH %, CO2/10; sensor zone temperature, set points, RH,
+            // CO2/10, occupied; heating/cooling set points.
+            new byte[] { DeviceId, 2, 1, 0x0D }.CopyTo(Reads["0601"], 0);
             new byte[] { 0, 55, 72, 80, 72, 68, 75, 45, 60, 20 }.CopyTo(GlobalStatus, 0);
-            new byte[] { 72, 68, 75, 45, 60, 1 }.CopyTo(Reads["E006"], 0);
+            // Economizer (D12 SW1+SW2, D15-D26 comparator, enthalpy, damper position, min/max position, outdoor/indoor
+            // enthalpy and set point mA, OAC sensor, damper drive V, EM1 version 1.6; D58 operation 5 free cooling); GP board
+            // (06/B0 analog inputs 1-4, outputs 1-2, flags: digital input 1, digital output 1); GP3 card 0 (06/B5 version 2.3,
+            // 06/B4 from byte 12: digital inputs 1 and 3, temperature sensors 1-2, analog inputs 1-3, supply).
+            new byte[] { 0x60, 0, 0, 0, 30, 40, 20, 90, 12, 10, 14, 0, 5, 1, 6 }.CopyTo(GlobalStatus, 12);
+            GlobalStatus[58] = 5;
+            new byte[] { 3, 5, 2, 7, 4, 6, 0x05 }.CopyTo(Reads["06B0"], 0);
+            new byte[] { 0, 0, 0, 2, 3 }.CopyTo(Reads["06B5"], 0);
+            new byte[] { 0x05, 0x8B, 0xA2, 0xA2, 0xE8, 0x74, 0x5D, 0x3A, 0x2E, 0xAE, 0x8B, 0x80, 0x00 }.CopyTo(Reads["06B4"], 12);
+            new byte[] { 72, 68, 75, 45, 60, 1, 0x81 }.CopyTo(Reads["E006"], 0);   // then the sensor's device ID (81: has CO2 calibration)
             new byte[] { 68, 62, 75, 82 }.CopyTo(Reads["0603"], 0);
             // Three alarms (smoke, filter, high pressure) in slots 0-2: the pointer (D29) counts down from F7 per alarm; D28 is
             // the current error. Runtime hours (06/C3, 25 counts) and cycle counts (06/C4, 20 counts), 2 bytes each.
@@ -61,7 +72,10 @@ namespace UnitController
 
         public static void Main(string[] args)
         {
-            Device device = new Device { Log = Console.Out }.Start(args.Length > 0 ? int.Parse(args[0]) : 10001);
+            Device device = new Device { Log = Console.Out };
+            if (args.Length > 1) device.Reads["0601"][0] = device.DeviceId = Convert.ToByte(args[1], 16);
+            if (args.Length > 2) device.Reads["0601"][3] = Convert.ToByte(args[2], 16);
+            device.Start(args.Length > 0 ? int.Parse(args[0]) : 10001);
             Console.WriteLine("UnitController stand-in listening on 127.0.0.1:" + device.Port);
             Thread.Sleep(Timeout.Infinite);
         }
@@ -134,6 +148,8 @@ namespace UnitController
             LastCommand[address.ToString("X2") + key] = Hex(d);
             if (address == Unit) return UnitAnswer(key, group, command, d);
             if (address == Sensor) return SensorAnswer(key, group, command, d);
+            if (address == ZoneLink) return ZoneLinkAnswer(key, group, command, d);
+            if (ZoneSensors.ContainsKey(address)) return ZoneSensorAnswer(address, key, group, command, d);
             return null;
         }
 
@@ -164,8 +180,18 @@ namespace UnitController
                 if (command < 0x10 && d.Length > 0) { Ecto[n] = d.Take(28).ToArray(); return Ack(group, command); }
                 return Body(0x04, (byte)(0x10 | n), new[] { (byte)n }.Concat(Ecto[n]).ToArray());
             }
+            // Output tests: 03/<base code + 8> sets (on) and 03/<base code> clears (off) the output's status bit, as the callers
+            // use them (TestAllON sends x8 codes, the exhaust relay's x9 carries its speed); the BC's D0/01 sets its time
+            // schedule and manual ON/OFF masks (D13-D15), and its outputs (D11) follow the masks.
+            if (group == 0x03 && Outputs.ContainsKey(command & 0xF7)) { int b = Outputs[command & 0xF7]; GlobalStatus[b / 8] = (byte)((command & 8) != 0 ? GlobalStatus[b / 8] | 1 << b % 8 : GlobalStatus[b / 8] & ~(1 << b % 8)); }
+            if (key == "D001" && d.Length == 3) { d.CopyTo(GlobalStatus, 13); GlobalStatus[11] = (byte)((GlobalStatus[11] | d[1]) & ~d[2]); }
             return Reads.ContainsKey(key) ? Body(group, command, Reads[key]) : Ack(group, command);
         }
+
+        // Status bit (byte * 8 + bit of 06/05) of each output by its base code, where the screen fields read it: D10 occupied;
+        // D11 blower, compressors 1-4, heat 1-2 (11/21, 12/22), reversing valve 1; D13 heat 3-4, exhaust fan stages 1-2.
+        static readonly Dictionary<int, int> Outputs = new Dictionary<int, int> { { 0x90, 85 }, { 0x80, 88 }, { 0x01, 89 }, { 0x02, 90 }, { 0x03, 91 }, { 0x04, 92 },
+            { 0x11, 93 }, { 0x21, 93 }, { 0x12, 94 }, { 0x22, 94 }, { 0x61, 95 }, { 0x13, 104 }, { 0x23, 104 }, { 0x14, 105 }, { 0x24, 105 }, { 0x81, 106 }, { 0x82, 107 } };
 
         byte[] SensorAnswer(string key, byte group, byte command, byte[] d)
         {

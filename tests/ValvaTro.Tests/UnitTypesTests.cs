@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LanvoZo;
+using UnitController;
+using Xunit;
+
+namespace ValvaTro.Tests
+{
+    /// <summary>The stand-in as an NTC, a BC and an M3 unit, and its outputs as the test commands switch them.</summary>
+    public class UnitTypesTests
+    {
+        static readonly Device device = StandIn.Device;
+
+        static void Screen()
+        {
+            CommonProperty.ScreenField = "frmDashBoard";
+            CommonProperty.OperationMode = CommonProperty.CurrentStatus = CommonProperty.CurrentProcess = new Label();
+            CommonProperty.ConnectedDeviceList = CommonProperty.ConnectedDeviceList ?? new Dictionary<string, CommonDataBO>();
+        }
+
+        static CommonDataBO Unit(string type)
+        {
+            Screen();
+            return new CommonDataBO { DeviceAddress = "01", ControllerType = type, Version = "9.01" };
+        }
+
+        // The unit as discovery finds it: its controller type follows the stand-in's device ID.
+        static CommonDataBO Found(byte deviceId, string type)
+        {
+            Screen();
+            device.DeviceId = deviceId;
+            CommonDataBO unit = new StartupBO().LConnectionUnit(null, 1);
+            Assert.Equal(type, unit.ControllerType);
+            unit.Version = "9.01";
+            return unit;
+        }
+
+        // The unit's reported state picks the code: compressor 1 off gets 03/09 (base + 8), which the next status read
+        // shows on; then 03/01 (base) switches it off.
+        [Fact]
+        public void OutputSwitchedByTheTestCommandIsShownByTheNextStatusRead()
+        {
+            byte outputs = device.GlobalStatus[11];
+            device.GlobalStatus[11] = 0;
+            try
+            {
+                CommonDataBO unit = Unit("IMC");
+                DashBoardBO status = new DashBoardBO(unit);
+                TestBO test = new TestBO(unit);
+                status.GetGlobalData();
+                test.CompressorHeatTest("Compressor1");
+                status.GetGlobalData();
+                bool on = unit.Compressor1;
+                test.CompressorHeatTest("Compressor1");
+                status.GetGlobalData();
+                Assert.Equal(new[] { true, false }, new[] { on, unit.Compressor1 });
+            }
+            finally { device.GlobalStatus[11] = outputs; }
+        }
+
+        [Fact]
+        public void NtcEctoIsReadAndItsHeatingBlockUploaded()
+        {
+            byte[] saved = device.Ecto[3];
+            device.Ecto[3] = new byte[28];
+            device.Ecto[3][0] = 7;
+            try
+            {
+                CommonDataBO unit = Found(0x70, "NTC");
+                string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XMLFiles", "NTC");
+                foreach (int block in new[] { 2, 4, 5, 6 })
+                    typeof(CommonDataBO).GetProperty("dtEctoBlock" + block).SetValue(unit, new EctoBO(unit).LoadandConvertEctoBlockXml(block.ToString(), unit.Version, path), null);
+                CommonProperty.MainTimer = new Timer();
+                new MainBO(unit).GetEctoData();
+                Assert.Equal("7", unit.dtEctoBlock2.Rows[0]["Value"]);
+                unit.dtEctoBlock2.Rows[0]["Value"] = "42";
+                new CommonFunctionBO(unit).UploadNTCEcto(unit, "04", "03", new EctoBO().ProcessDataForUploadNTC(unit.dtEctoBlock2, unit.EctoBlock2, unit.Version).ToString());
+                Assert.Equal(42, device.Ecto[3][0]);
+            }
+            finally
+            {
+                device.Ecto[3] = saved;
+                device.DeviceId = 0x37;
+            }
+        }
+
+        // NCP setup of a BC (D0/01): time schedule, manual ON and OFF masks; the outputs (D11) follow the masks.
+        [Fact]
+        public void BcNcpSetupSetsTheTimeScheduleTheStatusThenShows()
+        {
+            byte[] saved = device.GlobalStatus.Skip(11).Take(5).ToArray();
+            try
+            {
+                CommonDataBO unit = Found(0x80, "BC");
+                unit.ManualONStatus = "1";
+                unit.ManualOFFStatus = "2";
+                using (frmBCConfigurations page = new frmBCConfigurations(unit))
+                {
+                    page.Show();
+                    ((NumericUpDown)page.GetType().GetField("nudTimeSchedule", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).Value = 3;
+                    page.GetType().GetMethod("btnApply_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, null });
+                }
+                unit.BCTimeSchedule = null;   // Apply keeps the value it sent; the status read gives it back
+                new DashBoardBO(unit).GetGlobalData();
+                Assert.Equal(new object[] { "3", true, false }, new object[] { unit.BCTimeSchedule, unit.Output1State, unit.Output2State });
+            }
+            finally
+            {
+                saved.CopyTo(device.GlobalStatus, 11);
+                device.DeviceId = 0x37;
+            }
+        }
+
+        // An M3 unit (board flags bit 6) reads its GP3 cards: 06/B5 version, 06/B4 inputs. No code sets the card flags
+        // (GP3DeviceId, GP3Cardcount), so the test gives the unit one card at DIP switch 0.
+        [Fact]
+        public void Gp3CardOfAnM3UnitIsRead()
+        {
+            byte flags = device.Reads["0601"][3];
+            device.Reads["0601"][3] = 0x41;
+            try
+            {
+                CommonDataBO unit = Unit("IMC");
+                new DashBoardBO(unit).GetGlobalData();
+                unit.GP3DeviceId = new[] { true, false, false, false };
+                unit.GP3Cardcount = 1;
+                new GPBoardDetailsBO(unit).GetGPBoardDetailScreenData();
+                Assert.Equal(new object[] { true, "2.3", "ON", "OFF" }, new object[] { unit.ISM3, unit.GP3Versions[0], unit.GP3DigitalInputs1[0], unit.GP3DigitalInputs2[0] });
+                Assert.Equal(5.0, Convert.ToDouble(unit.GP3Analoginputs1[0]), 2);
+            }
+            finally { device.Reads["0601"][3] = flags; }
+        }
+    }
+}
