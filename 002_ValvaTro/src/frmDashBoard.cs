@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using LanvoZo;
 
@@ -49,6 +50,51 @@ namespace ValvaTro
                     }
                 }
             ds.ReadXml(exeFolder + "\\XMLFiles\\Path.xml");
+            // The comfort sensor, zone sensors and zone link behind each IMC unit join the device list (the sensor
+            // status read maps onto the dashboard's screen fields).
+            CommonProperty.ScreenField = "frmDashBoard";
+            foreach (CommonDataBO unit in ConnectedDeviceData.Values.Where(d => d.ControllerType == "IMC").ToList())
+                AddSensors(unit);
+        }
+
+        /// <summary>
+        /// Adds the unit's comfort sensor when it answers (key: unit address, sensor address, "CS") and, when the
+        /// unit's zone link answers with its zone list, each listed zone (unit address, zone in 2 digits, "CSZ")
+        /// and the zone link (unit address, "ZL").
+        /// </summary>
+        private void AddSensors(CommonDataBO unit)
+        {
+            try
+            {
+                DashBoardBO objDashBoardBO = new DashBoardBO(unit);
+                int address = objCommonFunctionBO.HexToDecimal(unit.DeviceAddress);
+                int sensor = address + (address <= 31 ? 96 : address <= 62 ? 65 : 34);
+                CommonDataBO cs = LinkedDevice(unit, "CS", objCommonFunctionBO.DecimalToHex(sensor), null);
+                cs.CSParentAddress = unit.DeviceAddress;
+                if (objDashBoardBO.GetComportSensorStatus(sensor, cs) != null)
+                    ConnectedDeviceData[unit.DeviceAddress + cs.DeviceAddress + "CS"] = cs;
+                ReceiveCommandBO zoneList = objDashBoardBO.GetZoneList(unit);
+                if (zoneList == null || zoneList.Data == null)
+                    return;
+                // A relayed reply starts with the zone link's address, group and command; then a header byte, then the zones.
+                string zones = CommonProperty.ZoneLinkPresent || unit.AboveZoneLink ? zoneList.Data : zoneList.Data.Substring(6);
+                for (int i = 2; i < zones.Length - 1; i += 2)
+                {
+                    int zone = objCommonFunctionBO.HexToDecimal(zones.Substring(i, 2));
+                    if (zone != 0)
+                        ConnectedDeviceData[unit.DeviceAddress + zone.ToString("00") + "CSZ"] = LinkedDevice(unit, "CSZ", unit.DeviceAddress, zone.ToString());
+                }
+                ConnectedDeviceData[unit.DeviceAddress + "ZL"] = LinkedDevice(unit, "ZL", unit.DeviceAddress, null);
+            }
+            catch (Exception ex)
+            {
+                objCommonFunctionBO.LogWritter(ex.Message + ex.StackTrace);
+            }
+        }
+
+        private static CommonDataBO LinkedDevice(CommonDataBO unit, string type, string address, string zone)
+        {
+            return new CommonDataBO { ControllerType = type, DeviceAddress = address, CSZNumber = zone, Serialport = unit.Serialport, PortName = unit.PortName, ConnectionType = unit.ConnectionType };
         }
 
         /// <summary>
@@ -66,7 +112,10 @@ namespace ValvaTro
                     if (string.IsNullOrEmpty(device.Value.Version))
                         objDashBoardBO.GetVersion();
                     objDashBoardBO.GetDeviceGlobalData();
-                    AddButton(objDashBoardBO.GetDeviceData());
+                    // Named by its key: a zone sensor or zone link shares its unit's address.
+                    Button btnDevice = objDashBoardBO.GetDeviceData();
+                    btnDevice.Name = device.Key;
+                    AddButton(btnDevice);
                     ListViewItem item = objDashBoardBO.getDeviveData();
                     string type = item.Text.Contains("IMC") ? "IMC" : item.Text.Contains("NTC") ? "NTC" : item.Text.Contains("BC") ? "BC" : "";
                     item.ImageKey = type != "" && imglstDevices.Images.ContainsKey(ds.Tables[0].Rows[0][type].ToString()) ? ds.Tables[0].Rows[0][type].ToString() : "connectedDevice";
@@ -109,7 +158,7 @@ namespace ValvaTro
         }
 
         /// <summary>
-        /// Opens the unit behind a device button (Name = device address, + "ZON" for the zone
+        /// Opens the unit behind a device button (Name = device key, + "ZON" for the zone
         /// button) or, for "newDevice", the Add New Device dialog.
         /// </summary>
         public void deviceClick(object sender)

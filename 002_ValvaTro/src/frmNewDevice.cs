@@ -409,6 +409,7 @@ namespace ValvaTro
                         // the list item.
                         objDashBoardBo = new DashBoardBO(device.Value); // Constructor initialize of DashBoard BO
                         bt = objDashBoardBo.GetDeviceData();
+                        bt.Name = device.Key;
                         item = objDashBoardBo.getDeviveData();
 
                         item.ImageKey = "connectedDevice";

@@ -43,7 +43,7 @@ namespace LanvoZo
         }
 
         /// <summary>
-        /// Custom name (XMLFiles\Customname.xml, written by frmCustomName) if any, then type and address.
+        /// Custom name (XMLFiles\Customname.xml, written by frmCustomName) if any, then type and address (and a zone sensor's zone).
         /// </summary>
         private string DeviceText()
         {
@@ -56,7 +56,7 @@ namespace LanvoZo
                 objCommonDataBO.CustomName = drName != null ? drName["CustomName"].ToString() : "";
             }
             catch (Exception ex) { objCommonFunctionBO.LogWritter("Custom name not read: " + ex.Message); }
-            return (string.IsNullOrEmpty(objCommonDataBO.CustomName) ? "" : objCommonDataBO.CustomName + "\n") + objCommonDataBO.ControllerType + " " + objCommonFunctionBO.HexToDecimal(objCommonDataBO.DeviceAddress);
+            return (string.IsNullOrEmpty(objCommonDataBO.CustomName) ? "" : objCommonDataBO.CustomName + "\n") + objCommonDataBO.ControllerType + " " + objCommonFunctionBO.HexToDecimal(objCommonDataBO.DeviceAddress) + (objCommonDataBO.ControllerType == "CSZ" ? " Zone " + objCommonDataBO.CSZNumber : "");
         }
 
         /// <summary>

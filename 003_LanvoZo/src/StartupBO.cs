@@ -238,6 +238,7 @@ namespace LanvoZo
                             objCommonDataBO.DeviceAddress = objReceiveCommandBO.DeviceAddress;
                             objCommonDataBO.Serialport = serialPort;
                             objCommonDataBO.singleCSECTO = objReceiveCommandBO.Data;
+                            objCommonDataBO.ControllerType = "CS";
                             break;
                         }
                         objCommonFunctionBO.LogWritter("No Device found with " + intDeviceAddress.ToString() + " address");

@@ -48,7 +48,7 @@ namespace ValvaTro.Tests
                     new object[] { unit.DeviceAddress, unit.DeviceID, unit.ControllerType, unit.Status, unit.ConnectionType });
                 Invoke(startup, "LoadDashBoard");
                 Assert.Same(found, CommonProperty.ConnectedDeviceList);
-                Assert.Equal(new[] { "01", "01ZON", "newDevice" }, CommonProperty.DashBoardDeviceList.Controls.Cast<Control>().Select(c => c.Name));
+                Assert.Equal(new[] { "01", "01ZON", "0161CS", "0102CSZ", "0103CSZ", "01ZL", "newDevice" }, CommonProperty.DashBoardDeviceList.Controls.Cast<Control>().Select(c => c.Name));
                 Assert.Equal("9.01", unit.Version);
                 CommonProperty.ObjectDashBoard.Hide();
             }

@@ -1,0 +1,91 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LanvoZo;
+using UnitController;
+using Xunit;
+
+namespace ValvaTro.Tests
+{
+    public class ZoneDevicesTests
+    {
+        static readonly Device device = StandIn.Device;
+
+        // The device list as the dashboard builds it for a unit found at 01 and one at 02 that has nothing behind it.
+        static Dictionary<string, CommonDataBO> DashboardList()
+        {
+            Dictionary<string, CommonDataBO> devices = new Dictionary<string, CommonDataBO>
+            {
+                { "01", new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC" } },
+                { "02", new CommonDataBO { DeviceAddress = "02", ControllerType = "IMC" } }
+            };
+            new frmDashBoard(devices);
+            return devices;
+        }
+
+        // frmDeviceSelection as the ECTO pages open it: the listed device is ticked and uploaded.
+        static void Upload(CommonDataBO unit, Dictionary<string, CommonDataBO> devices, string listed)
+        {
+            unit.DicConnectedDeviceData = devices;
+            Timer close = new Timer { Interval = 100 };
+            close.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<frmSuccessMessage>().ToList()) f.Close(); };
+            using (frmDeviceSelection selection = new frmDeviceSelection(unit))
+            {
+                selection.Show();
+                CheckedListBox list = (CheckedListBox)typeof(frmDeviceSelection).GetField("chkDevicelist", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(selection);
+                list.SetItemChecked(list.Items.IndexOf(listed), true);
+                close.Start();
+                typeof(frmDeviceSelection).GetMethod("btnUpload_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(selection, new object[] { null, null });
+            }
+            close.Dispose();
+        }
+
+        [Fact]
+        public void DashboardListsTheComfortSensorZonesAndZoneLinkBehindAUnit()
+        {
+            Dictionary<string, CommonDataBO> devices = DashboardList();
+            Assert.Equal(new[] { "01", "02", "0161CS", "0102CSZ", "0103CSZ", "01ZL" }, devices.Keys);
+            CommonDataBO cs = devices["0161CS"];
+            Assert.Equal(new[] { "CS", "61", "01", "72" }, new[] { cs.ControllerType, cs.DeviceAddress, cs.CSParentAddress, cs.CSZoneTemp });
+            Assert.Equal(new[] { "CSZ", "01", "3" }, new[] { devices["0103CSZ"].ControllerType, devices["0103CSZ"].DeviceAddress, devices["0103CSZ"].CSZNumber });
+            Assert.Equal(new[] { "ZL", "01" }, new[] { devices["01ZL"].ControllerType, devices["01ZL"].DeviceAddress });
+        }
+
+        [Fact]
+        public void ComfortSensorEctoUploadReachesTheSensor()
+        {
+            byte[] saved = device.SensorEcto;
+            try
+            {
+                Dictionary<string, CommonDataBO> devices = DashboardList();
+                devices["0161CS"].CSZECTO = "17" + string.Concat(Enumerable.Repeat("01", 26));
+                Upload(devices["0161CS"], devices, "Controller 01-CS 1");
+                Assert.Equal(new byte[] { 0x17, 1 }, device.SensorEcto.Take(2));
+            }
+            finally
+            {
+                device.SensorEcto = saved;
+            }
+        }
+
+        [Fact]
+        public void ZoneLinkEctoUploadReachesTheZoneLink()
+        {
+            byte[] ecto = device.ZoneLinkEcto, timers = device.ZoneLinkTimerEcto;
+            try
+            {
+                Dictionary<string, CommonDataBO> devices = DashboardList();
+                devices["01ZL"].ZLECTO = "1E" + string.Concat(Enumerable.Repeat("00", 59));
+                devices["01ZL"].ZLTCECTO = "46" + string.Concat(Enumerable.Repeat("00", 63));
+                Upload(devices["01ZL"], devices, "1-ZL");
+                Assert.Equal(new byte[] { 0x1E, 0x46 }, new[] { device.ZoneLinkEcto[0], device.ZoneLinkTimerEcto[0] });
+            }
+            finally
+            {
+                device.ZoneLinkEcto = ecto;
+                device.ZoneLinkTimerEcto = timers;
+            }
+        }
+    }
+}
