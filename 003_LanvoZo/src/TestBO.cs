@@ -406,23 +406,23 @@ namespace LanvoZo
         {
             try
             {
-                // In each case below, the "on" command is x1 to x4 and the matching "off" command
+                // In each case below, the "off" command is x1 to x4 and the matching "on" command
                 // is the same code plus 8. For example, 01 pairs with 09 and 21 pairs with 29. A
                 // control name that is not listed sends nothing.
                 switch (ControlName)
                 {
                     case "Compressor1":
-                        // The flag has already been toggled by the caller, so true means "turn
-                        // on".
+                        // The flag holds the state the unit reported, so true (on) means "turn
+                        // off".
                         if (objCommonDataBO.Compressor1)
                         {
                             objReceiveCommandBO = objCommonFunctionBO.SendCommand(objCommonDataBO.Serialport, objCommonFunctionBO.HexToDecimal(objCommonDataBO.DeviceAddress), "03", "01", "");
                         }
                         else
                         {
-                            // On LCx and LHx units a compressor is only switched off while all
+                            // On LCx and LHx units a compressor is only switched on while all
                             // four heat stages are off. Otherwise no command is sent and the
-                            // compressor stays on.
+                            // compressor stays off.
                             if (objCommonDataBO.DeviceType == "LCx" || objCommonDataBO.DeviceType == "LHx")
                             {
                                 if (!objCommonDataBO.Heat1 && !objCommonDataBO.Heat2 && !objCommonDataBO.Heat3 && !objCommonDataBO.Heat4)
@@ -432,7 +432,7 @@ namespace LanvoZo
                             }
                             else
                             {
-                                // All other device types switch the compressor off
+                                // All other device types switch the compressor on
                                 // unconditionally.
                                 objReceiveCommandBO = objCommonFunctionBO.SendCommand(objCommonDataBO.Serialport, objCommonFunctionBO.HexToDecimal(objCommonDataBO.DeviceAddress), "03", "09", "");
                             }
@@ -520,9 +520,9 @@ namespace LanvoZo
                             }
                             else
                             {
-                                // On LCx and LHx units a heat stage is only switched off while the
+                                // On LCx and LHx units a heat stage is only switched on while the
                                 // blower is on and all compressors are off. In any other state the
-                                // stage is left on.
+                                // stage is left off.
                                 if (objCommonDataBO.Blower && !objCommonDataBO.Compressor1 && !objCommonDataBO.Compressor2 && !objCommonDataBO.Compressor3 && !objCommonDataBO.Compressor4)
                                 {
                                     objReceiveCommandBO = objCommonFunctionBO.SendCommand(objCommonDataBO.Serialport, objCommonFunctionBO.HexToDecimal(objCommonDataBO.DeviceAddress), "03", "19", "");
@@ -631,8 +631,8 @@ namespace LanvoZo
             {
                 switch (ControlName)
                 {
-                    // Each output below uses a base code for "on" and the same code plus 8 for
-                    // "off". For example, fan 51 pairs with 59 and the service relay 30 pairs with
+                    // Each output below uses a base code for "off" and the same code plus 8 for
+                    // "on" (as TestAllON sends). For example, fan 51 pairs with 59 and the service relay 30 pairs with
                     // 38.
                     case "Fan1":
                         if (objCommonDataBO.Fan1)
