@@ -85,7 +85,7 @@ namespace ValvaTro.Tests
         [InlineData("LCx", true, null)]
         [InlineData("LCx", false, "")]
         [InlineData("LGx", true, "")]
-        public void CompressorIsSwitchedOffOnHeatPumpsOnlyWithHeatOff(string deviceType, bool heat, string payload)
+        public void CompressorIsSwitchedOnOnHeatPumpsOnlyWithHeatOff(string deviceType, bool heat, string payload)
         {
             CommonDataBO unit = Unit("IMC");
             unit.DeviceType = deviceType;
