@@ -22,6 +22,9 @@ namespace ValvaTro
             if (CommonProperty.visibles)
             {
                 tmrClose.Stop();
+                // Under Mono a modal dialog the caller opens on the UI thread (frmBCConfigurations)
+                // disables this form as well, and Mono ignores Close on a disabled form.
+                Enabled = true;
                 Close();
             }
         }

@@ -369,9 +369,10 @@ namespace ValvaTro
                     System.Threading.Thread t1 = new System.Threading.Thread(new ParameterizedThreadStart(ShowLoading));
                     t1.Start(Points);
                     frmBCConfigurations newLoginpwdfrm = new frmBCConfigurations(this.objCommonDataBo);
-                    // ShowDialog blocks this handler until setup closes. The timer stopped in the
-                    // other branch is not restarted here.
+                    // ShowDialog blocks this handler until setup closes; then the timer stopped in
+                    // the other branch refreshes the status again.
                     newLoginpwdfrm.ShowDialog();
+                    timerStatus.Start();
                 }
             }
             catch (Exception exc)

@@ -222,6 +222,11 @@ namespace LanvoZo
                 }
                 else if (objCommonDataBO.ISM3) // 8-For M3 Controllers
                 {
+                    // No code names the source of the card flags; the attached daughter board read (06/9F) is taken:
+                    // bits 0-3 of its first byte are the GP3 cards at DIP switch 0-3.
+                    int cards = objCommonFunctionBO.HexToDecimal(objCommonFunctionBO.GetDaughterBoard(objCommonDataBO).Data.Substring(0, 2));
+                    objCommonDataBO.GP3DeviceId = new[] { (cards & 1) != 0, (cards & 2) != 0, (cards & 4) != 0, (cards & 8) != 0 };
+                    objCommonDataBO.GP3Cardcount = (cards & 1) + (cards >> 1 & 1) + (cards >> 2 & 1) + (cards >> 3 & 1);
                     // With a single card, the lowest flagged device ID is used. If no flag is set,
                     // Address stays 0.
                     if (objCommonDataBO.GP3Cardcount == 1)

@@ -115,24 +115,32 @@ namespace ValvaTro.Tests
             }
         }
 
-        // An M3 unit (board flags bit 6) reads its GP3 cards: 06/B5 version, 06/B4 inputs. No code sets the card flags
-        // (GP3DeviceId, GP3Cardcount), so the test gives the unit one card at DIP switch 0.
+        // An M3 unit (board flags bit 6) on the GP board tab: the page reads the GP3 cards the daughter board read
+        // (06/9F byte 0, bits 0-3: DIP switch 0-3) names, here one card at DIP switch 3 (06/B5 version, 06/B4 inputs).
         [Fact]
-        public void Gp3CardOfAnM3UnitIsRead()
+        public void Gp3PageShowsTheCardTheUnitNames()
         {
-            byte flags = device.Reads["0601"][3];
+            byte flags = device.Reads["0601"][3], cards = device.Reads["069F"][0];
+            string tab = CommonProperty.CurrentActiveTab;
             device.Reads["0601"][3] = 0x41;
+            device.Reads["069F"][0] = 0x08;
             try
             {
                 CommonDataBO unit = Unit("IMC");
-                new DashBoardBO(unit).GetGlobalData();
-                unit.GP3DeviceId = new[] { true, false, false, false };
-                unit.GP3Cardcount = 1;
-                new GPBoardDetailsBO(unit).GetGPBoardDetailScreenData();
-                Assert.Equal(new object[] { true, "2.3", "ON", "OFF" }, new object[] { unit.ISM3, unit.GP3Versions[0], unit.GP3DigitalInputs1[0], unit.GP3DigitalInputs2[0] });
-                Assert.Equal(5.0, Convert.ToDouble(unit.GP3Analoginputs1[0]), 2);
+                CommonProperty.CurrentActiveTab = "btnTabGPBoardDetails";
+                using (frmGP3BoardDetails page = new frmGP3BoardDetails(unit))
+                {
+                    page.Show();
+                    Func<string, string> text = name => page.Controls.Find(name, true)[0].Text;
+                    Assert.Equal(new[] { "3", "2.3", "ON", "OFF" }, new[] { text("lblDIPswitchValue"), text("lblSoftwareVersionValue"), text("lblGP3DigitalInput1Value"), text("lblGP3DigitalInput2Value") });
+                }
             }
-            finally { device.Reads["0601"][3] = flags; }
+            finally
+            {
+                device.Reads["0601"][3] = flags;
+                device.Reads["069F"][0] = cards;
+                CommonProperty.CurrentActiveTab = tab;
+            }
         }
     }
 }
