@@ -746,6 +746,7 @@ namespace LanvoZo
                                     objCommonFunctionBO.LogWritter("Confgi Id1 data is detected for " + objCommonDataBO.DeviceAddress + " addressed device in " + objCommonDataBO.Serialport.PortName.ToString());
                                 }
                                 objDicData.Add(objReceiveCommandBO.Group + "010D", objReceiveCommandBO.Data);
+                                objCommonDataBO.ConfigId1 = objCommonFunctionBO.GetSoftwareVersion(objReceiveCommandBO.Data);
                             }
                             else
                             {
@@ -780,6 +781,7 @@ namespace LanvoZo
                                     objCommonFunctionBO.LogWritter("Confgi Id2 data is detected for " + objCommonDataBO.DeviceAddress + " addressed device in " + objCommonDataBO.Serialport.PortName.ToString());
                                 }
                                 objDicData.Add(objReceiveCommandBO.Group + "010E", objReceiveCommandBO.Data);
+                                objCommonDataBO.ConfigID2 = objCommonFunctionBO.GetSoftwareVersion(objReceiveCommandBO.Data);
                             }
                             else
                             {
@@ -3120,6 +3122,7 @@ namespace LanvoZo
                                         objCommonFunctionBO.LogWritter("Confgi Id1 data is detected for " + objCommonDataBO.DeviceAddress + " addressed device in " + objCommonDataBO.Serialport.PortName.ToString());
                                     }
                                     objDicData.Add(objReceiveCommandBO.Group + "010D", objReceiveCommandBO.Data);
+                                    objCommonDataBO.ConfigId1 = objCommonFunctionBO.GetSoftwareVersion(objReceiveCommandBO.Data);
                                 }
                                 else
                                 {
@@ -3154,6 +3157,7 @@ namespace LanvoZo
                                         objCommonFunctionBO.LogWritter("Confgi Id2 data is detected for " + objCommonDataBO.DeviceAddress + " addressed device in " + objCommonDataBO.Serialport.PortName.ToString());
                                     }
                                     objDicData.Add(objReceiveCommandBO.Group + "010E", objReceiveCommandBO.Data);
+                                    objCommonDataBO.ConfigID2 = objCommonFunctionBO.GetSoftwareVersion(objReceiveCommandBO.Data);
                                 }
                                 else
                                 {

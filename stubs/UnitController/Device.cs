@@ -20,6 +20,10 @@ namespace UnitController
         public string Version = "9.01", SensorVersion = "1.00";
         /// <summary>Parameters by DIN (20/20, 20/26 reads, 20/23 writes; 20/00 sets the system state flags at DIN F200).</summary>
         public readonly Dictionary<int, uint> Din = new Dictionary<int, uint>();
+        /// <summary>ASCII texts answered to reads of these DINs: the M3 configuration IDs 010D and 010E (ConfigId1: economizer, not
+        /// M for a motorized damper; S single-stage exhaust; B pressure switch; one blower, not T; no outdoor air control, not L/H/M.
+        /// ConfigID2: seventh letter neither Y, a bypass damper, nor T, a second blower).</summary>
+        public readonly Dictionary<int, string> Texts = new Dictionary<int, string> { { 0x010D, "NESBNNNN" }, { 0x010E, "NNNNNNNN" } };
         /// <summary>ECTO blocks 0..10 of the unit, 28 bytes each (27 values and a checksum).</summary>
         public readonly Dictionary<int, byte[]> Ecto = new Dictionary<int, byte[]>();
         public byte[] GlobalStatus = new byte[72];
@@ -212,7 +216,7 @@ namespace UnitController
             return Reads.ContainsKey(key) ? Body(group, command, Reads[key]) : Ack(group, command);
         }
 
-        byte[] Value(int din) { uint v; Din.TryGetValue(din, out v); return new[] { (byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v }; }
+        byte[] Value(int din) { uint v; string t; if (Texts.TryGetValue(din, out t)) return Encoding.ASCII.GetBytes(t); Din.TryGetValue(din, out v); return new[] { (byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v }; }
         static int Id(byte[] d, int i) { return d.Length < i + 4 ? 0 : (d[i] << 24) | (d[i + 1] << 16) | (d[i + 2] << 8) | d[i + 3]; }
         static byte[] Counts(params int[] v) { return v.SelectMany(x => new[] { (byte)(x >> 8), (byte)x }).ToArray(); }
         static byte[] Body(byte group, byte command, byte[] data) { return new[] { group, command }.Concat(data).ToArray(); }

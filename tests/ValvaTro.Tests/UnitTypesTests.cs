@@ -115,6 +115,29 @@ namespace ValvaTro.Tests
             }
         }
 
+        // An M3 unit's status read takes its configuration IDs from DINs 010D and 010E (ASCII) and reads on with them.
+        [Fact]
+        public void M3StatusReadFillsTheConfigurationIds()
+        {
+            byte flags = device.Reads["0601"][3];
+            string tab = CommonProperty.CurrentActiveTab;
+            device.Reads["0601"][3] = 0x41;
+            try
+            {
+                CommonDataBO unit = Found(0x37, "IMC");
+                CommonProperty.CurrentActiveTab = "btnTabStatus";
+                DashBoardBO status = new DashBoardBO(unit);
+                status.GetGlobalData();
+                status.GetGlobalData();
+                Assert.Equal(new object[] { true, device.Texts[0x010D], device.Texts[0x010E] }, new object[] { unit.ISM3, unit.ConfigId1, unit.ConfigID2 });
+            }
+            finally
+            {
+                device.Reads["0601"][3] = flags;
+                CommonProperty.CurrentActiveTab = tab;
+            }
+        }
+
         // An M3 unit (board flags bit 6) on the GP board tab: the page reads the GP3 cards the daughter board read
         // (06/9F byte 0, bits 0-3: DIP switch 0-3) names, here one card at DIP switch 3 (06/B5 version, 06/B4 inputs).
         [Fact]
