@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Net.Sockets;
 using LanvoZo;
 using UnitController;
@@ -46,12 +47,22 @@ namespace ValvaTro.Tests
         [Fact]
         public void ParameterReadsTheTableAndReadsBackAWrite()
         {
+            Dictionary<int, uint> din = new Dictionary<int, uint>(device.Din);
             device.Din[0x88] = 3;
-            CommonDataBO unit = Unit();
-            Assert.Equal("00000003", new CommonFunctionBO(unit).GetCurrentM3SystemMode(unit).Data);
-            unit.M3SystemMode = "00000004";
-            new TestBO(unit).ChangeM3PastSystemMode();
-            Assert.Equal("00000004", new CommonFunctionBO(unit).GetCurrentM3SystemMode(unit).Data);
+            try
+            {
+                CommonDataBO unit = Unit();
+                Assert.Equal("00000003", new CommonFunctionBO(unit).GetCurrentM3SystemMode(unit).Data);
+                unit.M3SystemMode = "00000004";
+                new TestBO(unit).ChangeM3PastSystemMode();
+                Assert.Equal("00000004", new CommonFunctionBO(unit).GetCurrentM3SystemMode(unit).Data);
+            }
+            finally
+            {
+                // The mode change also sets the system state (20/00); both go back.
+                device.Din.Clear();
+                foreach (KeyValuePair<int, uint> p in din) device.Din.Add(p.Key, p.Value);
+            }
         }
 
         [Fact]

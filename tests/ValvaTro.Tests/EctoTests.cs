@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -10,9 +11,18 @@ using Xunit;
 
 namespace ValvaTro.Tests
 {
-    public class EctoTests
+    public class EctoTests : IDisposable
     {
         static readonly Device device = StandIn.Device;
+        readonly Dictionary<int, byte[]> ecto = device.Ecto.ToDictionary(p => p.Key, p => (byte[])p.Value.Clone());
+        readonly byte[] sensorEcto = device.SensorEcto;
+
+        // The tests set and upload the unit's and the sensor's ECTO; the next test gets them back as they were.
+        public void Dispose()
+        {
+            foreach (KeyValuePair<int, byte[]> p in ecto) device.Ecto[p.Key] = p.Value;
+            device.SensorEcto = sensorEcto;
+        }
 
         // The block tables as frmMain loads them, then filled from the unit by MainBO.
         static CommonDataBO ReadUnitEcto()

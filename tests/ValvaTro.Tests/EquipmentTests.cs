@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -7,9 +9,19 @@ using Xunit;
 
 namespace ValvaTro.Tests
 {
-    public class EquipmentTests
+    public class EquipmentTests : IDisposable
     {
         static readonly Device device = StandIn.Device;
+        readonly byte[] flags = device.Reads["0601"];
+        readonly Dictionary<int, uint> din = new Dictionary<int, uint>(device.Din);
+
+        // Each test gives the stand-in an M3 unit's flags and parameters; the next test gets the unit back as it was.
+        public void Dispose()
+        {
+            device.Reads["0601"] = flags;
+            device.Din.Clear();
+            foreach (KeyValuePair<int, uint> p in din) device.Din.Add(p.Key, p.Value);
+        }
 
         // An M3 unit (board flags bit 6) on firmware 9.01: the page reads its configuration with the 20/26 batches.
         static CommonDataBO M3Unit(uint modelInfo, uint iaqMode)

@@ -10,17 +10,28 @@ namespace ValvaTro.Tests
         public void FramesReachTheDeviceAndRepliesFillTheScreenFields()
         {
             Device device = StandIn.Device;
+            uint saved;
+            device.Din.TryGetValue(0xF21A, out saved);
+            byte oat = device.GlobalStatus[3];
             device.Din[0xF21A] = 0x2A;
             device.GlobalStatus[3] = 75;
-            CommonDataBO unit = new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC" };
-            // The stand-in answers only frames whose length byte and checksum are right.
-            ReceiveCommandBO reply = new CommonFunctionBO(unit).SendCommand(null, 1, "20", "20", "0000F21A");
-            Assert.Equal(new[] { "02", "64", "01", "0000002A" }, new[] { reply.Group, reply.Command, reply.DeviceAddress, reply.Data });
+            try
+            {
+                CommonDataBO unit = new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC" };
+                // The stand-in answers only frames whose length byte and checksum are right.
+                ReceiveCommandBO reply = new CommonFunctionBO(unit).SendCommand(null, 1, "20", "20", "0000F21A");
+                Assert.Equal(new[] { "02", "64", "01", "0000002A" }, new[] { reply.Group, reply.Command, reply.DeviceAddress, reply.Data });
 
-            CommonProperty.ScreenField = "frmDashBoard";
-            new DashBoardBO(unit).GetVersion();
-            new EconomizerDetailBO(unit).GetEconomizerData();
-            Assert.Equal(new[] { "9.01", "75" }, new[] { unit.Version, unit.OAT });
+                CommonProperty.ScreenField = "frmDashBoard";
+                new DashBoardBO(unit).GetVersion();
+                new EconomizerDetailBO(unit).GetEconomizerData();
+                Assert.Equal(new[] { "9.01", "75" }, new[] { unit.Version, unit.OAT });
+            }
+            finally
+            {
+                device.Din[0xF21A] = saved;
+                device.GlobalStatus[3] = oat;
+            }
         }
 
         [Theory]

@@ -34,6 +34,7 @@ namespace ValvaTro.Tests
             Device device = StandIn.Device;
             new StartupBO().LConnectionUnit(null, 1);   // starts the TCP receive thread
             int interval = CommonProperty.TCPIntervalTime;
+            Dictionary<string, CommonDataBO> devices = CommonProperty.ConnectedDeviceList;
             CommonProperty.TCPIntervalTime = 30;
             CommonProperty.ConnectionType = NetworkOption.LConnectionNework;
             CommonProperty.NCPPresent = CommonProperty.ZoneLinkPresent = false;
@@ -54,7 +55,10 @@ namespace ValvaTro.Tests
             }
             finally
             {
+                // The dashboard ends discovery (FindDevice off) and keeps its device list; the next test gets them back.
                 CommonProperty.TCPIntervalTime = interval;
+                CommonProperty.ConnectedDeviceList = devices;
+                CommonProperty.FindDevice = true;
             }
         }
 
@@ -134,7 +138,8 @@ namespace ValvaTro.Tests
         {
             new StartupBO().LConnectionUnit(null, 1);   // a receive thread reads the link in use
             int interval = CommonProperty.TCPIntervalTime;
-            CommonProperty.TCPIntervalTime = 30;
+            // The first request on each new link also starts its receive thread, which on a busy machine takes more than 30 ms.
+            CommonProperty.TCPIntervalTime = 100;
             CommonProperty.TCPIPAddress = "127.0.0.1";
             CommonProperty.TCPPortNo = StandIn.Device.Port;
             CommonProperty.NCPPresent = CommonProperty.ZoneLinkPresent = false;
@@ -147,6 +152,9 @@ namespace ValvaTro.Tests
                     options.Show();
                     Click(options, "btnConnect_Click");
                     options.Hide();
+                    // In the program Connect listens on the network (tmrNetwork) before the scan, so the dropped link's receive
+                    // thread has ended by then; a scan started while it still runs gets no receive thread on the new link.
+                    for (int i = 0; i < 100 && CommonProperty.IsTCPReceivedStarted; i++) System.Threading.Thread.Sleep(20);
                     CommonProperty.IsTCP = true;
                     frmStartup startup = new frmStartup(NetworkOption.LConnectionNework, "");
                     startup.ConnectDevice(NetworkOption.LConnectionNework);

@@ -9,9 +9,20 @@ using Xunit;
 
 namespace ValvaTro.Tests
 {
-    public class StatusTests
+    public class StatusTests : IDisposable
     {
         static readonly Device device = StandIn.Device;
+        readonly byte[] status = (byte[])device.GlobalStatus.Clone(), gp = (byte[])device.Reads["06B0"].Clone();
+        readonly byte flags = device.Reads["0601"][3];
+
+        // The tests set the unit's status, board flags and GP inputs and open pages on the Status tab; all go back after each.
+        public void Dispose()
+        {
+            device.GlobalStatus = status;
+            device.Reads["06B0"] = gp;
+            device.Reads["0601"][3] = flags;
+            CommonProperty.CurrentActiveTab = "";
+        }
 
         // An IMC unit (not M3, economizer board) whose 72-byte global status has OAT 75, the given thermostat inputs
         // (bit 0 Y1, 2 W1, 6 smoke) and outputs blower + compressor 1.

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -8,9 +9,20 @@ using Xunit;
 
 namespace ValvaTro.Tests
 {
-    public class TestModeTests
+    public class TestModeTests : IDisposable
     {
         static readonly Device device = StandIn.Device;
+        readonly byte[] status = (byte[])device.GlobalStatus.Clone(), zoneLink = (byte[])device.ZoneLinkTest.Clone();
+        readonly Dictionary<int, uint> din = new Dictionary<int, uint>(device.Din);
+
+        // The test commands switch the stand-in's outputs, modes and zone link test data; the next test gets them back as they were.
+        public void Dispose()
+        {
+            device.GlobalStatus = status;
+            device.ZoneLinkTest = zoneLink;
+            device.Din.Clear();
+            foreach (KeyValuePair<int, uint> p in din) device.Din.Add(p.Key, p.Value);
+        }
 
         static CommonDataBO Unit(string type) { return new CommonDataBO { DeviceAddress = "01", ControllerType = type }; }
 

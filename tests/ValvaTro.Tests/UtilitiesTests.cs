@@ -13,10 +13,21 @@ using Xunit;
 
 namespace ValvaTro.Tests
 {
-    public class UtilitiesTests
+    public class UtilitiesTests : IDisposable
     {
         static readonly Device device = StandIn.Device;
         static readonly string exeDir = AppDomain.CurrentDomain.BaseDirectory;
+        readonly byte[] errors = (byte[])device.Errors.Clone(), status = (byte[])device.GlobalStatus.Clone();
+        readonly Dictionary<int, uint> din = new Dictionary<int, uint>(device.Din);
+
+        // The tests set and clear the unit's alarms and its counters; the next test gets them back as they were.
+        public void Dispose()
+        {
+            errors.CopyTo(device.Errors, 0);
+            device.GlobalStatus = status;
+            device.Din.Clear();
+            foreach (KeyValuePair<int, uint> p in din) device.Din.Add(p.Key, p.Value);
+        }
 
         static T Get<T>(Form form, string field)
         {
