@@ -226,7 +226,7 @@ namespace LanvoZo
                     // bits 0-3 of its first byte are the GP3 cards at DIP switch 0-3.
                     int cards = objCommonFunctionBO.HexToDecimal(objCommonFunctionBO.GetDaughterBoard(objCommonDataBO).Data.Substring(0, 2));
                     objCommonDataBO.GP3DeviceId = new[] { (cards & 1) != 0, (cards & 2) != 0, (cards & 4) != 0, (cards & 8) != 0 };
-                    objCommonDataBO.GP3Cardcount = (cards & 1) + (cards >> 1 & 1) + (cards >> 2 & 1) + (cards >> 3 & 1);
+                    objCommonDataBO.GP3Cardcount = Array.FindAll(objCommonDataBO.GP3DeviceId, present => present).Length;
                     // With a single card, the lowest flagged device ID is used. If no flag is set,
                     // Address stays 0.
                     if (objCommonDataBO.GP3Cardcount == 1)
