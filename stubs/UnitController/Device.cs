@@ -54,13 +54,13 @@ namespace UnitController
             new byte[] { 0, 55, 72, 80, 72, 68, 75, 45, 60, 20 }.CopyTo(GlobalStatus, 0);
             // Economizer (D12 SW1+SW2, D15-D26 comparator, enthalpy, damper position, min/max position, outdoor/indoor
             // enthalpy and set point mA, OAC sensor, damper drive V, EM1 version 1.6; D58 operation 5 free cooling); GP board
-            // (06/B0 analog inputs 1-4, outputs 1-2, flags: digital input 1, digital output 1); GP3 card 0 (06/9F byte 0 bits
-            // 0-3: cards at DIP switch 0-3; 06/B5 version 2.3; 06/B4 from byte 12: digital inputs 1 and 3, temperature sensors
-            // 1-2, analog inputs 1-3, supply).
+            // (06/B0 analog inputs 1-4, outputs 1-2, flags: digital input 1, digital output 1); one GP3 card, at DIP switch 3
+            // (06/9F byte 0 bits 0-3: cards at DIP switch 0-3; 06/B5 version 2.3; 06/B4 from byte 12: digital inputs 1 and 3,
+            // temperature sensors 1-2, analog inputs 1-3, supply).
             new byte[] { 0x60, 0, 0, 0, 30, 40, 20, 90, 12, 10, 14, 0, 5, 1, 6 }.CopyTo(GlobalStatus, 12);
             GlobalStatus[58] = 5;
             new byte[] { 3, 5, 2, 7, 4, 6, 0x05 }.CopyTo(Reads["06B0"], 0);
-            Reads["069F"][0] = 0x01;
+            Reads["069F"][0] = 0x08;
             new byte[] { 0, 0, 0, 2, 3 }.CopyTo(Reads["06B5"], 0);
             new byte[] { 0x05, 0x8B, 0xA2, 0xA2, 0xE8, 0x74, 0x5D, 0x3A, 0x2E, 0xAE, 0x8B, 0x80, 0x00 }.CopyTo(Reads["06B4"], 12);
             new byte[] { 72, 68, 75, 45, 60, 1, 0x81 }.CopyTo(Reads["E006"], 0);   // then the sensor's device ID (81: has CO2 calibration)
