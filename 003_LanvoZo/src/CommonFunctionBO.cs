@@ -1170,7 +1170,8 @@ namespace LanvoZo
 
         public string GetDigitalInput(string Data)
         {
-            if (Data == "1")
+            // A bit digit ("1") or a whole reply byte ("01", the zone sensor's box fan and heat).
+            if (HexToDecimal(Data) == 1)
             {
                 return "ON";
             }

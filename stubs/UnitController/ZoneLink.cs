@@ -47,6 +47,10 @@ namespace UnitController
                 case "E006": return Body(0xE0, 0x06, ZoneSensors[address]);
                 case "E013": return Body(0xE0, 0x14, ZoneSensorEcto[address]);
                 case "E012": ZoneSensorEcto[address] = d; return Ack(group, command);
+                // Test page: E0/31 bit 0 box fan, bit 1 box heat; E0/41 damper 0-255 (the status holds it in %). No reply, as the
+                // program expects none.
+                case "E031": ZoneSensors[address][7] = (byte)(d[0] & 1); ZoneSensors[address][8] = (byte)(d[0] >> 1 & 1); return null;
+                case "E041": ZoneSensors[address][6] = (byte)((d[0] * 100 + 127) / 255); return null;
             }
             return SensorAnswer(key, group, command, d);
         }

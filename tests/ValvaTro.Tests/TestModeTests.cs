@@ -152,5 +152,37 @@ namespace ValvaTro.Tests
                 CommonProperty.CurrentActiveTab = "";
             }
         }
+
+        // Zone sensor test (CSZ 1 Zone 3): VAV Box Fan switches the box fan (E0/31 bit 0), and the next status read shows it.
+        [Fact]
+        public void CszFanPressShowsOnAndTheNextPressOff()
+        {
+            byte[] zone = (byte[])device.ZoneSensors[0x63].Clone();
+            CommonProperty.ScreenField = "frmDashBoard";
+            try
+            {
+                using (frmTestCSZ page = new frmTestCSZ(new CommonDataBO { DeviceAddress = "01", ControllerType = "CSZ", CSZNumber = "3" }))
+                {
+                    page.Show();
+                    Control fan = page.Controls.Find("lblVAVBoxFan", true)[0];
+                    Func<string[]> press = () =>
+                    {
+                        string shown = fan.Text;
+                        device.LastCommand.Remove("63E031");
+                        ((Button)page.Controls.Find("btnVAVBoxFan", true)[0]).PerformClick();
+                        for (int i = 0; i < 100 && fan.Text == shown; i++) { Application.DoEvents(); Thread.Sleep(100); }
+                        return new[] { device.LastCommand.ContainsKey("63E031") ? device.LastCommand["63E031"] : null, fan.Text };
+                    };
+                    Assert.Equal(new[] { "01", "ON" }, press());
+                    Assert.Equal(new[] { "00", "OFF" }, press());
+                    page.Hide();
+                    for (int i = 0; i < 50 && CommonProperty.PeriodicUpdate; i++) { Application.DoEvents(); Thread.Sleep(100); }
+                }
+            }
+            finally
+            {
+                device.ZoneSensors[0x63] = zone;
+            }
+        }
     }
 }
