@@ -74,6 +74,11 @@ namespace UnitController
             // Model and serial number texts (06/C1, 06/C2); discharge air cooling and heating set points (01/09).
             Reads["06C1"] = Encoding.ASCII.GetBytes("LGH092H4BM1G"); Reads["06C2"] = Encoding.ASCII.GetBytes("5612C01234");
             Reads["0109"] = new byte[] { 55, 100 };
+            // Ultra parameters (06/8E): outdoor fan 1-4 speeds %. Inverter status (06/8F): serial and model number, firmware
+            // version, compressor 1 min/max/current/requested speed %, flags 1-8 (bit 1: slowdown hi heat) and 9-15 (bit 1:
+            // demand update failure), heat sink temperature °F.
+            new byte[] { 60, 55, 50, 45 }.CopyTo(Reads["068E"], 0);
+            new byte[] { 123, 45, 12, 20, 100, 65, 70, 0x02, 0x02, 140 }.CopyTo(Reads["068F"], 0);
         }
 
         public static void Main(string[] args)

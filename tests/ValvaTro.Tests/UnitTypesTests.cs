@@ -138,6 +138,36 @@ namespace ValvaTro.Tests
             }
         }
 
+        // An ultra A box (board flags C1) on firmware 8.03 or later: the equipment page's read takes the inverter status
+        // (06/8F) that frmInverterStatus shows, and the ultra parameters (06/8E) with the outdoor fan speeds.
+        [Fact]
+        public void UltraABoxReadFillsTheInverterStatusWindow()
+        {
+            byte flags = device.Reads["0601"][3];
+            string tab = CommonProperty.CurrentActiveTab;
+            device.Reads["0601"][3] = 0xC1;
+            try
+            {
+                CommonDataBO unit = Found(0x37, "IMC");
+                CommonProperty.CurrentActiveTab = "btnTabEquipmentConfig";
+                DashBoardBO status = new DashBoardBO(unit);
+                status.GetGlobalData();
+                status.GetGlobalData();
+                byte[] inverter = device.Reads["068F"];
+                using (frmInverterStatus page = new frmInverterStatus(unit))
+                {
+                    Func<string, string> text = name => page.Controls.Find(name, true)[0].Text;
+                    Assert.Equal(new[] { inverter[0] + "", inverter[2] + "", inverter[5] + " %", "NO", "YES", "YES", "NO", device.Reads["068E"][3] + "" },
+                        new[] { text("lblSerialNumbervalue"), text("lblFirmwareVersionValue"), text("lblCurCompSpeedValue"), text("lblFlag1value"), text("lblFlag2value"), text("lblFlag10value"), text("lblFlag15value"), unit.OutdoorFan4Speed });
+                }
+            }
+            finally
+            {
+                device.Reads["0601"][3] = flags;
+                CommonProperty.CurrentActiveTab = tab;
+            }
+        }
+
         // An M3 unit (board flags bit 6) on the GP board tab: the page reads the GP3 cards the daughter board read
         // (06/9F byte 0, bits 0-3: DIP switch 0-3) names, here one card at DIP switch 3 (06/B5 version, 06/B4 inputs).
         [Fact]
