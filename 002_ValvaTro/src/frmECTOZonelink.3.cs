@@ -201,16 +201,14 @@ namespace ValvaTro
 
     private void hscZLSeasonalSettings4_Scroll(object sender, EventArgs e)
     {
-      // The label is updated, but nothing is written to ZL_ECTO[35] here, so this slider does not
-      // change the saved or sent setting.
       lblZLSeasonalSettings4.Text = ZLECTOCodeToRealValues(hscZLSeasonalSettings4.Value.ToString(), 35) + " deg.F";
-      
+      ZL_ECTO[35] = objCommonFunctionBO.DecimalToHex(hscZLSeasonalSettings4.Value);
     }
 
     private void hscZLSeasonalSettings5_Scroll(object sender, EventArgs e)
     {
-      // No value is written to ZL_ECTO[36] here either, so only the label follows this slider.
       lblZLSeasonalSettings5.Text = ZLECTOCodeToRealValues(hscZLSeasonalSettings5.Value.ToString(), 36) + " deg.F";
+      ZL_ECTO[36] = objCommonFunctionBO.DecimalToHex(hscZLSeasonalSettings5.Value);
     }
 
     private void hscZLCO20_Scroll(object sender, EventArgs e)

@@ -1,8 +1,8 @@
 // Stand-in for the device, not part of the product: a rooftop unit controller (bus address 01) and its comfort sensor
 // (address 61), reached over TCP. It answers the service tool's bus frames (AA 55 LEN DST GRP CMD SRC DATA CS) from a
 // plain table of values that write commands update: one reply per request, nothing unsolicited, no reply for addresses
-// it does not emulate. Run: mono UnitController.exe [port] [device ID] [board flags]   (hex; default 10001 37 0D: an IMC
-// unit with main, economizer and GP boards; see README)
+// it does not emulate. Run: mono UnitController.exe [port] [device ID] [board flags] [mode]   (hex; default 10001 37 0D 00:
+// an IMC unit with main, economizer and GP boards, in local thermostat mode (06/05 D0); see README)
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -86,6 +86,7 @@ namespace UnitController
             Device device = new Device { Log = Console.Out };
             if (args.Length > 1) device.Reads["0601"][0] = device.DeviceId = Convert.ToByte(args[1], 16);
             if (args.Length > 2) device.Reads["0601"][3] = Convert.ToByte(args[2], 16);
+            if (args.Length > 3) device.GlobalStatus[0] = Convert.ToByte(args[3], 16);
             device.Start(args.Length > 0 ? int.Parse(args[0]) : 10001);
             Console.WriteLine("UnitController stand-in listening on 127.0.0.1:" + device.Port);
             Thread.Sleep(Timeout.Infinite);

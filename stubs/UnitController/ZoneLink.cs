@@ -13,8 +13,10 @@ namespace UnitController
         public string ZoneLinkVersion = "2.00";
         /// <summary>Test data (C0/CA, D0..D59); the test command C0/CC writes D0, D1, D3, D5 and D7.</summary>
         public byte[] ZoneLinkTest = Table(60, 0, 1, 0, 1, 0, 1, 0, 1, 0, 0, 0, 128, 100);
-        /// <summary>ECTO (C0/42 read, C0/40 upload, 60 bytes) and timer ECTO (C0/43 read, C0/41 upload, 64 bytes).</summary>
-        public byte[] ZoneLinkEcto = Table(60, 20, 20, 20), ZoneLinkTimerEcto = Table(64, 60, 80, 65, 75, 62, 78, 66, 74);
+        /// <summary>ECTO (C0/42 read, C0/40 upload, 60 bytes: zone weights 0-10 of zones 1-31, then from byte 31 the four min
+        /// votes, 1-250, and the heating and cooling season OAT, as the ECTO page's sliders take them) and timer ECTO (C0/43
+        /// read, C0/41 upload, 64 bytes).</summary>
+        public byte[] ZoneLinkEcto = Table(31, 4, 6, 8).Concat(Table(29, 2, 3, 4, 5, 95, 75)).ToArray(), ZoneLinkTimerEcto = Table(64, 60, 80, 65, 75, 62, 78, 66, 74);
         /// <summary>Zone sensors by address (the zone list C0/C8 names them): status E0/06 (zone temperature, heat and cool
         /// set points, RH, CO2/10, occupied, damper %, box fan, box heat, device ID 81: has CO2 calibration) and ECTO
         /// (E0/13 read, E0/12 upload).</summary>

@@ -49,6 +49,9 @@ namespace ValvaTro.Tests
             CommonDataBO cs = devices["0161CS"];
             Assert.Equal(new[] { "CS", "61", "01", "72" }, new[] { cs.ControllerType, cs.DeviceAddress, cs.CSParentAddress, cs.CSZoneTemp });
             Assert.Equal(new[] { "CSZ", "01", "3" }, new[] { devices["0103CSZ"].ControllerType, devices["0103CSZ"].DeviceAddress, devices["0103CSZ"].CSZNumber });
+            // The CO2 calibration page shows this reading times 10: the sensor's own CO2 byte (E0/06 D4).
+            new DashBoardBO(devices["0103CSZ"]).GetCSZGlobalData();
+            Assert.Equal(new[] { "60", "48" }, new[] { cs.CSZCO2Reading, devices["0103CSZ"].CSZCO2Reading });
             Assert.Equal(new[] { "ZL", "01" }, new[] { devices["01ZL"].ControllerType, devices["01ZL"].DeviceAddress });
         }
 
