@@ -193,17 +193,23 @@ namespace UnitController
                 return Body(0x04, (byte)(0x10 | n), new[] { (byte)n }.Concat(Ecto[n]).ToArray());
             }
             // Output tests: 03/<base code + 8> sets (on) and 03/<base code> clears (off) the output's status bit, as the callers
-            // use them (TestAllON sends x8 codes, the exhaust relay's x9 carries its speed); the BC's D0/01 sets its time
+            // use them (TestAllON sends x8 codes, the exhaust relay's x9 carries its speed); thermostat tests do the same with
+            // 01/<base code + 8> and 01/<base code> on the thermostat input's bit (W1 28/20, G 2D/25); the BC's D0/01 sets its time
             // schedule and manual ON/OFF masks (D13-D15), and its outputs (D11) follow the masks.
-            if (group == 0x03 && Outputs.ContainsKey(command & 0xF7)) { int b = Outputs[command & 0xF7]; GlobalStatus[b / 8] = (byte)((command & 8) != 0 ? GlobalStatus[b / 8] | 1 << b % 8 : GlobalStatus[b / 8] & ~(1 << b % 8)); }
+            Dictionary<int, int> bits = group == 0x01 ? Inputs : Outputs;
+            if ((group == 0x03 || group == 0x01) && bits.ContainsKey(command & 0xF7)) { int b = bits[command & 0xF7]; GlobalStatus[b / 8] = (byte)((command & 8) != 0 ? GlobalStatus[b / 8] | 1 << b % 8 : GlobalStatus[b / 8] & ~(1 << b % 8)); }
             if (key == "D001" && d.Length == 3) { d.CopyTo(GlobalStatus, 13); GlobalStatus[11] = (byte)((GlobalStatus[11] | d[1]) & ~d[2]); }
             return Reads.ContainsKey(key) ? Body(group, command, Reads[key]) : Ack(group, command);
         }
 
         // Status bit (byte * 8 + bit of 06/05) of each output by its base code, where the screen fields read it: D10 occupied;
-        // D11 blower, compressors 1-4, heat 1-2 (11/21, 12/22), reversing valve 1; D13 heat 3-4, exhaust fan stages 1-2.
+        // D11 blower, compressors 1-4, heat 1-2 (11/21, 12/22), reversing valve 1; D13 heat 3-4, exhaust fan stages 1-2, fan 1,
+        // service relay.
         static readonly Dictionary<int, int> Outputs = new Dictionary<int, int> { { 0x90, 85 }, { 0x80, 88 }, { 0x01, 89 }, { 0x02, 90 }, { 0x03, 91 }, { 0x04, 92 },
-            { 0x11, 93 }, { 0x21, 93 }, { 0x12, 94 }, { 0x22, 94 }, { 0x61, 95 }, { 0x13, 104 }, { 0x23, 104 }, { 0x14, 105 }, { 0x24, 105 }, { 0x81, 106 }, { 0x82, 107 } };
+            { 0x11, 93 }, { 0x21, 93 }, { 0x12, 94 }, { 0x22, 94 }, { 0x61, 95 }, { 0x13, 104 }, { 0x23, 104 }, { 0x14, 105 }, { 0x24, 105 }, { 0x81, 106 }, { 0x82, 107 },
+            { 0x51, 110 }, { 0x30, 111 } };
+        // Status bit of each thermostat input (06/05 D10) by its base code: W1, W2, Y1, Y2, G, smoke.
+        static readonly Dictionary<int, int> Inputs = new Dictionary<int, int> { { 0x20, 82 }, { 0x21, 83 }, { 0x22, 80 }, { 0x23, 81 }, { 0x25, 84 }, { 0x40, 86 } };
 
         byte[] SensorAnswer(string key, byte group, byte command, byte[] d)
         {

@@ -46,6 +46,36 @@ namespace ValvaTro.Tests
             Assert.Equal(new[] { "", "", "" }, Sent(() => { test.ChangePastOperationMode(); test.LocalThermostatControlMode(); }, "0108D1", "010801", "010800"));
         }
 
+        // A press switches the output the unit reports in its global status, so the next read shows it ON, the one after OFF.
+        [Fact]
+        public void ImcOutputPressReadsOnAndTheNextPressOff()
+        {
+            CommonDataBO unit = Unit("IMC");
+            unit.Version = device.Version;
+            CommonProperty.ScreenField = "frmDashBoard";
+            CommonProperty.CurrentActiveTab = "btnTabTest";
+            CommonProperty.ConnectedDeviceList = CommonProperty.ConnectedDeviceList ?? new Dictionary<string, CommonDataBO>();
+            try
+            {
+                DashBoardBO status = new DashBoardBO(unit);
+                TestBO test = new TestBO(unit);
+                List<bool> seen = new List<bool>();
+                status.GetGlobalData();
+                for (int press = 0; press < 2; press++)
+                {
+                    test.OutPutTest("Fan1", "");
+                    test.OutPutTest("servicerelay", "");
+                    status.GetGlobalData();
+                    seen.AddRange(new[] { unit.Fan1, unit.servicerelay });
+                }
+                Assert.Equal(new[] { true, true, false, false }, seen);
+            }
+            finally
+            {
+                CommonProperty.CurrentActiveTab = "";
+            }
+        }
+
         [Fact]
         public void NtcTerminalIsSwitchedAndLeavingRestoresTheMode()
         {
