@@ -83,7 +83,7 @@ namespace ValvaTro
         }
 
         /// <summary>
-        /// Shows the page of the named tab button; "" only hides the current page.
+        /// Shows the page of the named tab button; "" hides the current page and leaves no tab active (the dashboard).
         /// </summary>
         public void TabHeadingClick(string TabName)
         {
@@ -99,6 +99,8 @@ namespace ValvaTro
                     return;
                 CommonProperty.btnPage = TabName == "" ? btnNone : (Button)pnlTabs.Controls[TabName];
                 currentPage.Hide();
+                if (TabName == "")
+                    CommonProperty.CurrentActiveTab = "";
                 return;
             }
             if (TabName == "")

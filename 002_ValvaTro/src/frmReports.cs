@@ -364,7 +364,7 @@ namespace ValvaTro
                     strRuntimeData = objCommonFunctionBO.HexToDecimal(objReceiveCommandBo.Data).ToString();
                     dgvReports["colParameterValue", 5].Value = strRuntimeData.ToString() + " CYCLES";
                     dgvReports.Refresh();
-                    objReceiveCommandBo = objCommonFunctionBO.SendCommand(objCommonDataBO.Serialport, objCommonFunctionBO.HexToDecimal(objCommonDataBO.DeviceAddress), "20", "20", "0000F013");
+                    objReceiveCommandBo = objCommonFunctionBO.SendCommand(objCommonDataBO.Serialport, objCommonFunctionBO.HexToDecimal(objCommonDataBO.DeviceAddress), "20", "20", "0000F014");
                     strRuntimeData = objCommonFunctionBO.HexToDecimal(objReceiveCommandBo.Data).ToString();
                     dgvReports["colParameterValue", 6].Value = strRuntimeData.ToString() + " CYCLES";
                     dgvReports.Refresh();

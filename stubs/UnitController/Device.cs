@@ -71,6 +71,8 @@ namespace UnitController
             GlobalStatus[28] = 12; GlobalStatus[29] = 0xF4;
             Reads["06C3"] = Counts(1200, 310, 120, 0, 0, 260, 40, 90, 0, 1150, 520, 480, 0, 0, 500, 470, 0, 0, 0, 0, 0, 8760, 1150, 1150, 1150);
             Reads["06C4"] = Counts(35, 410, 150, 0, 0, 300, 60, 95, 0, 420, 900, 850, 0, 0, 880, 840, 0, 0, 0, 0);
+            // An M3 unit's runtime and cycle counters are DINs (20/20): heating 3 runtime in seconds (F013, 120 hours), its cycles (F014).
+            Din[0xF013] = 432000; Din[0xF014] = 150;
             // Model and serial number texts (06/C1, 06/C2); discharge air cooling and heating set points (01/09).
             Reads["06C1"] = Encoding.ASCII.GetBytes("LGH092H4BM1G"); Reads["06C2"] = Encoding.ASCII.GetBytes("5612C01234");
             Reads["0109"] = new byte[] { 55, 100 };

@@ -167,6 +167,57 @@ namespace ValvaTro.Tests
             }
         }
 
+        static void PumpUntil(Func<bool> done)
+        {
+            for (int i = 0; i < 200 && !done(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+        }
+
+        [Fact]
+        public void ReconnectingAfterAUnitTabKeepsTheUnit()
+        {
+            Device device = StandIn.Device;
+            new StartupBO().LConnectionUnit(null, 1);   // starts the TCP receive thread
+            int interval = CommonProperty.TCPIntervalTime;
+            Dictionary<string, CommonDataBO> devices = CommonProperty.ConnectedDeviceList;
+            CommonProperty.TCPIntervalTime = 30;
+            CommonProperty.ConnectionType = NetworkOption.LConnectionNework;
+            CommonProperty.NCPPresent = CommonProperty.ZoneLinkPresent = false;
+            // The scan and hand-over frmStartup runs on each Connect; gives the dashboard's unit button.
+            Func<Control> connect = () =>
+            {
+                frmStartup startup = new frmStartup(NetworkOption.LConnectionNework, "");
+                Invoke(startup, "FindDeviceLConnectionZoneLinkNotPresent_SingleZoneNetwork");
+                Invoke(startup, "LoadDashBoard");
+                return CommonProperty.DashBoardDeviceList.Controls["01"];
+            };
+            frmMain main = null;
+            try
+            {
+                // Open IMC 1, its Alarms tab, then the Dashboard menu; then connect again.
+                Control unit = connect();
+                ((frmDashBoard)CommonProperty.ObjectDashBoard).deviceClick(unit);
+                main = Field<frmMain>(CommonProperty.ObjectDashBoard, "objfrmMain");
+                Dictionary<string, Form> pages = Field<Dictionary<string, Form>>(main, "pages");
+                PumpUntil(() => pages.ContainsKey("btnTabStatus") && pages["btnTabStatus"].Visible);
+                ((Button)main.Controls.Find("btnError", true)[0]).PerformClick();
+                PumpUntil(() => pages.ContainsKey("btnError") && pages["btnError"].Visible);
+                Click(main, "mnuDashboard_Click");
+                PumpUntil(() => !CommonProperty.PeriodicUpdate);
+                CommonProperty.ObjectDashBoard.Hide();
+                unit = connect();
+                CommonProperty.ObjectDashBoard.Hide();
+                Assert.NotNull(unit);
+            }
+            finally
+            {
+                if (main != null) main.Dispose();
+                CommonProperty.CurrentActiveTab = "";
+                CommonProperty.TCPIntervalTime = interval;
+                CommonProperty.ConnectedDeviceList = devices;
+                CommonProperty.FindDevice = true;
+            }
+        }
+
         [Fact]
         public void CustomNamesKeepOneRowForAUnitWithoutSerialNumber()
         {

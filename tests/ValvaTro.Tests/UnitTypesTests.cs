@@ -68,6 +68,7 @@ namespace ValvaTro.Tests
             byte[] saved = device.Ecto[3];
             device.Ecto[3] = new byte[28];
             device.Ecto[3][0] = 7;
+            device.Ecto[3][7] = 12;
             try
             {
                 CommonDataBO unit = Found(0x70, "NTC");
@@ -77,6 +78,10 @@ namespace ValvaTro.Tests
                 CommonProperty.MainTimer = new Timer();
                 new MainBO(unit).GetEctoData();
                 Assert.Equal("7", unit.dtEctoBlock2.Rows[0]["Value"]);
+                // The equipment page shows the heating block's warm-up delay (row 7) with the block file's signs.
+                CommonProperty.TempMode = TemperatureMode.Fahrenheit;
+                using (frmEquipmentConfiguration page = new frmEquipmentConfiguration(unit))
+                    Assert.Equal("12 mins", ((Label)typeof(frmEquipmentConfiguration).GetField("lblWarmupModeValue", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).Text);
                 unit.dtEctoBlock2.Rows[0]["Value"] = "42";
                 new CommonFunctionBO(unit).UploadNTCEcto(unit, "04", "03", new EctoBO().ProcessDataForUploadNTC(unit.dtEctoBlock2, unit.EctoBlock2, unit.Version).ToString());
                 Assert.Equal(42, device.Ecto[3][0]);

@@ -102,7 +102,7 @@ namespace ValvaTro.Tests
         }
 
         [Fact]
-        public void ReportShowsTheUnitsRuntimeCounters()
+        public void ReportShowsTheUnitsRuntimeAndCycleCounters()
         {
             device.Din[0xF001] = 36000;
             device.Din[0xF00F] = 7200;
@@ -114,6 +114,12 @@ namespace ValvaTro.Tests
                 DataGridView grid = Get<DataGridView>(report, "dgvReports");
                 WaitFor(() => grid["colParameterValue", 24].Value != null);
                 Assert.Equal(new object[] { "5612", "10 HOURS", "2 HOURS", "0 HOURS" }, new[] { 0, 4, 5, 24 }.Select(row => grid["colParameterValue", row].Value));
+                // The cycle sweep starts once the runtime sweep has ended; HEATING3 CYCLE (row 6) is F014, next to its runtime F013.
+                device.Din[0xF013] = 3600; device.Din[0xF014] = 7;
+                WaitFor(() => Get<Thread>(report, "objThread").ThreadState == ThreadState.Stopped);
+                Get<Button>(report, "btnCycleReport").PerformClick();
+                WaitFor(() => grid["colParameterValue", 19].Value != null);
+                Assert.Equal("7 CYCLES", grid["colParameterValue", 6].Value);
             }
         }
 
