@@ -28,16 +28,24 @@ namespace ValvaTro.Tests
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
         }
 
-        [Fact]
-        public void DiscoveredUnitsReachTheDashboard()
+        // The settings of the scan frmStartup.ConnectDevice runs on a TCP network; gives what puts them back (the dashboard
+        // ends discovery, FindDevice off, and keeps its device list).
+        static Action PrepareScan()
         {
-            Device device = StandIn.Device;
             new StartupBO().LConnectionUnit(null, 1);   // starts the TCP receive thread
             int interval = CommonProperty.TCPIntervalTime;
             Dictionary<string, CommonDataBO> devices = CommonProperty.ConnectedDeviceList;
             CommonProperty.TCPIntervalTime = 30;
             CommonProperty.ConnectionType = NetworkOption.LConnectionNework;
             CommonProperty.NCPPresent = CommonProperty.ZoneLinkPresent = false;
+            return () => { CommonProperty.TCPIntervalTime = interval; CommonProperty.ConnectedDeviceList = devices; CommonProperty.FindDevice = true; };
+        }
+
+        [Fact]
+        public void DiscoveredUnitsReachTheDashboard()
+        {
+            Device device = StandIn.Device;
+            Action restore = PrepareScan();
             frmStartup startup = new frmStartup(NetworkOption.LConnectionNework, "");
             try
             {
@@ -55,10 +63,7 @@ namespace ValvaTro.Tests
             }
             finally
             {
-                // The dashboard ends discovery (FindDevice off) and keeps its device list; the next test gets them back.
-                CommonProperty.TCPIntervalTime = interval;
-                CommonProperty.ConnectedDeviceList = devices;
-                CommonProperty.FindDevice = true;
+                restore();
             }
         }
 
@@ -176,12 +181,7 @@ namespace ValvaTro.Tests
         public void ReconnectingAfterAUnitTabKeepsTheUnit()
         {
             Device device = StandIn.Device;
-            new StartupBO().LConnectionUnit(null, 1);   // starts the TCP receive thread
-            int interval = CommonProperty.TCPIntervalTime;
-            Dictionary<string, CommonDataBO> devices = CommonProperty.ConnectedDeviceList;
-            CommonProperty.TCPIntervalTime = 30;
-            CommonProperty.ConnectionType = NetworkOption.LConnectionNework;
-            CommonProperty.NCPPresent = CommonProperty.ZoneLinkPresent = false;
+            Action restore = PrepareScan();
             // The scan and hand-over frmStartup runs on each Connect; gives the dashboard's unit button.
             Func<Control> connect = () =>
             {
@@ -212,9 +212,7 @@ namespace ValvaTro.Tests
             {
                 if (main != null) main.Dispose();
                 CommonProperty.CurrentActiveTab = "";
-                CommonProperty.TCPIntervalTime = interval;
-                CommonProperty.ConnectedDeviceList = devices;
-                CommonProperty.FindDevice = true;
+                restore();
             }
         }
 

@@ -120,21 +120,20 @@ namespace ValvaTro.Tests
             }
         }
 
-        // An M3 unit's status read takes its configuration IDs from DINs 010D and 010E (ASCII) and reads on with them.
-        [Fact]
-        public void M3StatusReadFillsTheConfigurationIds()
+        // Discovery of unit 37 with the given board flags, then the unit window's two reads on the given tab.
+        static void ReadWithBoards(byte boards, string activeTab, Action<CommonDataBO> check)
         {
             byte flags = device.Reads["0601"][3];
             string tab = CommonProperty.CurrentActiveTab;
-            device.Reads["0601"][3] = 0x41;
+            device.Reads["0601"][3] = boards;
             try
             {
                 CommonDataBO unit = Found(0x37, "IMC");
-                CommonProperty.CurrentActiveTab = "btnTabStatus";
+                CommonProperty.CurrentActiveTab = activeTab;
                 DashBoardBO status = new DashBoardBO(unit);
                 status.GetGlobalData();
                 status.GetGlobalData();
-                Assert.Equal(new object[] { true, device.Texts[0x010D], device.Texts[0x010E] }, new object[] { unit.ISM3, unit.ConfigId1, unit.ConfigID2 });
+                check(unit);
             }
             finally
             {
@@ -143,21 +142,21 @@ namespace ValvaTro.Tests
             }
         }
 
+        // An M3 unit's status read takes its configuration IDs from DINs 010D and 010E (ASCII) and reads on with them.
+        [Fact]
+        public void M3StatusReadFillsTheConfigurationIds()
+        {
+            ReadWithBoards(0x41, "btnTabStatus", unit =>
+                Assert.Equal(new object[] { true, device.Texts[0x010D], device.Texts[0x010E] }, new object[] { unit.ISM3, unit.ConfigId1, unit.ConfigID2 }));
+        }
+
         // An ultra A box (board flags C1) on firmware 8.03 or later: the equipment page's read takes the inverter status
         // (06/8F) that frmInverterStatus shows, and the ultra parameters (06/8E) with the outdoor fan speeds.
         [Fact]
         public void UltraABoxReadFillsTheInverterStatusWindow()
         {
-            byte flags = device.Reads["0601"][3];
-            string tab = CommonProperty.CurrentActiveTab;
-            device.Reads["0601"][3] = 0xC1;
-            try
+            ReadWithBoards(0xC1, "btnTabEquipmentConfig", unit =>
             {
-                CommonDataBO unit = Found(0x37, "IMC");
-                CommonProperty.CurrentActiveTab = "btnTabEquipmentConfig";
-                DashBoardBO status = new DashBoardBO(unit);
-                status.GetGlobalData();
-                status.GetGlobalData();
                 byte[] inverter = device.Reads["068F"];
                 using (frmInverterStatus page = new frmInverterStatus(unit))
                 {
@@ -165,12 +164,7 @@ namespace ValvaTro.Tests
                     Assert.Equal(new[] { inverter[0] + "", inverter[2] + "", inverter[5] + " %", "NO", "YES", "YES", "NO", device.Reads["068E"][3] + "" },
                         new[] { text("lblSerialNumbervalue"), text("lblFirmwareVersionValue"), text("lblCurCompSpeedValue"), text("lblFlag1value"), text("lblFlag2value"), text("lblFlag10value"), text("lblFlag15value"), unit.OutdoorFan4Speed });
                 }
-            }
-            finally
-            {
-                device.Reads["0601"][3] = flags;
-                CommonProperty.CurrentActiveTab = tab;
-            }
+            });
         }
 
         // An M3 unit (board flags bit 6) on the GP board tab: the page reads the GP3 cards the daughter board read
