@@ -68,6 +68,25 @@ namespace ValvaTro.Tests
             }
         }
 
+        // An M3 unit's status read takes its IAQ input mode (DIN 0086, 1-4: IAQ) and exhaust pressure switch S37 (F221).
+        [Fact]
+        public void M3StatusTabShowsTheIaqInputAndThePressureSwitch()
+        {
+            CommonDataBO unit = Unit(0);
+            unit.ISM3 = true;
+            device.Reads["0601"][3] = 0x41;
+            device.Din[0x0086] = 1; device.Din[0xF221] = 0;
+            try
+            {
+                using (frmStatus page = new frmStatus(unit))
+                {
+                    page.Show();
+                    Assert.Equal(new[] { "IAQ", "600 ppm", "OFF" }, new[] { Text(page, "lblCO2IAQ"), Text(page, "lblCO2IAQValue"), Text(page, "lblPS1Value") });
+                }
+            }
+            finally { device.Din.Remove(0x0086); device.Din.Remove(0xF221); }
+        }
+
         // Economizer byte (D12): bit 3 free-cooling lockout, bits 5/6 SW1/SW2; D58 bits 0-2: operation code.
         [Theory]
         [InlineData(5, 0x60, "FREE COOLING", "ODE")]
