@@ -1,7 +1,7 @@
 // Stand-in for the device, not part of the product: a rooftop unit controller (bus address 01) and its comfort sensor
 // (address 61), reached over TCP. It answers the service tool's bus frames (AA 55 LEN DST GRP CMD SRC DATA CS) from a
 // plain table of values that write commands update: one reply per request, nothing unsolicited, no reply for addresses
-// it does not emulate. Run: mono UnitController.exe [port] [device ID] [board flags] [mode]   (hex; default 10001 37 0D 00:
+// it does not emulate. Run: mono UnitController.exe [port] [device ID] [board flags] [mode]   (hex; default 10001 3F 0D 00:
 // an IMC unit with main, economizer and GP boards, in local thermostat mode (06/05 D0); see README)
 using System;
 using System.Collections.Generic;
@@ -16,7 +16,7 @@ namespace UnitController
     public partial class Device
     {
         public const byte Tool = 0xA1, Unit = 0x01, Sensor = 0x61;
-        public byte DeviceId = 0x37;
+        public byte DeviceId = 0x3F;
         public string Version = "9.01", SensorVersion = "1.00";
         /// <summary>Parameters by DIN (20/20, 20/26 reads, 20/23 writes; 20/00 sets the system state flags at DIN F200).</summary>
         public readonly Dictionary<int, uint> Din = new Dictionary<int, uint>();
@@ -47,17 +47,18 @@ namespace UnitController
             for (int n = 0; n <= 10; n++) { Ecto[n] = new byte[28]; Ecto[n][27] = 1; }
             foreach (string k in new[] { "0601", "0602", "0603", "068D", "068E", "068F", "069E", "06B0", "06B1", "06B2", "06B3", "E006" }) Reads[k] = new byte[32];
             Reads["069F"] = new byte[4]; Reads["06B4"] = new byte[25]; Reads["06B5"] = new byte[5];
-            // Sample values (layouts this project's choice where the code gives none): device ID, 2 compressors, 1 fan, main,
-            // economizer and GP boards; DAT RAT OAT ZON HSP CSP (°F), RH %, CO2/10; sensor zone temperature, set points, RH,
-            // CO2/10, occupied; heating/cooling set points.
+            // Sample values (layouts this project's choice where the code gives none): device ID (its low four bits name the
+            // boards the Status tab shows: C1, C2, G1, EM1), 2 compressors, 1 fan, main, economizer and GP boards; DAT RAT
+            // OAT ZON HSP CSP (°F), RH %, CO2/10; sensor zone temperature, set points, RH, CO2/10, occupied; heating/cooling
+            // set points.
             new byte[] { DeviceId, 2, 1, 0x0D }.CopyTo(Reads["0601"], 0);
             new byte[] { 0, 55, 72, 80, 72, 68, 75, 45, 60, 20 }.CopyTo(GlobalStatus, 0);
-            // Economizer (D12 SW1+SW2, D15-D26 comparator, enthalpy, damper position, min/max position, outdoor/indoor
-            // enthalpy and set point mA, OAC sensor, damper drive V, EM1 version 1.6; D58 operation 5 free cooling); GP board
-            // (06/B0 analog inputs 1-4, outputs 1-2, flags: digital input 1, digital output 1); one GP3 card, at DIP switch 3
-            // (06/9F byte 0 bits 0-3: cards at DIP switch 0-3; 06/B5 version 2.3; 06/B4 from byte 12: digital inputs 1 and 3,
-            // temperature sensors 1-2, analog inputs 1-3, supply).
-            new byte[] { 0x60, 0, 0, 0, 30, 40, 20, 90, 12, 10, 14, 0, 5, 1, 6 }.CopyTo(GlobalStatus, 12);
+            // Economizer (D12 state 5 free cooling, SW1+SW2; D15-D26 comparator, enthalpy, damper position, min/max position,
+            // outdoor/indoor enthalpy and set point mA, OAC sensor, damper drive V, EM1 version 1.6; D58 operation 5 free
+            // cooling); GP board (06/B0 analog inputs 1-4, outputs 1-2, flags: digital input 1, digital output 1); one GP3 card,
+            // at DIP switch 3 (06/9F byte 0 bits 0-3: cards at DIP switch 0-3; 06/B5 version 2.3; 06/B4 from byte 12: digital
+            // inputs 1 and 3, temperature sensors 1-2, analog inputs 1-3, supply).
+            new byte[] { 0x65, 0, 0, 0, 30, 40, 20, 90, 12, 10, 14, 0, 5, 1, 6 }.CopyTo(GlobalStatus, 12);
             GlobalStatus[58] = 5;
             new byte[] { 3, 5, 2, 7, 4, 6, 0x05 }.CopyTo(Reads["06B0"], 0);
             Reads["069F"][0] = 0x08;

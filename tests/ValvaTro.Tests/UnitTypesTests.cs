@@ -89,7 +89,7 @@ namespace ValvaTro.Tests
             finally
             {
                 device.Ecto[3] = saved;
-                device.DeviceId = 0x37;
+                device.DeviceId = device.Reads["0601"][0];
             }
         }
 
@@ -116,11 +116,11 @@ namespace ValvaTro.Tests
             finally
             {
                 saved.CopyTo(device.GlobalStatus, 11);
-                device.DeviceId = 0x37;
+                device.DeviceId = device.Reads["0601"][0];
             }
         }
 
-        // Discovery of unit 37 with the given board flags, then the unit window's two reads on the given tab.
+        // Discovery of the IMC unit with the given board flags, then the unit window's two reads on the given tab.
         static void ReadWithBoards(byte boards, string activeTab, Action<CommonDataBO> check)
         {
             byte flags = device.Reads["0601"][3];
@@ -128,7 +128,7 @@ namespace ValvaTro.Tests
             device.Reads["0601"][3] = boards;
             try
             {
-                CommonDataBO unit = Found(0x37, "IMC");
+                CommonDataBO unit = Found(device.Reads["0601"][0], "IMC");
                 CommonProperty.CurrentActiveTab = activeTab;
                 DashBoardBO status = new DashBoardBO(unit);
                 status.GetGlobalData();
