@@ -19,7 +19,7 @@ namespace UnitController
         public byte[] ZoneLinkEcto = Table(31, 4, 6, 8).Concat(Table(29, 2, 3, 4, 5, 95, 75)).ToArray(), ZoneLinkTimerEcto = Table(64, 60, 80, 65, 75, 62, 78, 66, 74);
         /// <summary>Zone sensors by address (the zone list C0/C8 names them): status E0/06 (zone temperature, heat and cool
         /// set points, RH, CO2/10, occupied, damper %, box fan, box heat, device ID 81: has CO2 calibration) and ECTO
-        /// (E0/13 read, E0/12 upload).</summary>
+        /// (E0/13 read, E0/12 upload, E0/15 one byte).</summary>
         public readonly Dictionary<byte, byte[]> ZoneSensors = new Dictionary<byte, byte[]> { { 0x62, Table(32, 74, 68, 76, 40, 55, 1, 50, 0, 0, 0x81) }, { 0x63, Table(32, 71, 66, 74, 42, 48, 1, 30, 0, 0, 0x81) } };
         public readonly Dictionary<byte, byte[]> ZoneSensorEcto = new Dictionary<byte, byte[]> { { 0x62, Table(27, 0x0F, 0x35, 0x80) }, { 0x63, Table(27, 0x0F, 0x35, 0x80) } };
 
@@ -49,6 +49,8 @@ namespace UnitController
                 case "E006": return Body(0xE0, 0x06, ZoneSensors[address]);
                 case "E013": return Body(0xE0, 0x14, ZoneSensorEcto[address]);
                 case "E012": ZoneSensorEcto[address] = d; return Ack(group, command);
+                // Air Balancing's damper set: E0/15 writes one ECTO byte (09 minimum, 0A maximum zone damper position).
+                case "E015": ZoneSensorEcto[address][d[0]] = d[1]; return Ack(group, command);
                 // Test page: E0/31 bit 0 box fan, bit 1 box heat; E0/41 damper 0-255 (the status holds it in %). No reply, as the
                 // program expects none.
                 case "E031": ZoneSensors[address][7] = (byte)(d[0] & 1); ZoneSensors[address][8] = (byte)(d[0] >> 1 & 1); return null;

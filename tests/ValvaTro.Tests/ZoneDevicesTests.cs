@@ -90,5 +90,34 @@ namespace ValvaTro.Tests
                 device.ZoneLinkTimerEcto = timers;
             }
         }
+
+        // Air Balancing in Minimum mode: Set Min. Damper Position (40 %) is saved in the zone sensor's ECTO (byte 9, the
+        // minimum zone damper position the CSZ ECTO page shows).
+        [Fact]
+        public void AirBalancingMinimumDamperIsSavedInTheZoneEcto()
+        {
+            byte[] ecto = (byte[])device.ZoneSensorEcto[0x62].Clone();
+            try
+            {
+                Dictionary<string, CommonDataBO> devices = DashboardList();
+                using (frmECTOZonelink page = new frmECTOZonelink(devices["01ZL"]))
+                {
+                    System.IntPtr handle = page.Handle;   // the page Invokes its send onto its own thread
+                    ((Label)Field(page, "lblZLAirBalancing4")).Text = "Minimum";
+                    ((TrackBar)Field(page, "hscAirBalancing")).Value = 40;
+                    ComboBox zone = (ComboBox)Field(page, "cboZLAirBalancingZone");
+                    zone.SelectedIndex = zone.Items.Add("Zone 2");
+                    typeof(frmECTOZonelink).GetMethod("threadSetMinDamper", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+                }
+                Assert.Equal("66", new CommonFunctionBO().GetCSZECTO(devices["0102CSZ"], "62E013").Data.Substring(6 + 9 * 2, 2));
+            }
+            finally
+            {
+                device.ZoneSensorEcto[0x62] = ecto;
+                CommonProperty.ScreenField = "frmDashBoard";
+            }
+        }
+
+        static object Field(Form page, string name) { return page.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page); }
     }
 }
