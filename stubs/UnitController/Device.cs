@@ -29,7 +29,10 @@ namespace UnitController
         public byte[] GlobalStatus = new byte[72];
         /// <summary>Error slots 0..83 (0 = empty): 06/A2 gives 0-27, 06/A1 28-55, 06/A0 56-83; 06/A8 clears them.</summary>
         public readonly byte[] Errors = new byte[84];
-        public byte[] SensorEcto = { 0x0F, 0x35, 0x80, 0, 0, 0, 0, 1, 1, 0x10, 0x20, 0x30, 0x40, 0x64, 1, 4, 6, 8, 0x3C, 4, 1, 4, 6, 8, 0x3C, 4, 0x14 };
+        /// <summary>Comfort sensor ECTO (E0/13 read, E0/12 upload), 27 bytes, with values inside the ECTO page's ranges; the zone
+        /// sensors start from the same.</summary>
+        static readonly byte[] SensorEctoSample = { 0x07, 0x35, 0x80, 0, 0, 0, 0, 1, 1, 0x10, 0x20, 0x30, 0x40, 0x64, 1, 4, 6, 8, 0x3C, 4, 1, 4, 6, 8, 0x3C, 4, 0x14 };
+        public byte[] SensorEcto = (byte[])SensorEctoSample.Clone();
         /// <summary>Data answered to other reads, by group + command (hex).</summary>
         public readonly Dictionary<string, byte[]> Reads = new Dictionary<string, byte[]>();
         /// <summary>Payload (hex) of the last request, by address + group + command (hex), e.g. "010301".</summary>

@@ -21,7 +21,7 @@ namespace UnitController
         /// set points, RH, CO2/10, occupied, damper %, box fan, box heat, device ID 81: has CO2 calibration) and ECTO
         /// (E0/13 read, E0/12 upload, E0/15 one byte).</summary>
         public readonly Dictionary<byte, byte[]> ZoneSensors = new Dictionary<byte, byte[]> { { 0x62, Table(32, 74, 68, 76, 40, 55, 1, 50, 0, 0, 0x81) }, { 0x63, Table(32, 71, 66, 74, 42, 48, 1, 30, 0, 0, 0x81) } };
-        public readonly Dictionary<byte, byte[]> ZoneSensorEcto = new Dictionary<byte, byte[]> { { 0x62, Table(27, 0x0F, 0x35, 0x80) }, { 0x63, Table(27, 0x0F, 0x35, 0x80) } };
+        public readonly Dictionary<byte, byte[]> ZoneSensorEcto = new Dictionary<byte, byte[]> { { 0x62, (byte[])SensorEctoSample.Clone() }, { 0x63, (byte[])SensorEctoSample.Clone() } };
 
         byte[] ZoneLinkAnswer(string key, byte group, byte command, byte[] d)
         {
