@@ -72,7 +72,10 @@ namespace ValvaTro
                 CommonDataBO cs = LinkedDevice(unit, "CS", objCommonFunctionBO.DecimalToHex(sensor), null);
                 cs.CSParentAddress = unit.DeviceAddress;
                 if (objDashBoardBO.GetComportSensorStatus(sensor, cs) != null)
+                {
+                    cs.CSVersion = SensorVersion(cs, unit.DeviceAddress);
                     ConnectedDeviceData[unit.DeviceAddress + cs.DeviceAddress + "CS"] = cs;
+                }
                 ReceiveCommandBO zoneList = objDashBoardBO.GetZoneList(unit);
                 if (zoneList == null || zoneList.Data == null)
                     return;
@@ -82,7 +85,11 @@ namespace ValvaTro
                 {
                     int zone = objCommonFunctionBO.HexToDecimal(zones.Substring(i, 2));
                     if (zone != 0)
-                        ConnectedDeviceData[unit.DeviceAddress + zone.ToString("00") + "CSZ"] = LinkedDevice(unit, "CSZ", unit.DeviceAddress, zone.ToString());
+                    {
+                        CommonDataBO csz = LinkedDevice(unit, "CSZ", unit.DeviceAddress, zone.ToString());
+                        csz.CSVersion = SensorVersion(cs, objCommonFunctionBO.DecimalToHex(zone));
+                        ConnectedDeviceData[unit.DeviceAddress + zone.ToString("00") + "CSZ"] = csz;
+                    }
                 }
                 ConnectedDeviceData[unit.DeviceAddress + "ZL"] = LinkedDevice(unit, "ZL", unit.DeviceAddress, null);
             }
@@ -90,6 +97,16 @@ namespace ValvaTro
             {
                 objCommonFunctionBO.LogWritter(ex.Message + ex.StackTrace);
             }
+        }
+
+        /// <summary>
+        /// The software version (06/C0) of the sensor at address + 96, directly or through the unit (CSParentAddress), which
+        /// the sensor's ECTO file save and load carry.
+        /// </summary>
+        private string SensorVersion(CommonDataBO cs, string address)
+        {
+            ReceiveCommandBO version = objCommonFunctionBO.GetCSVersion_ZoneLink(cs, address);
+            return version == null || version.Data == null ? null : objCommonFunctionBO.GetSoftwareVersion(version.Data);
         }
 
         private static CommonDataBO LinkedDevice(CommonDataBO unit, string type, string address, string zone)
