@@ -91,7 +91,12 @@ namespace ValvaTro
                         ConnectedDeviceData[unit.DeviceAddress + zone.ToString("00") + "CSZ"] = csz;
                     }
                 }
-                ConnectedDeviceData[unit.DeviceAddress + "ZL"] = LinkedDevice(unit, "ZL", unit.DeviceAddress, null);
+                // The zone link's version (C0/C0 at B0), which its ECTO file save and load carry.
+                CommonDataBO zl = LinkedDevice(unit, "ZL", unit.DeviceAddress, null);
+                ReceiveCommandBO version = objCommonFunctionBO.GetCSZVersion(unit);
+                if (version != null && version.Data != null)
+                    zl.Version = objCommonFunctionBO.GetSoftwareVersion(CommonProperty.ZoneLinkPresent || unit.AboveZoneLink ? version.Data : version.Data.Substring(6));
+                ConnectedDeviceData[unit.DeviceAddress + "ZL"] = zl;
             }
             catch (Exception ex)
             {

@@ -47,13 +47,14 @@ namespace ValvaTro.Tests
             Dictionary<string, CommonDataBO> devices = DashboardList();
             Assert.Equal(new[] { "01", "02", "0161CS", "0102CSZ", "0103CSZ", "01ZL" }, devices.Keys);
             CommonDataBO cs = devices["0161CS"];
-            // The sensors' versions (06/C0 through the unit) are what their ECTO files are saved with and loaded against.
+            // The sensors' versions (06/C0 through the unit) and the zone link's are what their ECTO files are saved with and loaded
+            // against.
             Assert.Equal(new[] { "CS", "61", "01", "72", device.SensorVersion }, new[] { cs.ControllerType, cs.DeviceAddress, cs.CSParentAddress, cs.CSZoneTemp, cs.CSVersion });
             Assert.Equal(new[] { "CSZ", "01", "3", device.SensorVersion }, new[] { devices["0103CSZ"].ControllerType, devices["0103CSZ"].DeviceAddress, devices["0103CSZ"].CSZNumber, devices["0103CSZ"].CSVersion });
             // The CO2 calibration page shows this reading times 10: the sensor's own CO2 byte (E0/06 D4).
             new DashBoardBO(devices["0103CSZ"]).GetCSZGlobalData();
             Assert.Equal(new[] { "60", "48" }, new[] { cs.CSZCO2Reading, devices["0103CSZ"].CSZCO2Reading });
-            Assert.Equal(new[] { "ZL", "01" }, new[] { devices["01ZL"].ControllerType, devices["01ZL"].DeviceAddress });
+            Assert.Equal(new[] { "ZL", "01", device.ZoneLinkVersion }, new[] { devices["01ZL"].ControllerType, devices["01ZL"].DeviceAddress, devices["01ZL"].Version });
         }
 
         [Fact]
