@@ -259,8 +259,8 @@ namespace LanvoZo
         /// </summary>
         public bool ExhaustFan
         {
-            get;
-            set;
+            get { return Exhaustfan1; }
+            set { Exhaustfan1 = value; }
         }
         /// <summary>
         /// EctoSys1:Data23
@@ -283,8 +283,8 @@ namespace LanvoZo
         /// </summary>
         public bool ExhaustFanStage1
         {
-            get;
-            set;
+            get { return Exhaustfan1; }
+            set { Exhaustfan1 = value; }
 
         }
         /// <summary>

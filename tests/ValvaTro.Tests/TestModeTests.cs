@@ -65,10 +65,12 @@ namespace ValvaTro.Tests
                 {
                     test.OutPutTest("Fan1", "");
                     test.OutPutTest("servicerelay", "");
+                    // Exhaust relay 1: switched by ExhaustFan, shown by ExhaustFanStage1 on an M3 unit.
+                    test.OutPutTest("ExhaustRelay1", "");
                     status.GetGlobalData();
-                    seen.AddRange(new[] { unit.Fan1, unit.servicerelay });
+                    seen.AddRange(new[] { unit.Fan1, unit.servicerelay, unit.ExhaustFanStage1 });
                 }
-                Assert.Equal(new[] { true, true, false, false }, seen);
+                Assert.Equal(new[] { true, true, true, false, false, false }, seen);
             }
             finally
             {
