@@ -80,7 +80,8 @@ namespace ValvaTro
                 if (zoneList == null || zoneList.Data == null)
                     return;
                 // A relayed reply starts with the zone link's address, group and command; then a header byte, then the zones.
-                string zones = CommonProperty.ZoneLinkPresent || unit.AboveZoneLink ? zoneList.Data : zoneList.Data.Substring(6);
+                bool direct = CommonProperty.ZoneLinkPresent || unit.AboveZoneLink;
+                string zones = direct ? zoneList.Data : zoneList.Data.Substring(6);
                 for (int i = 2; i < zones.Length - 1; i += 2)
                 {
                     int zone = objCommonFunctionBO.HexToDecimal(zones.Substring(i, 2));
@@ -95,7 +96,7 @@ namespace ValvaTro
                 CommonDataBO zl = LinkedDevice(unit, "ZL", unit.DeviceAddress, null);
                 ReceiveCommandBO version = objCommonFunctionBO.GetCSZVersion(unit);
                 if (version != null && version.Data != null)
-                    zl.Version = objCommonFunctionBO.GetSoftwareVersion(CommonProperty.ZoneLinkPresent || unit.AboveZoneLink ? version.Data : version.Data.Substring(6));
+                    zl.Version = objCommonFunctionBO.GetSoftwareVersion(direct ? version.Data : version.Data.Substring(6));
                 ConnectedDeviceData[unit.DeviceAddress + "ZL"] = zl;
             }
             catch (Exception ex)
