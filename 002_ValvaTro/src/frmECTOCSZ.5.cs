@@ -63,7 +63,7 @@ namespace ValvaTro
                             return;
                         }
 
-                        CommonTools.WriteFile(sFileName, CommonTools.ToXml(objDataSet));
+                        CommonTools.WriteFile(sFileName, CommonTools.ToXml(objDataSet), false);
 
                         objCommonFunctionBO.LogWritter("All process completed in the Function: saveToFile() - File Name:" + this.Name);
 

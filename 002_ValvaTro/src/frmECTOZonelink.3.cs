@@ -113,7 +113,7 @@ namespace ValvaTro
                           objfrmWarningMessage.ShowDialog();
                           return;
                       }
-                      CommonTools.WriteFile(SaveFilename, CommonTools.ToXml(dt));
+                      CommonTools.WriteFile(SaveFilename, CommonTools.ToXml(dt), false);
                       objCommonFunctionBO.LogWritter("All process completed in the Function: saveToFile() - File Name:" + this.Name);
                       objfrmSuccessMessage = new frmSuccessMessage("ECTO file saved successfully.");
                       objfrmSuccessMessage.ShowDialog();

@@ -46,11 +46,11 @@ namespace ValvaTro
                 InitializeComponent();
                 objCommonDataBO = Object;
                 objEconomizerDetailBO = new EconomizerDetailBO(objCommonDataBO);
-                // ISM3 units fetch economizer data and the unit run operation here, before the
-                // board check. The control-mode flag set below is taken from that reply.
+                // Every unit fetches its economizer data here, before the board check; ISM3 units
+                // also read the unit run operation, which sets the control-mode flag below.
+                objEconomizerDetailBO.GetEconomizerData();
                 if (objCommonDataBO.ISM3 == true)
                 {
-                    objEconomizerDetailBO.GetEconomizerData();
                     objReceiveCommandBO = objCommonFunctionBO.GetUnitRunOperation(objCommonDataBO);
                     // If the reply is missing or shorter than 8 characters,
                     // EconomizerControlModeTempSetpoint keeps the value already on the shared data

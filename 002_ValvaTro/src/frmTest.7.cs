@@ -240,9 +240,8 @@ namespace ValvaTro
                 // while it is on sends "20", and turning off is never blocked by the checks.
                 if (!objCommonDataBO.W1)
                 {
-                    // W1 is refused only when both Y1 and Y2 are on. A single active Y input does
-                    // not block it here.
-                    if (objCommonDataBO.Y1 && objCommonDataBO.Y2)
+                    // W1 is refused while Y1 or Y2 is on.
+                    if (objCommonDataBO.Y1 || objCommonDataBO.Y2)
                     {
                         CommonProperty.CurrentProcess.Text = "Y Input(s) must be turned OFF before W1 is enabled";
                     }

@@ -99,7 +99,6 @@ namespace ValvaTro.Tests
             device.GlobalStatus[17] = 40;
             device.GlobalStatus[58] = operation;
             new DashBoardBO(unit).GetGlobalData();
-            new EconomizerDetailBO(unit).GetEconomizerData();
             unit.dtEctoBlock5 = new EctoBO(unit).LoadandConvertEctoBlockXml("5", unit.Version, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XMLFiles", "IMC"));
             using (frmEconomizerDetail page = new frmEconomizerDetail(unit))
             {

@@ -34,11 +34,10 @@ namespace ValvaTro.Tests
             return new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC", Version = "9.01", DeviceID = 0x37 };
         }
 
-        // A maximized page (the Alarms page) hands over to the next tab on one click in the unit window.
-        [Fact]
-        public void AlarmsTabGivesWayToTheTestTabOnOneClick()
+        // Opens the unit window as the dashboard does, shows its first tab, runs act on it and its pages, and leaves the tabs.
+        static void InUnitWindow(CommonDataBO unit, Action<frmMain, Dictionary<string, Form>, Func<string, bool>> act)
         {
-            using (frmMain main = new frmMain(Unit()))
+            using (frmMain main = new frmMain(unit))
             {
                 try
                 {
@@ -46,11 +45,7 @@ namespace ValvaTro.Tests
                     Dictionary<string, Form> pages = Field<Dictionary<string, Form>>(main, "pages");
                     Func<string, bool> shown = tab => pages.ContainsKey(tab) && pages[tab].Visible;
                     PumpUntil(() => shown("btnTabStatus"));
-                    ((Button)main.Controls.Find("btnError", true)[0]).PerformClick();
-                    PumpUntil(() => shown("btnError"));
-                    ((Button)main.Controls.Find("btnTabTest", true)[0]).PerformClick();
-                    PumpUntil(() => shown("btnTabTest"));
-                    Assert.Equal(new[] { false, true }, new[] { pages["btnError"].Visible, shown("btnTabTest") });
+                    act(main, pages, shown);
                 }
                 finally
                 {
@@ -58,6 +53,43 @@ namespace ValvaTro.Tests
                     PumpUntil(() => CommonProperty.TestThread == null || !CommonProperty.TestThread.IsAlive);
                     CommonProperty.CurrentActiveTab = "";
                 }
+            }
+        }
+
+        // A maximized page (the Alarms page) hands over to the next tab on one click in the unit window.
+        [Fact]
+        public void AlarmsTabGivesWayToTheTestTabOnOneClick()
+        {
+            InUnitWindow(Unit(), (main, pages, shown) =>
+            {
+                ((Button)main.Controls.Find("btnError", true)[0]).PerformClick();
+                PumpUntil(() => shown("btnError"));
+                ((Button)main.Controls.Find("btnTabTest", true)[0]).PerformClick();
+                PumpUntil(() => shown("btnTabTest"));
+                Assert.Equal(new[] { false, true }, new[] { pages["btnError"].Visible, shown("btnTabTest") });
+            });
+        }
+
+        // With G and Y1 on at the unit, the Test page's thermostat test refuses W1, as it refuses Y1 with a W input on.
+        [Fact]
+        public void ThermostatTestRefusesHeatWhileACoolInputIsOn()
+        {
+            byte inputs = device.GlobalStatus[10];
+            device.GlobalStatus[10] |= 0x11;
+            CommonDataBO unit = Unit();
+            try
+            {
+                InUnitWindow(unit, (main, pages, shown) =>
+                {
+                    ((Button)main.Controls.Find("btnTabTest", true)[0]).PerformClick();
+                    PumpUntil(() => shown("btnTabTest") && unit.Y1);
+                    pages["btnTabTest"].GetType().GetMethod("btnThmrHeat1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pages["btnTabTest"], new object[] { null, null });
+                    Assert.Equal("Y Input(s) must be turned OFF before W1 is enabled", CommonProperty.CurrentProcess.Text);
+                });
+            }
+            finally
+            {
+                device.GlobalStatus[10] = inputs;
             }
         }
     }
