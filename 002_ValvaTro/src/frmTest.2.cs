@@ -304,7 +304,7 @@ namespace ValvaTro
                     {
                         if (objCommonDataBO.W1 == false)
                         {
-                            if (objCommonDataBO.Y1 && objCommonDataBO.Y2)
+                            if (objCommonDataBO.Y1 || objCommonDataBO.Y2)
                             {
                                 CommonProperty.CurrentProcess.Text = "Y Input(s) must be turned OFF before W1 is enabled";
                             }
@@ -333,7 +333,7 @@ namespace ValvaTro
                     {
                         if (objCommonDataBO.W2 == false)
                         {
-                            if (objCommonDataBO.Y1 && objCommonDataBO.Y2)
+                            if (objCommonDataBO.Y1 || objCommonDataBO.Y2)
                             {
                                 CommonProperty.CurrentProcess.Text = "Y Input(s) must be turned OFF before W2 is enabled";
                             }

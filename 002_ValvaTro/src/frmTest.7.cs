@@ -418,7 +418,7 @@ namespace ValvaTro
                 // on even while a compressor shows MRT or DLY.
                 if (!objCommonDataBO.W2)
                 {
-                    if (objCommonDataBO.Y1 && objCommonDataBO.Y2)
+                    if (objCommonDataBO.Y1 || objCommonDataBO.Y2)
                     {
                         CommonProperty.CurrentProcess.Text = "Y Input(s) must be turned OFF before W2 is enabled";
                     }

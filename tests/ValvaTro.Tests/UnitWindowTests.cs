@@ -70,7 +70,7 @@ namespace ValvaTro.Tests
             });
         }
 
-        // With G and Y1 on at the unit, the Test page's thermostat test refuses W1, as it refuses Y1 with a W input on.
+        // With G and Y1 on at the unit, the Test page's thermostat test refuses W1 and W2, as it refuses Y1 with a W input on.
         [Fact]
         public void ThermostatTestRefusesHeatWhileACoolInputIsOn()
         {
@@ -83,8 +83,11 @@ namespace ValvaTro.Tests
                 {
                     ((Button)main.Controls.Find("btnTabTest", true)[0]).PerformClick();
                     PumpUntil(() => shown("btnTabTest") && unit.Y1);
-                    pages["btnTabTest"].GetType().GetMethod("btnThmrHeat1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pages["btnTabTest"], new object[] { null, null });
-                    Assert.Equal("Y Input(s) must be turned OFF before W1 is enabled", CommonProperty.CurrentProcess.Text);
+                    foreach (string w in new[] { "1", "2" })
+                    {
+                        pages["btnTabTest"].GetType().GetMethod("btnThmrHeat" + w + "_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pages["btnTabTest"], new object[] { null, null });
+                        Assert.Equal("Y Input(s) must be turned OFF before W" + w + " is enabled", CommonProperty.CurrentProcess.Text);
+                    }
                 });
             }
             finally
