@@ -46,6 +46,13 @@ namespace ValvaTro
                     AddIsEditCol(dtEctoBlock);
                 }
             }
+            // Only the blocks frmMain loaded for this unit are offered (an NTC unit has blocks 2, 4, 5 and 6);
+            // the DAC and FAT popups edit blocks 7 and 8 (FAT 6 and 7).
+            btnVAV.Visible = objCommonDataBO.dtEctoBlock0 != null;
+            btnSys2.Visible = btnDAC.Visible = btnFAT.Visible = objCommonDataBO.dtEctoBlock7 != null;
+            btnSys3.Visible = objCommonDataBO.dtEctoBlock8 != null;
+            btnGP.Visible = objCommonDataBO.dtEctoBlock9 != null;
+            btnBlock10.Visible = objCommonDataBO.dtEctoBlock10 != null;
         }
 
         private void frmEctoParameters_VisibleChanged(object sender, EventArgs e)

@@ -344,6 +344,9 @@ namespace ValvaTro
                // fan rows are only emptied and greyed.
                lblExhaustFanSP2.Visible = false;
                lblExhaustFanDB2.Visible = false;
+               // Nor has it the DAC and FAT parameters (ECTO blocks 7 and 8) their popups edit.
+               btnDAC.Visible = false;
+               btnFAT.Visible = false;
                lblExSP2Value.Text ="";
                lblExDB2Value.Text = "";
                lblExhaustFan.Text = "Exhaust Fan Control - Not available";

@@ -24,12 +24,12 @@ namespace ValvaTro.Tests
             device.SensorEcto = sensorEcto;
         }
 
-        // The block tables as frmMain loads them, then filled from the unit by MainBO.
-        static CommonDataBO ReadUnitEcto()
+        // The block tables as frmMain loads them (an NTC unit has blocks 2, 4, 5 and 6), then filled from the unit by MainBO.
+        internal static CommonDataBO ReadUnitEcto(string type = "IMC")
         {
-            CommonDataBO unit = new CommonDataBO { DeviceAddress = "01", ControllerType = "IMC", DeviceType = "LGx", Version = "9.01" };
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XMLFiles", "IMC");
-            foreach (int block in new[] { 0, 2, 4, 5, 6, 7, 8, 9, 10 })
+            CommonDataBO unit = new CommonDataBO { DeviceAddress = "01", ControllerType = type, DeviceType = "LGx", Version = "9.01" };
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XMLFiles", type);
+            foreach (int block in type == "IMC" ? new[] { 0, 2, 4, 5, 6, 7, 8, 9, 10 } : new[] { 2, 4, 5, 6 })
                 typeof(CommonDataBO).GetProperty("dtEctoBlock" + block).SetValue(unit, new EctoBO(unit).LoadandConvertEctoBlockXml(block.ToString(), unit.Version, path), null);
             CommonProperty.MainTimer = new Timer();
             new MainBO(unit).GetEctoData();
@@ -94,6 +94,20 @@ namespace ValvaTro.Tests
                 Assert.Equal(stored, unit.dtEctoBlock2.Rows[0]["Value"]);
                 Assert.Equal(isEdit, unit.dtEctoBlock2.Rows[0]["IsEdit"].ToString());
                 Assert.Equal(isEdit == "", warning != null);
+            }
+        }
+
+        // An NTC unit's page offers only its own blocks and the popups over them.
+        [Fact]
+        public void NtcPageOffersOnlyItsBlocks()
+        {
+            CommonProperty.CurrentProcess = new Label();
+            using (frmEctoParameters page = new frmEctoParameters(ReadUnitEcto("NTC")))
+            {
+                page.Show();
+                Func<Control, IEnumerable<Control>> all = null;
+                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                Assert.Equal(new[] { "Cooling", "DCV", "Heating", "Misc", "System 1", "Upload" }, all(page).OfType<Button>().Where(b => b.Visible).Select(b => b.Text).OrderBy(t => t, StringComparer.Ordinal));
             }
         }
     }

@@ -68,5 +68,18 @@ namespace ValvaTro.Tests
                     new[] { "lblNoofFansValue", "lblNoofCompressorsValue", "lblBlowerTypeValue", "lblDemandCtrlVentilation", "lblFanReStartDelayValue", "lblComp1LockoutValue" }.Select(c => Text(page, c)));
             }
         }
+
+        // An NTC unit has no DAC or FAT parameters (ECTO blocks 7 and 8), so its page offers neither popup.
+        [Fact]
+        public void NtcPageOffersNoDacOrFatPopup()
+        {
+            CommonProperty.CurrentProcess = new Label();
+            CommonProperty.TempMode = TemperatureMode.Fahrenheit;
+            using (frmEquipmentConfiguration page = new frmEquipmentConfiguration(EctoTests.ReadUnitEcto("NTC")))
+            {
+                page.Show();
+                Assert.Equal(new[] { false, false }, new[] { "btnDAC", "btnFAT" }.Select(b => ((Control)typeof(frmEquipmentConfiguration).GetField(b, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).Visible));
+            }
+        }
     }
 }
