@@ -15,7 +15,7 @@ namespace ValvaTro
         private void saveToFile()
         {
             // Ensures a Value column exists before the loop below writes into it.
-            if (!objDataSet.Tables[0].Columns.Contains("Version"))
+            if (!objDataSet.Tables[0].Columns.Contains("Value"))
             {
                 DataColumn myNewColumn = new DataColumn("Value", typeof(System.String));
                 myNewColumn.DefaultValue = "";

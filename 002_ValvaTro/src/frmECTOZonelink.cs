@@ -734,9 +734,8 @@ namespace ValvaTro
         #region Relay Output
 
         /// <summary>
-        /// Parameters 41 and 42 select relay options for codes 0 to 3. The fifth button in each
-        /// group has no matching code here, so it is never set from the device. Codes above 3 leave
-        /// the current choice unchanged.
+        /// Parameters 41 and 42 select relay options for codes 0 to 4. Codes above 4 leave the current
+        /// choice unchanged.
         /// </summary>
         private void ZLRelayOutput()
         {
@@ -756,6 +755,10 @@ namespace ValvaTro
             {
                 optZLRelayOutput13.Checked = true;
             }
+            else if (objCommonFunctionBO.HexToDecimal(ZL_ECTO[41]) == 4)
+            {
+                optZLRelayOutput14.Checked = true;
+            }
             if (objCommonFunctionBO.HexToDecimal(ZL_ECTO[42]) == 0)
             {
                 optZLRelayOutput20.Checked = true;
@@ -771,6 +774,10 @@ namespace ValvaTro
             else if (objCommonFunctionBO.HexToDecimal(ZL_ECTO[42]) == 3)
             {
                 optZLRelayOutput23.Checked = true;
+            }
+            else if (objCommonFunctionBO.HexToDecimal(ZL_ECTO[42]) == 4)
+            {
+                optZLRelayOutput24.Checked = true;
             }
         }
         #endregion

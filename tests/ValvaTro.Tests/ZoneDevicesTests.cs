@@ -120,6 +120,50 @@ namespace ValvaTro.Tests
             }
         }
 
+        // Save ECTO on the comfort sensor's ECTO page, answered No, asks again on the next click (its Value column is added once).
+        [Fact]
+        public void SensorEctoSaveAsksAgainAfterANo()
+        {
+            Dictionary<string, CommonDataBO> devices = DashboardList();
+            HashSet<Form> asked = new HashSet<Form>();
+            Timer no = new Timer { Interval = 100 };
+            no.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<frmConfirmation>().ToList()) { asked.Add(f); f.DialogResult = DialogResult.No; } };
+            using (frmECTOCSZ page = new frmECTOCSZ(devices["0161CS"]))
+            {
+                typeof(frmECTOCSZ).GetMethod("frmTestNTC_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, null });
+                typeof(frmECTOCSZ).GetField("DZS_ECTO", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, new EctoBO(devices["0161CS"]).GetComfortSensorECTO());
+                no.Start();
+                for (int n = 0; n < 2; n++) typeof(frmECTOCSZ).GetMethod("saveToFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+            }
+            no.Dispose();
+            Assert.Equal(2, asked.Count);
+        }
+
+        // Relay output 1 at code 4 (unit occupied, the fifth choice the zone link ECTO page uploads) shows as read.
+        [Fact]
+        public void ZoneLinkEctoShowsRelayOutputUnitOccupied()
+        {
+            byte[] ecto = device.ZoneLinkEcto;
+            try
+            {
+                device.ZoneLinkEcto = (byte[])ecto.Clone();
+                device.ZoneLinkEcto[41] = 4;
+                Dictionary<string, CommonDataBO> devices = DashboardList();
+                using (frmECTOZonelink page = new frmECTOZonelink(devices["01ZL"]))
+                {
+                    CommonFunctionBO bo = new CommonFunctionBO();
+                    typeof(frmECTOZonelink).GetField("ZL_ECTO", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, bo.Split(bo.GetZLEcto(devices["01ZL"]).Data.Substring(6), 2).ToArray());
+                    typeof(frmECTOZonelink).GetMethod("ZLRelayOutput", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+                    Assert.True(((RadioButton)Field(page, "optZLRelayOutput14")).Checked);
+                }
+            }
+            finally
+            {
+                device.ZoneLinkEcto = ecto;
+                CommonProperty.ScreenField = "frmDashBoard";
+            }
+        }
+
         static object Field(Form page, string name) { return page.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page); }
     }
 }
