@@ -1085,6 +1085,7 @@ namespace ValvaTro
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(39)))), ((int)(((byte)(61)))));
             this.ClientSize = new System.Drawing.Size(1274, 490);
+            this.Controls.Add(this.pnlEM1Error);
             this.Controls.Add(this.btnRefresh);
             this.Controls.Add(this.lblheadOperation);
             this.Controls.Add(this.lblEM1VersionValue);
@@ -1102,7 +1103,6 @@ namespace ValvaTro
             this.Controls.Add(this.lblEconomizerMode);
             this.Controls.Add(this.pnlTemperatureOutputs);
             this.Controls.Add(this.pnlOperation);
-            this.Controls.Add(this.pnlEM1Error);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmEconomizerDetail";
             this.Text = "Economizer Detail";

@@ -107,6 +107,21 @@ namespace ValvaTro.Tests
             }
         }
 
+        // Without an economizer board (NTC, BC) the "not installed" panel lies over the economizer panels.
+        [Fact]
+        public void EconomizerTabWithoutTheBoardShowsNotInstalledOverThePanels()
+        {
+            CommonDataBO unit = Unit(0);
+            device.Reads["0601"][3] = 0x01;
+            new DashBoardBO(unit).GetGlobalData();
+            using (frmEconomizerDetail page = new frmEconomizerDetail(unit))
+            {
+                page.Show();
+                Assert.Equal(new object[] { "Economizer not installed.", Ctl(page, "pnlEM1Error") },
+                    new object[] { Text(page, "lblEM1Error"), page.GetChildAtPoint(Ctl(page, "pnlDamper").Location) });
+            }
+        }
+
         [Fact]
         public void GPBoardTabShowsTheBoardInputs()
         {
