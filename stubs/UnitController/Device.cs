@@ -77,6 +77,8 @@ namespace UnitController
             Reads["06C4"] = Counts(35, 410, 150, 0, 0, 300, 60, 95, 0, 420, 900, 850, 0, 0, 880, 840, 0, 0, 0, 0);
             // An M3 unit's runtime and cycle counters are DINs (20/20): heating 3 runtime in seconds (F013, 120 hours), its cycles (F014).
             Din[0xF013] = 432000; Din[0xF014] = 150;
+            // An M3 unit's system state flags (F200): state 02 (flag 2), the state the Test page saves on entry and restores on leaving.
+            Din[0xF200] = 2;
             // Model and serial number texts (06/C1, 06/C2); discharge air cooling and heating set points (01/09).
             Reads["06C1"] = Encoding.ASCII.GetBytes("LGH092H4BM1G"); Reads["06C2"] = Encoding.ASCII.GetBytes("5612C01234");
             Reads["0109"] = new byte[] { 55, 100 };
@@ -202,8 +204,13 @@ namespace UnitController
             // use them (TestAllON sends x8 codes, the exhaust relay's x9 carries its speed); thermostat tests do the same with
             // 01/<base code + 8> and 01/<base code> on the thermostat input's bit (W1 28/20, G 2D/25); the BC's D0/01 sets its time
             // schedule and manual ON/OFF masks (D13-D15), and its outputs (D11) follow the masks.
+            // An output test code x0/x8 that names no output itself (Test All: 03/58 fans, 03/28 heat stages, 03/08 compressors)
+            // switches every output of its group.
             Dictionary<int, int> bits = group == 0x01 ? Inputs : Outputs;
-            if ((group == 0x03 || group == 0x01) && bits.ContainsKey(command & 0xF7)) { int b = bits[command & 0xF7]; GlobalStatus[b / 8] = (byte)((command & 8) != 0 ? GlobalStatus[b / 8] | 1 << b % 8 : GlobalStatus[b / 8] & ~(1 << b % 8)); }
+            IEnumerable<int> codes = bits.ContainsKey(command & 0xF7) ? new[] { command & 0xF7 } : bits.Keys.Where(k => group == 0x03 && (command & 7) == 0 && (k & 0xF0) == (command & 0xF0));
+            if (group == 0x03 || group == 0x01) foreach (int b in codes.Select(k => bits[k]).ToList()) GlobalStatus[b / 8] = (byte)((command & 8) != 0 ? GlobalStatus[b / 8] | 1 << b % 8 : GlobalStatus[b / 8] & ~(1 << b % 8));
+            // The Test page's minimum damper (01/5B) sets the economizer's minimum position (D18).
+            if (key == "015B" && d.Length == 1) GlobalStatus[18] = d[0];
             if (key == "D001" && d.Length == 3) { d.CopyTo(GlobalStatus, 13); GlobalStatus[11] = (byte)((GlobalStatus[11] | d[1]) & ~d[2]); }
             return Reads.ContainsKey(key) ? Body(group, command, Reads[key]) : Ack(group, command);
         }

@@ -11,8 +11,9 @@ namespace UnitController
     {
         public const byte ZoneLink = 0xB0;
         public string ZoneLinkVersion = "2.00";
-        /// <summary>Test data (C0/CA, D0..D59); the test command C0/CC writes D0, D1, D3, D5 and D7.</summary>
-        public byte[] ZoneLinkTest = Table(60, 0, 1, 0, 1, 0, 1, 0, 1, 0, 0, 0, 128, 100);
+        /// <summary>Test data (C0/CA, D0..D59); the test command C0/CC writes D0, D1, D3, D5 and D7. D59 21: relay outputs
+        /// configured (bit 20 and a non-zero low nibble), so the Test page offers the relay rows.</summary>
+        public byte[] ZoneLinkTest = Table(60, 0, 1, 0, 1, 0, 1, 0, 1, 0, 0, 0, 128, 100).Take(59).Concat(new byte[] { 0x21 }).ToArray();
         /// <summary>ECTO (C0/42 read, C0/40 upload, 60 bytes: zone weights 0-10 of zones 1-31, then from byte 31 the four min
         /// votes, 1-250, and the heating and cooling season OAT, as the ECTO page's sliders take them) and timer ECTO (C0/43
         /// read, C0/41 upload, 64 bytes).</summary>

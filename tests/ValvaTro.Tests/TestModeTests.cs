@@ -46,6 +46,19 @@ namespace ValvaTro.Tests
             Assert.Equal(new[] { "", "", "" }, Sent(() => { test.ChangePastOperationMode(); test.LocalThermostatControlMode(); }, "0108D1", "010801", "010800"));
         }
 
+        // The Test page's minimum damper slider (01/5B) is what the unit then reports as its minimum damper position.
+        [Fact]
+        public void MinDamperSetOnTheTestPageReadsBack()
+        {
+            CommonDataBO unit = Unit("IMC");
+            unit.Version = device.Version;
+            CommonProperty.ScreenField = "frmDashBoard";
+            CommonProperty.ConnectedDeviceList = CommonProperty.ConnectedDeviceList ?? new Dictionary<string, CommonDataBO>();
+            new TestBO(unit).vscrOutputTest("vscrMinDamper", 30);
+            new DashBoardBO(unit).GetGlobalData();
+            Assert.Equal("30", unit.MinDamperPosition);
+        }
+
         // A press switches the output the unit reports in its global status, so the next read shows it ON, the one after OFF.
         [Fact]
         public void ImcOutputPressReadsOnAndTheNextPressOff()
