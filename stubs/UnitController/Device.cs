@@ -211,6 +211,10 @@ namespace UnitController
             if (group == 0x03 || group == 0x01) foreach (int b in codes.Select(k => bits[k]).ToList()) GlobalStatus[b / 8] = (byte)((command & 8) != 0 ? GlobalStatus[b / 8] | 1 << b % 8 : GlobalStatus[b / 8] & ~(1 << b % 8));
             // The Test page's minimum damper (01/5B) sets the economizer's minimum position (D18).
             if (key == "015B" && d.Length == 1) GlobalStatus[18] = d[0];
+            // Operation mode (08/<mode>) becomes D0 of the status: 00-07 as GetOperationMode names them, D0 remote test, D1
+            // remote standby; 08/80, the thermostat test, gives the Remote Demand mode with no backup (04) the Test page waits for
+            // (as an M3 unit's thermostat test writes mode 4).
+            if (group == 0x08) GlobalStatus[0] = command == 0x80 ? (byte)0x04 : command;
             if (key == "D001" && d.Length == 3) { d.CopyTo(GlobalStatus, 13); GlobalStatus[11] = (byte)((GlobalStatus[11] | d[1]) & ~d[2]); }
             return Reads.ContainsKey(key) ? Body(group, command, Reads[key]) : Ack(group, command);
         }
