@@ -308,11 +308,11 @@ namespace ValvaTro
                             {
                                 CommonProperty.CurrentProcess.Text = "Y Input(s) must be turned OFF before W1 is enabled";
                             }
-                            else if (lblThmrCompressor1Value.Text == "MRT" || lblThmrCompressor2Value.Text == "MRT" || lblThmrCompressor4Value.Text == "MRT" || lblThmrCompressor4Value.Text == "MRT")
+                            else if (lblThmrCompressor1Value.Text == "MRT" || lblThmrCompressor2Value.Text == "MRT" || lblThmrCompressor3Value.Text == "MRT" || lblThmrCompressor4Value.Text == "MRT")
                             {
                                 CommonProperty.CurrentProcess.Text = "Compressor delay must be cleared before W Input(s) is enabled";
                             }
-                            else if (lblThmrCompressor1Value.Text == "DLY" || lblThmrCompressor2Value.Text == "DLY" || lblThmrCompressor4Value.Text == "DLY" || lblThmrCompressor4Value.Text == "DLY")
+                            else if (lblThmrCompressor1Value.Text == "DLY" || lblThmrCompressor2Value.Text == "DLY" || lblThmrCompressor3Value.Text == "DLY" || lblThmrCompressor4Value.Text == "DLY")
                             {
                                 CommonProperty.CurrentProcess.Text = "Compressor delay must be cleared before W Input(s) is enabled";
                             }
@@ -337,7 +337,7 @@ namespace ValvaTro
                             {
                                 CommonProperty.CurrentProcess.Text = "Y Input(s) must be turned OFF before W2 is enabled";
                             }
-                            else if (lblThmrCompressor1Value.Text == "MRT" || lblThmrCompressor2Value.Text == "MRT" || lblThmrCompressor4Value.Text == "MRT" || lblThmrCompressor4Value.Text == "MRT")
+                            else if (lblThmrCompressor1Value.Text == "MRT" || lblThmrCompressor2Value.Text == "MRT" || lblThmrCompressor3Value.Text == "MRT" || lblThmrCompressor4Value.Text == "MRT")
                             {
                                 // LHx units may enable W2 even while a compressor delay is shown.
                                 // Other types must wait for the delay to clear.
@@ -350,7 +350,7 @@ namespace ValvaTro
                                     CommonProperty.CurrentProcess.Text = "Compressor delay must be cleared before W Input(s) is enabled";
                                 }
                             }
-                            else if (lblThmrCompressor1Value.Text == "DLY" || lblThmrCompressor2Value.Text == "DLY" || lblThmrCompressor4Value.Text == "DLY" || lblThmrCompressor4Value.Text == "DLY")
+                            else if (lblThmrCompressor1Value.Text == "DLY" || lblThmrCompressor2Value.Text == "DLY" || lblThmrCompressor3Value.Text == "DLY" || lblThmrCompressor4Value.Text == "DLY")
                             {
                                 if (objCommonDataBO.DeviceType == "LHx")
                                 {

@@ -245,11 +245,11 @@ namespace ValvaTro
                     {
                         CommonProperty.CurrentProcess.Text = "Y Input(s) must be turned OFF before W1 is enabled";
                     }
-                    else if (lblThmrCompressor1Value.Text == "MRT" || lblThmrCompressor2Value.Text == "MRT" || lblThmrCompressor4Value.Text == "MRT" || lblThmrCompressor4Value.Text == "MRT")
+                    else if (lblThmrCompressor1Value.Text == "MRT" || lblThmrCompressor2Value.Text == "MRT" || lblThmrCompressor3Value.Text == "MRT" || lblThmrCompressor4Value.Text == "MRT")
                     {
                         CommonProperty.CurrentProcess.Text = "Compressor delay must be cleared before W Input(s) is enabled";
                     }
-                    else if (lblThmrCompressor1Value.Text == "DLY" || lblThmrCompressor2Value.Text == "DLY" || lblThmrCompressor4Value.Text == "DLY" || lblThmrCompressor4Value.Text == "DLY")
+                    else if (lblThmrCompressor1Value.Text == "DLY" || lblThmrCompressor2Value.Text == "DLY" || lblThmrCompressor3Value.Text == "DLY" || lblThmrCompressor4Value.Text == "DLY")
                     {
                         CommonProperty.CurrentProcess.Text = "Compressor delay must be cleared before W Input(s) is enabled";
                     }
@@ -422,7 +422,7 @@ namespace ValvaTro
                     {
                         CommonProperty.CurrentProcess.Text = "Y Input(s) must be turned OFF before W2 is enabled";
                     }
-                    else if (lblThmrCompressor1Value.Text == "MRT" || lblThmrCompressor2Value.Text == "MRT" || lblThmrCompressor4Value.Text == "MRT" || lblThmrCompressor4Value.Text == "MRT")
+                    else if (lblThmrCompressor1Value.Text == "MRT" || lblThmrCompressor2Value.Text == "MRT" || lblThmrCompressor3Value.Text == "MRT" || lblThmrCompressor4Value.Text == "MRT")
                     {
                         // LHx devices skip the compressor delay block for W2 and send "29"
                         // straight away. All other device types get the message instead.
@@ -438,7 +438,7 @@ namespace ValvaTro
                             CommonProperty.CurrentProcess.Text = "Compressor delay must be cleared before W Input(s) is enabled";
                         }
                     }
-                    else if (lblThmrCompressor1Value.Text == "DLY" || lblThmrCompressor2Value.Text == "DLY" || lblThmrCompressor4Value.Text == "DLY" || lblThmrCompressor4Value.Text == "DLY")
+                    else if (lblThmrCompressor1Value.Text == "DLY" || lblThmrCompressor2Value.Text == "DLY" || lblThmrCompressor3Value.Text == "DLY" || lblThmrCompressor4Value.Text == "DLY")
                     {
                         if (objCommonDataBO.DeviceType == "LHx")
                         {

@@ -73,6 +73,8 @@ namespace UnitController
             // the current error. Runtime hours (06/C3, 25 counts) and cycle counts (06/C4, 20 counts), 2 bytes each.
             new byte[] { 4, 6, 12 }.CopyTo(Errors, 0);
             GlobalStatus[28] = 12; GlobalStatus[29] = 0xF4;
+            // Compressor 1-4 on-timers (D30 bits 0-3: a running compressor shows MRT, a stopped one DLY; the Test page's Clear
+            // Delays, 05/80, clears them) and strikes (bits 4-7): none.
             Reads["06C3"] = Counts(1200, 310, 120, 0, 0, 260, 40, 90, 0, 1150, 520, 480, 0, 0, 500, 470, 0, 0, 0, 0, 0, 8760, 1150, 1150, 1150);
             Reads["06C4"] = Counts(35, 410, 150, 0, 0, 300, 60, 95, 0, 420, 900, 850, 0, 0, 880, 840, 0, 0, 0, 0);
             // An M3 unit's runtime and cycle counters are DINs (20/20): heating 3 runtime in seconds (F013, 120 hours), its cycles (F014).
@@ -189,6 +191,7 @@ namespace UnitController
                 case "06A2": return Body(0x06, command, new[] { command }.Concat(Errors.Skip((0xA2 - command) * 28).Take(28)).ToArray());
                 case "06A7": return new byte[] { 0x06, 0xA7, GlobalStatus[29] };
                 case "06A8": Array.Clear(Errors, 0, Errors.Length); GlobalStatus[28] = 0; GlobalStatus[29] = 0xF7; return Ack(group, command);
+                case "0580": GlobalStatus[30] &= 0xF0; return Ack(group, command);
                 case "05F0": return null;
                 case "C070":
                     byte[] inner = d.Length >= 3 ? Answer(d[0], d[1], d[2], d.Skip(3).ToArray()) : null;

@@ -95,5 +95,34 @@ namespace ValvaTro.Tests
                 device.GlobalStatus[10] = inputs;
             }
         }
+
+        // A compressor on its delay timer (06/05 D30; compressor 3 of 3) shows DLY on the thermostat test, which then refuses W1 and W2.
+        [Fact]
+        public void ThermostatTestRefusesHeatWhileACompressorShowsItsDelay()
+        {
+            const int compressor = 3;
+            byte timers = device.GlobalStatus[30], compressors = device.Reads["0601"][1];
+            device.GlobalStatus[30] = (byte)(1 << (compressor - 1));
+            device.Reads["0601"][1] = 3;
+            try
+            {
+                InUnitWindow(Unit(), (main, pages, shown) =>
+                {
+                    ((Button)main.Controls.Find("btnTabTest", true)[0]).PerformClick();
+                    PumpUntil(() => shown("btnTabTest") && Field<Label>(pages["btnTabTest"], "lblThmrCompressor" + compressor + "Value").Text == "DLY");
+                    foreach (string w in new[] { "1", "2" })
+                    {
+                        CommonProperty.CurrentProcess.Text = "";
+                        pages["btnTabTest"].GetType().GetMethod("btnThmrHeat" + w + "_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pages["btnTabTest"], new object[] { null, null });
+                        Assert.Equal("Compressor delay must be cleared before W Input(s) is enabled", CommonProperty.CurrentProcess.Text);
+                    }
+                });
+            }
+            finally
+            {
+                device.GlobalStatus[30] = timers;
+                device.Reads["0601"][1] = compressors;
+            }
+        }
     }
 }
