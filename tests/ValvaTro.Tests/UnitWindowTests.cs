@@ -70,25 +70,34 @@ namespace ValvaTro.Tests
             });
         }
 
+        // Opens the Test tab, waits until ready(page) holds, then presses Heat 1 (W1) and Heat 2 (W2): the message each press leaves.
+        static string[] HeatPresses(Func<Form, bool> ready)
+        {
+            List<string> messages = new List<string>();
+            InUnitWindow(Unit(), (main, pages, shown) =>
+            {
+                ((Button)main.Controls.Find("btnTabTest", true)[0]).PerformClick();
+                PumpUntil(() => shown("btnTabTest") && ready(pages["btnTabTest"]));
+                foreach (string w in new[] { "1", "2" })
+                {
+                    CommonProperty.CurrentProcess.Text = "";
+                    pages["btnTabTest"].GetType().GetMethod("btnThmrHeat" + w + "_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pages["btnTabTest"], new object[] { null, null });
+                    messages.Add(CommonProperty.CurrentProcess.Text);
+                }
+            });
+            return messages.ToArray();
+        }
+
         // With G and Y1 on at the unit, the Test page's thermostat test refuses W1 and W2, as it refuses Y1 with a W input on.
         [Fact]
         public void ThermostatTestRefusesHeatWhileACoolInputIsOn()
         {
             byte inputs = device.GlobalStatus[10];
             device.GlobalStatus[10] |= 0x11;
-            CommonDataBO unit = Unit();
             try
             {
-                InUnitWindow(unit, (main, pages, shown) =>
-                {
-                    ((Button)main.Controls.Find("btnTabTest", true)[0]).PerformClick();
-                    PumpUntil(() => shown("btnTabTest") && unit.Y1);
-                    foreach (string w in new[] { "1", "2" })
-                    {
-                        pages["btnTabTest"].GetType().GetMethod("btnThmrHeat" + w + "_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pages["btnTabTest"], new object[] { null, null });
-                        Assert.Equal("Y Input(s) must be turned OFF before W" + w + " is enabled", CommonProperty.CurrentProcess.Text);
-                    }
-                });
+                Assert.Equal(new[] { "Y Input(s) must be turned OFF before W1 is enabled", "Y Input(s) must be turned OFF before W2 is enabled" },
+                    HeatPresses(page => Field<CommonDataBO>(page, "objCommonDataBO").Y1));
             }
             finally
             {
@@ -100,23 +109,13 @@ namespace ValvaTro.Tests
         [Fact]
         public void ThermostatTestRefusesHeatWhileACompressorShowsItsDelay()
         {
-            const int compressor = 3;
             byte timers = device.GlobalStatus[30], compressors = device.Reads["0601"][1];
-            device.GlobalStatus[30] = (byte)(1 << (compressor - 1));
+            device.GlobalStatus[30] = 0x04;
             device.Reads["0601"][1] = 3;
             try
             {
-                InUnitWindow(Unit(), (main, pages, shown) =>
-                {
-                    ((Button)main.Controls.Find("btnTabTest", true)[0]).PerformClick();
-                    PumpUntil(() => shown("btnTabTest") && Field<Label>(pages["btnTabTest"], "lblThmrCompressor" + compressor + "Value").Text == "DLY");
-                    foreach (string w in new[] { "1", "2" })
-                    {
-                        CommonProperty.CurrentProcess.Text = "";
-                        pages["btnTabTest"].GetType().GetMethod("btnThmrHeat" + w + "_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pages["btnTabTest"], new object[] { null, null });
-                        Assert.Equal("Compressor delay must be cleared before W Input(s) is enabled", CommonProperty.CurrentProcess.Text);
-                    }
-                });
+                Assert.Equal(Enumerable.Repeat("Compressor delay must be cleared before W Input(s) is enabled", 2),
+                    HeatPresses(page => Field<Label>(page, "lblThmrCompressor3Value").Text == "DLY"));
             }
             finally
             {
