@@ -109,7 +109,7 @@ namespace ValvaTro.Tests
                     ((TrackBar)Field(page, "hscAirBalancing")).Value = 40;
                     ComboBox zone = (ComboBox)Field(page, "cboZLAirBalancingZone");
                     zone.SelectedIndex = zone.Items.Add("Zone 2");
-                    typeof(frmECTOZonelink).GetMethod("threadSetMinDamper", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+                    Call(page, "threadSetMinDamper");
                 }
                 Assert.Equal("66", new CommonFunctionBO().GetCSZECTO(devices["0102CSZ"], "62E013").Data.Substring(6 + 9 * 2, 2));
             }
@@ -130,10 +130,10 @@ namespace ValvaTro.Tests
             no.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<frmConfirmation>().ToList()) { asked.Add(f); f.DialogResult = DialogResult.No; } };
             using (frmECTOCSZ page = new frmECTOCSZ(devices["0161CS"]))
             {
-                typeof(frmECTOCSZ).GetMethod("frmTestNTC_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, null });
-                typeof(frmECTOCSZ).GetField("DZS_ECTO", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, new EctoBO(devices["0161CS"]).GetComfortSensorECTO());
+                Call(page, "frmTestNTC_Load", null, null);
+                SetField(page, "DZS_ECTO", new EctoBO(devices["0161CS"]).GetComfortSensorECTO());
                 no.Start();
-                for (int n = 0; n < 2; n++) typeof(frmECTOCSZ).GetMethod("saveToFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+                for (int n = 0; n < 2; n++) Call(page, "saveToFile");
             }
             no.Dispose();
             Assert.Equal(2, asked.Count);
@@ -152,8 +152,8 @@ namespace ValvaTro.Tests
                 using (frmECTOZonelink page = new frmECTOZonelink(devices["01ZL"]))
                 {
                     CommonFunctionBO bo = new CommonFunctionBO();
-                    typeof(frmECTOZonelink).GetField("ZL_ECTO", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, bo.Split(bo.GetZLEcto(devices["01ZL"]).Data.Substring(6), 2).ToArray());
-                    typeof(frmECTOZonelink).GetMethod("ZLRelayOutput", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+                    SetField(page, "ZL_ECTO", bo.Split(bo.GetZLEcto(devices["01ZL"]).Data.Substring(6), 2).ToArray());
+                    Call(page, "ZLRelayOutput");
                     Assert.True(((RadioButton)Field(page, "optZLRelayOutput14")).Checked);
                 }
             }
@@ -165,5 +165,7 @@ namespace ValvaTro.Tests
         }
 
         static object Field(Form page, string name) { return page.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page); }
+        static void SetField(Form page, string name, object value) { page.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, value); }
+        static void Call(Form page, string method, params object[] args) { page.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, args.Length == 0 ? null : args); }
     }
 }
