@@ -138,7 +138,7 @@ namespace ValvaTro
                     {
                         string strConnectionType;
 
-                        if (cmbConnectUsing.SelectedItem.ToString() == "COM")
+                        if (cmbConnectUsing.SelectedItem.ToString().StartsWith("COM"))
                         {
                             strConnectionType = "SerialPort";
                         }
