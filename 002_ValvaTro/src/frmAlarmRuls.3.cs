@@ -19,8 +19,8 @@ namespace ValvaTro
                 string strKey = "F8" + index.ToString("X2");
 
                 objReceiveCommandBO = objCommonFunctionBO.SendCommand(objCommonDataBO.Serialport, Convert.ToInt32(objCommonDataBO.DeviceAddress), "20", "20", "0000" + strKey);
-                // Only the first reply must carry a group and command 64 before being stored;
-                // later replies are stored unchecked.
+                // Every reply must carry a group and command 64 before being stored;
+                // failed or empty replies are not stored.
                 if (index == 0)
                 {
                     if (objReceiveCommandBO.Group != null)
@@ -29,7 +29,9 @@ namespace ValvaTro
                 }
                 else
                 {
-                    objDicData.Add(strKey, objReceiveCommandBO.Data);
+                    if (objReceiveCommandBO.Group != null)
+                        if (objReceiveCommandBO.Command == "64")
+                            objDicData.Add(strKey, objReceiveCommandBO.Data);
                 }
             }
         }
