@@ -63,12 +63,12 @@ namespace ValvaTro
                             AlarmRow[0]["AlarmRulesBitMask"] = false;
                             AlarmRow[0]["AlarmApply"] = false;
                             break;
-                        // For code 7, only AlarmRulesBitMask is set, and the three action flags
-                        // are cleared.
+                        // For code 7, AlarmRulesBitMask and the three action flags are all
+                        // set.
                         case "00000007":
-                            AlarmRow[0]["AlarmActivateServiceRelay"] = false;
-                            AlarmRow[0]["AlarmLogOccurence"] = false;
-                            AlarmRow[0]["AlarmDisplayPopup"] = false;
+                            AlarmRow[0]["AlarmActivateServiceRelay"] = true;
+                            AlarmRow[0]["AlarmLogOccurence"] = true;
+                            AlarmRow[0]["AlarmDisplayPopup"] = true;
                             AlarmRow[0]["AlarmRulesBitMask"] = true;
                             AlarmRow[0]["AlarmApply"] = false;
                             break;
