@@ -330,8 +330,8 @@ namespace ValvaTro
             // reading "---", leaves an empty chart rather than the previous sensor's line.
             chart1.Series.Clear();
             chart1.ChartAreas[0].AxisX.Title = "Time(HH:MM:SS)";
-            // The Y axis title defaults to °F; the OAT Celsius case below replaces it with °C.
-            chart1.ChartAreas[0].AxisY.Title = "Sensor(°F )";
+            // The Y axis title follows TempMode: °C for Celsius and °F otherwise.
+            chart1.ChartAreas[0].AxisY.Title = CommonProperty.TempMode == TemperatureMode.Celcius ? "Sensor(°C )" : "Sensor(°F )";
 
             switch (SensorName)
             {
