@@ -16,11 +16,11 @@ namespace ValvaTro
             // Values are checked one at a time in a fixed order, and the first failure stops the
             // click. Only one warning is shown per press of OK, and nothing after that point is
             // checked or stored. The user fixes that value and presses OK again.
-            if (txtDACHORSP.Text == string.Empty)
+            if (txtDACHORSP.Text == string.Empty || IsNotInt32(txtDACHORSP.Text))
             {
                 // An empty box is caught here before any parse. Convert.ToInt32 never sees an
-                // empty string from this box, because it would throw on one. Text made only of
-                // spaces is not empty, so it goes on to the parse.
+                // empty string from this box, because it would throw on one. Text that is not an
+                // Int32, such as spaces only, is caught here as well.
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
                 // On any failure the box is reset from the matching slider, so the user sees the
@@ -29,7 +29,7 @@ namespace ValvaTro
                 return;
             }
             // Both sides are compared as Int32 values. The bound comes from the label text, so
-            // each Max and Min label must hold plain integer text. If a box or a label holds text
+            // each Max and Min label must hold plain integer text. If a label holds text
             // Convert.ToInt32 cannot parse, it raises an exception instead of showing a warning.
             if (Convert.ToInt32(txtDACHORSP.Text) > Convert.ToInt32(lblDACHORSPMax.Text) )
             {
@@ -54,7 +54,7 @@ namespace ValvaTro
             // Each later block repeats the same three checks for its own box, slider and label
             // pair: empty, then above maximum, then below minimum. Each block keeps the same order
             // and restore rule.
-            if (txtDACHORPB.Text == string.Empty)
+            if (txtDACHORPB.Text == string.Empty || IsNotInt32(txtDACHORPB.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -75,7 +75,7 @@ namespace ValvaTro
                 txtDACHORPB.Text = tbDACHORPB.Value.ToString();
                 return;
             }
-            if (txtDACHORAB.Text == string.Empty)
+            if (txtDACHORAB.Text == string.Empty || IsNotInt32(txtDACHORAB.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -98,7 +98,7 @@ namespace ValvaTro
             }
             // The load-reset values start here. Their bounds come from their own labels, not from
             // the setpoint values above.
-            if (txtDACCRTL.Text == string.Empty)
+            if (txtDACCRTL.Text == string.Empty || IsNotInt32(txtDACCRTL.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -119,7 +119,7 @@ namespace ValvaTro
                 txtDACCRTL.Text = tbDACCRTL.Value.ToString();
                 return;
             }
-            if (txtDACCOATRAB.Text == string.Empty)
+            if (txtDACCOATRAB.Text == string.Empty || IsNotInt32(txtDACCOATRAB.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -140,7 +140,7 @@ namespace ValvaTro
                 txtDACCOATRAB.Text = tbDACCOATRAB.Value.ToString();
                 return;
             }
-            if (txtDACCOATRPB.Text == string.Empty)
+            if (txtDACCOATRPB.Text == string.Empty || IsNotInt32(txtDACCOATRPB.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -161,7 +161,7 @@ namespace ValvaTro
                 txtDACCOATRPB.Text = tbDACCOATRPB.Value.ToString();
                 return;
             }
-            if (txtDACCOATRS.Text == string.Empty)
+            if (txtDACCOATRS.Text == string.Empty || IsNotInt32(txtDACCOATRS.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -224,7 +224,7 @@ namespace ValvaTro
                 txtDACCOATRS.Text = tbDACCOATRS.Value.ToString();
                 return;
             }
-            if (txtDACCRRAB.Text == string.Empty)
+            if (txtDACCRRAB.Text == string.Empty || IsNotInt32(txtDACCRRAB.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -245,7 +245,7 @@ namespace ValvaTro
                 txtDACCRRAB.Text = tbDACCRRAB.Value.ToString();
                 return;
             }
-            if (txtDACCRRPB.Text == string.Empty)
+            if (txtDACCRRPB.Text == string.Empty || IsNotInt32(txtDACCRRPB.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -266,7 +266,7 @@ namespace ValvaTro
                 txtDACCRRPB.Text = tbDACCRRPB.Value.ToString();
                 return;
             }
-            if (txtDACCRRS.Text == string.Empty)
+            if (txtDACCRRS.Text == string.Empty || IsNotInt32(txtDACCRRS.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -394,7 +394,7 @@ namespace ValvaTro
             }
             // The heating reset values follow the same pattern as the cooling reset values above,
             // each with its own box, slider and labels.
-            if (txtDACHRL.Text == string.Empty)
+            if (txtDACHRL.Text == string.Empty || IsNotInt32(txtDACHRL.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -415,7 +415,7 @@ namespace ValvaTro
                 txtDACHRL.Text = tbDACHRL.Value.ToString();
                 return;
             }
-            if (txtDACHRRAB.Text == string.Empty)
+            if (txtDACHRRAB.Text == string.Empty || IsNotInt32(txtDACHRRAB.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -436,7 +436,7 @@ namespace ValvaTro
                 txtDACHRRAB.Text = tbDACHRRAB.Value.ToString();
                 return;
             }
-            if (txtDACHRRPB.Text == string.Empty)
+            if (txtDACHRRPB.Text == string.Empty || IsNotInt32(txtDACHRRPB.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -457,7 +457,7 @@ namespace ValvaTro
                 txtDACHRRPB.Text = tbDACHRRPB.Value.ToString();
                 return;
             }
-            if (txtDACHRRS.Text == string.Empty)
+            if (txtDACHRRS.Text == string.Empty || IsNotInt32(txtDACHRRS.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -480,7 +480,7 @@ namespace ValvaTro
             }
             // The cooling setpoint group is checked here. Its stored order below differs from the
             // order of these checks.
-            if (txtDACSPUO.Text == string.Empty)
+            if (txtDACSPUO.Text == string.Empty || IsNotInt32(txtDACSPUO.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -501,7 +501,7 @@ namespace ValvaTro
                 txtDACSPUO.Text = tbDACSPUO.Value.ToString();
                 return;
             }
-            if (txtDACSPO.Text == string.Empty)
+            if (txtDACSPO.Text == string.Empty || IsNotInt32(txtDACSPO.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -522,7 +522,7 @@ namespace ValvaTro
                 txtDACSPO.Text = tbDACSPO.Value.ToString();
                 return;
             }
-            if (txtDACSD.Text == string.Empty)
+            if (txtDACSD.Text == string.Empty || IsNotInt32(txtDACSD.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -545,7 +545,7 @@ namespace ValvaTro
             }
             // The heating setpoint group is checked last but one. The cooling deadband is checked
             // after it.
-            if (txtDAHSPUO.Text == string.Empty)
+            if (txtDAHSPUO.Text == string.Empty || IsNotInt32(txtDAHSPUO.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -566,7 +566,7 @@ namespace ValvaTro
                 txtDAHSPUO.Text = tbDAHSPUO.Value.ToString();
                 return;
             }
-            if (txtDAHDB.Text == string.Empty)
+            if (txtDAHDB.Text == string.Empty || IsNotInt32(txtDAHDB.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -587,7 +587,7 @@ namespace ValvaTro
                 txtDAHDB.Text = tbDAHDB.Value.ToString();
                 return;
             }
-            if (txtDAHSD.Text == string.Empty)
+            if (txtDAHSD.Text == string.Empty || IsNotInt32(txtDAHSD.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -608,7 +608,7 @@ namespace ValvaTro
                 txtDAHSD.Text = tbDAHSD.Value.ToString();
                 return;
             }
-            if (txtDAHSP.Text == string.Empty)
+            if (txtDAHSP.Text == string.Empty || IsNotInt32(txtDAHSP.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -631,7 +631,7 @@ namespace ValvaTro
             }
             // The cooling deadband is the final check. Reaching the end of this block means every
             // box held an integer inside its own bounds.
-            if (txtDACDB.Text == string.Empty)
+            if (txtDACDB.Text == string.Empty || IsNotInt32(txtDACDB.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -770,6 +770,12 @@ namespace ValvaTro
             // leaves it open with the restored value in view.
             this.Close();
 
+        }
+
+        private static bool IsNotInt32(string text)
+        {
+            int value;
+            return !int.TryParse(text, out value);
         }
         #endregion
     }
