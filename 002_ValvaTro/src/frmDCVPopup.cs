@@ -125,9 +125,9 @@ namespace ValvaTro
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // Only an exactly empty string is caught here. A box holding spaces or other
-            // non-integer text goes on to Convert.ToInt32, which throws FormatException.
-            if (txtDCVHighTempOverrideSC.Text == string.Empty)
+            // An empty box, or text that is not a whole number in the int range, is caught here.
+            // Surrounding spaces are allowed, as Convert.ToInt32 accepts them.
+            if (txtDCVHighTempOverrideSC.Text == string.Empty || !IsWholeNumber(txtDCVHighTempOverrideSC.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -152,7 +152,7 @@ namespace ValvaTro
                 return;
             }
 
-            if (txtDCVLowTempOverrideSC.Text == string.Empty)
+            if (txtDCVLowTempOverrideSC.Text == string.Empty || !IsWholeNumber(txtDCVLowTempOverrideSC.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -175,7 +175,7 @@ namespace ValvaTro
                 return;
             }
 
-            if (txtDCVDamperStartOpenSP.Text == string.Empty)
+            if (txtDCVDamperStartOpenSP.Text == string.Empty || !IsWholeNumber(txtDCVDamperStartOpenSP.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -198,7 +198,7 @@ namespace ValvaTro
                 return;
             }
 
-            if (txtDCVDamperFullOpenSP.Text == string.Empty)
+            if (txtDCVDamperFullOpenSP.Text == string.Empty || !IsWholeNumber(txtDCVDamperFullOpenSP.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -221,7 +221,7 @@ namespace ValvaTro
                 return;
             }
 
-            if (txtlDCVLowTempOverrideFC.Text == string.Empty)
+            if (txtlDCVLowTempOverrideFC.Text == string.Empty || !IsWholeNumber(txtlDCVLowTempOverrideFC.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -244,7 +244,7 @@ namespace ValvaTro
                 return;
             }
 
-            if (txtDCVMaxDamperOpen.Text == string.Empty)
+            if (txtDCVMaxDamperOpen.Text == string.Empty || !IsWholeNumber(txtDCVMaxDamperOpen.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -267,7 +267,7 @@ namespace ValvaTro
                 return;
             }
 
-            if (txtDCVHighTempOverrideFC.Text == string.Empty)
+            if (txtDCVHighTempOverrideFC.Text == string.Empty || !IsWholeNumber(txtDCVHighTempOverrideFC.Text))
             {
                 objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
                 objfrmWarningMessage.ShowDialog();
@@ -847,6 +847,12 @@ namespace ValvaTro
         {
             this.FormBorderStyle = CommonProperty.FormBorderStyle;
             return;
+        }
+
+        private static bool IsWholeNumber(string text)
+        {
+            int value;
+            return int.TryParse(text, out value);
         }
 
         #endregion
