@@ -299,7 +299,7 @@ namespace ValvaTro
                     for (int i = 0; i < deviceArray.Length; i++)
                     {
 
-                        if (objCommonDataBO.DicConnectedDeviceData[deviceArray[0]].ControllerType == objCommonDataBO.ControllerType)
+                        if (objCommonDataBO.DicConnectedDeviceData[deviceArray[i]].ControllerType == objCommonDataBO.ControllerType)
                         {
                             // The first block is sent under a sub-code chosen by device type: LHx
                             // uses 01, LCx uses 02 and LGx uses 03. Any other device type sends no
@@ -308,37 +308,37 @@ namespace ValvaTro
                             switch (objCommonDataBO.DeviceType)
                             {
                                 case "LHx":
-                                    objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "01", ectobock2.ToString());
+                                    objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "01", ectobock2.ToString());
                                     WaitSeconds(2);
                                     break;
                                 case "LCx":
-                                    objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "02", ectobock2.ToString());
+                                    objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "02", ectobock2.ToString());
                                     WaitSeconds(2);
                                     break;
                                 case "LGx":
-                                    objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "03", ectobock2.ToString());
+                                    objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "03", ectobock2.ToString());
                                     WaitSeconds(2);
                                     break;
                             }
-                            objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "04", ectobock4.ToString());
+                            objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "04", ectobock4.ToString());
                             WaitSeconds(2);
 
-                            objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "05", ectobock5.ToString());
+                            objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "05", ectobock5.ToString());
                             WaitSeconds(2);
 
-                            objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "06", ectobock6.ToString());
+                            objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "06", ectobock6.ToString());
                             WaitSeconds(2);
 
-                            objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "07", ectobock7.ToString());
+                            objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "07", ectobock7.ToString());
                             WaitSeconds(2);
 
-                            objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "08", ectobock8.ToString());
+                            objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "08", ectobock8.ToString());
                             WaitSeconds(2);
 
-                            objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "00", ectobock0.ToString());
+                            objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "00", ectobock0.ToString());
                             WaitSeconds(2);
 
-                            objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "09", ectobock9.ToString());
+                            objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "09", ectobock9.ToString());
                             WaitSeconds(2);
 
                             ////block 10
@@ -347,7 +347,7 @@ namespace ValvaTro
                             {
                                 if (objCommonDataBO.dtEctoBlock10.Rows[0]["Value"].ToString() != "")
                                 {
-                                    objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "0A", ectobockA.ToString());
+                                    objReceiveCommandBO = objCommonFunctionBO.UploadIMCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "0A", ectobockA.ToString());
                                     WaitSeconds(2);
                                 }
                             }
@@ -414,20 +414,20 @@ namespace ValvaTro
                 for (int i = 0; i < deviceArray.Length; i++)
                 {
 
-                    if (objCommonDataBO.DicConnectedDeviceData[deviceArray[0]].ControllerType == objCommonDataBO.ControllerType)
+                    if (objCommonDataBO.DicConnectedDeviceData[deviceArray[i]].ControllerType == objCommonDataBO.ControllerType)
                     {
 
 
-                        objReceiveCommandBO = objCommonFunctionBO.UploadNTCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "03", ectobock3.ToString());
+                        objReceiveCommandBO = objCommonFunctionBO.UploadNTCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "03", ectobock3.ToString());
                         WaitSeconds(2);
 
-                        objReceiveCommandBO = objCommonFunctionBO.UploadNTCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "04", ectobock4.ToString());
+                        objReceiveCommandBO = objCommonFunctionBO.UploadNTCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "04", ectobock4.ToString());
                         WaitSeconds(2);
 
-                        objReceiveCommandBO = objCommonFunctionBO.UploadNTCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "05", ectobock5.ToString());
+                        objReceiveCommandBO = objCommonFunctionBO.UploadNTCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "05", ectobock5.ToString());
                         WaitSeconds(2);
 
-                        objReceiveCommandBO = objCommonFunctionBO.UploadNTCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[0]], "04", "06", ectobock6.ToString());
+                        objReceiveCommandBO = objCommonFunctionBO.UploadNTCEcto(objCommonDataBO.DicConnectedDeviceData[deviceArray[i]], "04", "06", ectobock6.ToString());
                         WaitSeconds(1);
 
 
