@@ -379,8 +379,8 @@ namespace ValvaTro
             }
             else
             {
-                // Integer division keeps only whole percent here, so 150 shows "1 %".
-                lblDZSCalibrations3.Text = Convert.ToInt32(hscDZSCalibrations3.Value / 100) + " %";
+                // The value is in hundredths of a percent, so 150 shows "1.5 %".
+                lblDZSCalibrations3.Text = Convert.ToString(Convert.ToDouble(hscDZSCalibrations3.Value) / 100) + " %";
             }  
         }
 
