@@ -698,11 +698,12 @@ namespace ValvaTro
         }
 
         /// <summary>
-        /// This handler applies the same rules but does not check rbtnOldCS, so they apply in every
-        /// mode when option 7 changes.
+        /// Same rule set as the handler for option 0, applied only when rbtnOldCS is checked.
         /// </summary>
         private void chkDZSDisplayOption7_CheckedChanged(object sender, EventArgs e)
         {
+            if (rbtnOldCS.Checked != true)
+                return;
             if (chkDZSDisplayOption4.Checked == true)
             {
                 chkDZSDisplayOption5.Checked = false;
