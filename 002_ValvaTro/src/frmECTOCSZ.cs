@@ -436,7 +436,7 @@ namespace ValvaTro
                     string[] pros = new string[27];
                     if (objReceiveCommandBO != null)
                     {
-                        if (objReceiveCommandBO.Data != null)
+                        if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length >= 6)
                         {
                             // The first six characters of the reply are skipped, and the remaining
                             // data is split into two-character fields. Each field is one ECTO
@@ -687,12 +687,12 @@ namespace ValvaTro
                 // written, then after a short pause a separate read command collects the reply.
                 // Changing this order returns stale or empty data.
                 Thread.Sleep(10);
-                // If this call returns null, reading Data throws, because only Data is checked for
-                // null here.
+                // This call returns null when the sensor gives no reply, so the reply is checked
+                // before its Data.
                 objReceiveCommandBO = objCommonFunctionBO.GetCSZCO2Calibrations(objCommonDataBO, objCommonFunctionBO.DecimalToHex(iZoneNumber) + "E023");
                 // For a zone sensor the value is the four hex digits after the six-character
                 // header, so "0190" shows 400 ft. A short or missing reply shows 0 ft.
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length > 6)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length > 6)
                 {
                     lblDZSCO22.Text = objCommonFunctionBO.HexToDecimal(objReceiveCommandBO.Data.Substring(6, 4)).ToString() + " ft";
                 }
@@ -709,7 +709,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations2(objCommonDataBO, " ");
                 // The comfort sensor reply carries only the four hex digits, with no header. On
                 // any other length the label keeps its previous text.
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 4)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 4)
                 {
                     lblDZSCO22.Text = objCommonFunctionBO.HexToDecimal(objReceiveCommandBO.Data).ToString() + " ft";
                 }
@@ -781,7 +781,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSZCO2Calibrations(objCommonDataBO, objCommonFunctionBO.DecimalToHex(iZoneNumber) + "E023");
                 // The zone sensor reply must be exactly ten characters: a six-character header and
                 // four hex digits of ppm. Any other length leaves the label unchanged.
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 10)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 10)
                 {
                     if (objReceiveCommandBO != null)
                     {
@@ -803,7 +803,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations2(objCommonDataBO, " ");
                 // As with the elevation read, the comfort sensor returns only four hex digits of
                 // ppm.
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 4)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 4)
                 {
                     lblDZSCO21.Text = objCommonFunctionBO.HexToDecimal(objReceiveCommandBO.Data).ToString() + " ppm";
                 }
