@@ -616,7 +616,7 @@ namespace ValvaTro
                                 realvalue = "-2.5";
                                 break;
                             case 250:
-                                realvalue = " -3";
+                                realvalue = "-3";
                                 break;
                             case 249:
                                 realvalue = "-3.5";
@@ -705,8 +705,12 @@ namespace ValvaTro
                     if (i == 3 || i == 4 || i == 6)
                     {
                         // The lookup matches the text exactly as the forward conversion writes it.
-                        // "-1.50" matches but "-1.5" does not. Values not found fall to the signa
-                        // and signb formula.
+                        // Both "-1.50" and "-1.5" match. Values not found fall to the signa
+                        // and signb formula. Negative row 6 values are first divided by 40.
+                        if (i == 6 && Convert.ToDouble(ECTOCODE) < 0)
+                        {
+                            ECTOCODE = (Convert.ToDouble(ECTOCODE) / 40).ToString();
+                        }
                         switch (Convert.ToString(ECTOCODE))
                         {
                             case "0":
@@ -727,6 +731,7 @@ namespace ValvaTro
                             case "-1.25":
                                 realvalue = "251";
                                 break;
+                            case "-1.5":
                             case "-1.50":
                                 realvalue = "250";
                                 break;
@@ -739,6 +744,7 @@ namespace ValvaTro
                             case "-2.25":
                                 realvalue = "247";
                                 break;
+                            case "-2.5":
                             case "-2.50":
                                 realvalue = "246";
                                 break;
@@ -763,6 +769,7 @@ namespace ValvaTro
                             case "-4.25":
                                 realvalue = "239";
                                 break;
+                            case "-4.5":
                             case "-4.50":
                                 realvalue = "238";
                                 break;
