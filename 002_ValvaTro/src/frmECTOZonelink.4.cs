@@ -24,6 +24,8 @@ namespace ValvaTro
             CommonProperty.AbortPeriodicUpdate = true;
             if (objTestThread != null && objTestThread.ThreadState != ThreadState.Unstarted)
                 objTestThread.Join();
+            if (objThread != null && objThread.ThreadState != ThreadState.Unstarted)
+                objThread.Join();
             // Cleared once the join returns, so the next periodic update is not cancelled as soon
             // as it starts.
             CommonProperty.AbortPeriodicUpdate = false;
