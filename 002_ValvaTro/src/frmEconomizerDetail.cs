@@ -42,6 +42,7 @@ namespace ValvaTro
         {
             try
             {
+                objEconoizerThread = new Thread(new ThreadStart(GetGlobalData));
                 objCommonFunctionBO.LogWritter("frmEconomizerDetail - Constructor is Called. - File Name: " + this.Name);
                 InitializeComponent();
                 objCommonDataBO = Object;
@@ -413,7 +414,7 @@ namespace ValvaTro
                             string converttedOATVal = objCommonFunctionBO.ConvertToCelsius(objCommonDataBO.OAT);
                             lblOATValue.Text = objCommonFunctionBO.ConvertToCelsius(objCommonDataBO.OAT) + " °C";
 
-                            int ConvertedOATValue = objCommonFunctionBO.GetSensorValue(converttedOATVal, -0.7666, 55.31);
+                            int ConvertedOATValue = objCommonFunctionBO.GetSensorValue(converttedOATVal, -34.78, 55.31);
                             if (ConvertedOATValue > 0)
                             {
                                 lblOATDisplay.Dock = DockStyle.None;
@@ -648,7 +649,7 @@ namespace ValvaTro
 
                 // Version above 9 always shows the maximum position; older versions go through the
                 // firmware checks below.
-                if (Convert.ToDouble(objCommonDataBO.Version) > 9)
+                if (Convert.ToDouble(objCommonDataBO.Version, System.Globalization.CultureInfo.InvariantCulture) > 9)
                 {
                     lblDamperMaxPosition.ForeColor = CommonProperty.ContentForecolor;
                     lblMaxPositionValue.Text = objCommonDataBO.MaxPositionSet + " %travel";
@@ -662,7 +663,7 @@ namespace ValvaTro
                     // gives 160 and shows the value. A readable LSB with MSB "Err." counts as 0
                     // and greys it. If LSB is "Err.", the number test is skipped and only the
                     // Version check applies.
-                    if (Convert.ToDouble(objCommonDataBO.Version) < 3 || objCommonDataBO.EM1VersionLSB != "Err." && (objCommonDataBO.EM1VersionMSB != "Err." ? Convert.ToInt32(objCommonDataBO.EM1VersionMSB) * 100 + Convert.ToInt32(objCommonDataBO.EM1VersionLSB) * 10 : 0) < 106)
+                    if (Convert.ToDouble(objCommonDataBO.Version, System.Globalization.CultureInfo.InvariantCulture) < 3 || objCommonDataBO.EM1VersionLSB != "Err." && (objCommonDataBO.EM1VersionMSB != "Err." ? Convert.ToInt32(objCommonDataBO.EM1VersionMSB) * 100 + Convert.ToInt32(objCommonDataBO.EM1VersionLSB) * 10 : 0) < 106)
                     {
                         // This branch never writes lblMaxPositionValue. It keeps its current text:
                         // empty after ResetControls, or the previous value on a timer tick.
@@ -682,7 +683,7 @@ namespace ValvaTro
                 // DeviceIdentification, parsed as a decimal integer. "12" gives 12 & 8 = 8 and
                 // passes; "7" gives 0. When the bit is clear, the caption stays "Exhaust Fan" from
                 // the line above and both status labels keep their previous text.
-                if (Convert.ToDouble(objCommonDataBO.Version) > 9)
+                if (Convert.ToDouble(objCommonDataBO.Version, System.Globalization.CultureInfo.InvariantCulture) > 9)
                 {
                     if ((Convert.ToInt32(objCommonDataBO.DeviceIdentification, System.Globalization.CultureInfo.InvariantCulture) & 8) == 8)
                     {
@@ -691,8 +692,8 @@ namespace ValvaTro
                         // ConfigId1 must hold at least three characters at this point.
                         if (objCommonDataBO.ConfigId1[2] == 'D')
                         {
-                            // ResetControls hides the stage-2 status label, and only this branch
-                            // makes it visible again.
+                            // ResetControls hides the stage-2 status label, and the two-stage
+                            // layouts make it visible again.
                             lblExhauststage2Status.Visible = true;
                             lblExhauststage1.Text = "Exhaust Stage 1";
                             pbxEFanstage1.Image = (objCommonDataBO.Exhaustfan1 == true) ? ValvaTro.Properties.Resources.on : ValvaTro.Properties.Resources.off;
@@ -738,6 +739,7 @@ namespace ValvaTro
                         lblExhauststage1Status.Text = (objCommonDataBO.Exhaustfan1 == true) ? "ON" : "OFF";
                         lblExhauststage2.Text = "Exhaust Stage 2";
                         // In this layout, stage 2 follows VAVdigitaloutput1, not ExhaustFanStage2.
+                        lblExhauststage2Status.Visible = true;
                         lblExhauststage2Status.Text = (objCommonDataBO.VAVdigitaloutput1 == true) ? "ON" : "OFF";
                     }
                     else
@@ -773,7 +775,7 @@ namespace ValvaTro
                 // below 5 shows CO2 IAQ in ppm.
                 if (!objCommonDataBO.ISM3)
                 {
-                    if (Convert.ToDouble(objCommonDataBO.Version) >= 5)
+                    if (Convert.ToDouble(objCommonDataBO.Version, System.Globalization.CultureInfo.InvariantCulture) >= 5)
                     {
                         // Row 25 is read by index, so dtEctoBlock5 must have at least 26 rows. A
                         // "Value" of "2" or "3" switches the label to the OAC voltage.
@@ -917,7 +919,7 @@ namespace ValvaTro
                             string converttedOATVal = objCommonFunctionBO.ConvertToCelsius(objCommonDataBO.OAT);
                             lblOATValue.Text = objCommonFunctionBO.ConvertToCelsius(objCommonDataBO.OAT) + " °C";
 
-                            int ConvertedOATValue = objCommonFunctionBO.GetSensorValue(converttedOATVal, -0.7666, 55.31);
+                            int ConvertedOATValue = objCommonFunctionBO.GetSensorValue(converttedOATVal, -34.78, 55.31);
                             if (ConvertedOATValue > 0)
                             {
                                 lblOATDisplay.Dock = DockStyle.None;
@@ -1275,7 +1277,7 @@ namespace ValvaTro
                             string converttedOATVal = objCommonFunctionBO.ConvertToCelsius(objCommonDataBO.OAT);
                             lblOATValue.Text = objCommonFunctionBO.ConvertToCelsius(objCommonDataBO.OAT) + " °C";
 
-                            int ConvertedOATValue = objCommonFunctionBO.GetSensorValue(converttedOATVal, -0.7666, 55.31);
+                            int ConvertedOATValue = objCommonFunctionBO.GetSensorValue(converttedOATVal, -34.78, 55.31);
                             if (ConvertedOATValue > 0)
                             {
                                 lblOATDisplay.Dock = DockStyle.None;
