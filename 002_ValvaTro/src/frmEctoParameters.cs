@@ -407,9 +407,9 @@ namespace ValvaTro
             string VersionBits = "";
             VersionBits = objCommonFunctionBO.ECTOCodeRealToCountConversion(code, value, objCommonDataBO.Version);
             int EctoNumber = Convert.ToInt32(Ecto.Substring(2, 2).ToString());
-            // Version must parse as a number with the current culture, otherwise this throws into
+            // Version must parse as a number with the invariant culture, otherwise this throws into
             // the click handler's catch.
-            if (Convert.ToDouble(objCommonDataBO.Version) >= 5)
+            if (Convert.ToDouble(objCommonDataBO.Version, CultureInfo.InvariantCulture) >= 5)
             {
                 switch (EctoNumber)
                 {
