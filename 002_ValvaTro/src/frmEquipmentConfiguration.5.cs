@@ -273,9 +273,9 @@ namespace ValvaTro
                         case 18:
                             lblExhaustFan.Text = "Exhaust Fan Control - Modulating with On/Off Cycling";
                             lblExEnableValue.Text = "Blower";
-                            // This case converts EctoSys3Data23, while the other modulating cases
-                            // convert EctoSys3Data19.
-                            lblExSP1Value.Text = Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("M", Convert.ToInt32(objCommonDataBo.EctoSys3Data23, CultureInfo.InvariantCulture), objCommonDataBo.Version), 2).ToString() + " inWC";
+                            // This case converts EctoSys3Data19, as the other modulating cases
+                            // do.
+                            lblExSP1Value.Text = Math.Round(objCommonFunctionBO.ECTOCodeCountToRealConversion("M", Convert.ToInt32(objCommonDataBo.EctoSys3Data19, CultureInfo.InvariantCulture), objCommonDataBo.Version), 2).ToString() + " inWC";
                             lblExDB1Value.Text = "---";
                             break;
                         #endregion
