@@ -393,7 +393,7 @@ namespace ValvaTro
                 // version 9 on, the board name read from the controller is shown under a different
                 // display name. Only that substring is replaced, and the rest of the device type
                 // text is kept.
-                if (Convert.ToDouble(objCommonDataBo.Version) >= 9 )
+                if (Convert.ToDouble(objCommonDataBo.Version, System.Globalization.CultureInfo.InvariantCulture) >= 9 )
                 {
                     lblDetailDeviceType.Text = lblDetailDeviceType.Text.Replace("Gas Heat Board A58", "UTEC GAS HEAT");
                 }
@@ -422,26 +422,26 @@ namespace ValvaTro
                         // cooling values. The code and both sign columns of that row are passed
                         // along with the raw value and the controller version to turn the raw
                         // count into a real value.
-                        lblComp1LockoutValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock2.Rows[13]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoHeatingData13), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[13]["sign1"].ToString()), Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[13]["sign2"].ToString()))) + " °F";
+                        lblComp1LockoutValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock2.Rows[13]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoHeatingData13), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[13]["sign1"].ToString(), System.Globalization.CultureInfo.InvariantCulture), Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[13]["sign2"].ToString(), System.Globalization.CultureInfo.InvariantCulture))) + " °F";
                         // The warm-up delay is a time, so it is shown in minutes and is never
                         // converted, whatever the temperature mode.
-                        lblWarmupModeValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock2.Rows[7]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoHeatingData7), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[7]["sign1"].ToString()), Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[7]["sign2"].ToString()))) + " mins";
+                        lblWarmupModeValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock2.Rows[7]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoHeatingData7), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[7]["sign1"].ToString(), System.Globalization.CultureInfo.InvariantCulture), Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[7]["sign2"].ToString(), System.Globalization.CultureInfo.InvariantCulture))) + " mins";
                         lblWarmupModeValue.ForeColor = CommonProperty.ContentForecolor;
-                        lblComp2LockoutValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock4.Rows[14]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoCoolingData14), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[14]["sign1"].ToString()), Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[14]["sign2"].ToString()))) + " °F";
-                        lblMaxDefrostTimeValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock4.Rows[8]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoCoolingData8), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[8]["sign1"].ToString()), Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[8]["sign2"].ToString()))) + " mins";
+                        lblComp2LockoutValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock4.Rows[14]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoCoolingData14), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[14]["sign1"].ToString(), System.Globalization.CultureInfo.InvariantCulture), Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[14]["sign2"].ToString(), System.Globalization.CultureInfo.InvariantCulture))) + " °F";
+                        lblMaxDefrostTimeValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock4.Rows[8]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoCoolingData8), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[8]["sign1"].ToString(), System.Globalization.CultureInfo.InvariantCulture), Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[8]["sign2"].ToString(), System.Globalization.CultureInfo.InvariantCulture))) + " mins";
                         lblMaxDefrostTimeValue.ForeColor = CommonProperty.ContentForecolor;
                         break;
                     case LanvoZo.TemperatureMode.Celcius:
                         // In Celsius mode the Fahrenheit result is first converted to an integer
                         // and then passed to ConvertToCelsius as a string, so any fraction is
                         // dropped before the conversion.
-                        lblComp1LockoutValue.Text = Convert.ToString(objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock2.Rows[13]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoHeatingData13), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[13]["sign1"].ToString()), Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[13]["sign2"].ToString()))).ToString())) + " °C";
-                        lblWarmupModeValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock2.Rows[7]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoHeatingData7), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[7]["sign1"].ToString()), Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[7]["sign2"].ToString()))) + " mins";
+                        lblComp1LockoutValue.Text = Convert.ToString(objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock2.Rows[13]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoHeatingData13), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[13]["sign1"].ToString(), System.Globalization.CultureInfo.InvariantCulture), Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[13]["sign2"].ToString(), System.Globalization.CultureInfo.InvariantCulture))).ToString())) + " °C";
+                        lblWarmupModeValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock2.Rows[7]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoHeatingData7), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[7]["sign1"].ToString(), System.Globalization.CultureInfo.InvariantCulture), Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[7]["sign2"].ToString(), System.Globalization.CultureInfo.InvariantCulture))) + " mins";
                         lblWarmupModeValue.ForeColor = CommonProperty.ContentForecolor;
-                        lblComp2LockoutValue.Text = Convert.ToString(objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock4.Rows[14]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoCoolingData14), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[14]["sign1"].ToString()), Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[14]["sign2"].ToString()))).ToString())) + " °C";
+                        lblComp2LockoutValue.Text = Convert.ToString(objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock4.Rows[14]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoCoolingData14), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[14]["sign1"].ToString(), System.Globalization.CultureInfo.InvariantCulture), Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[14]["sign2"].ToString(), System.Globalization.CultureInfo.InvariantCulture))).ToString())) + " °C";
                         // The cool-down delay is read from cooling row 8 and, like the warm-up
                         // delay, stays in minutes in both modes.
-                        lblMaxDefrostTimeValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock4.Rows[8]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoCoolingData8), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[8]["sign1"].ToString()), Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[8]["sign2"].ToString()))) + " mins";
+                        lblMaxDefrostTimeValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock4.Rows[8]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoCoolingData8), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[8]["sign1"].ToString(), System.Globalization.CultureInfo.InvariantCulture), Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[8]["sign2"].ToString(), System.Globalization.CultureInfo.InvariantCulture))) + " mins";
                         lblMaxDefrostTimeValue.ForeColor = CommonProperty.ContentForecolor;
                         break;
                 }
@@ -454,32 +454,31 @@ namespace ValvaTro
                     switch (CommonProperty.TempMode)
                     {
                         case LanvoZo.TemperatureMode.Fahrenheit:
-                            lblHeatingLimitsValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock2.Rows[9]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoHeatingData9), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[9]["sign1"].ToString()), Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[9]["sign2"].ToString()))) + " °F";
+                            lblHeatingLimitsValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock2.Rows[9]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoHeatingData9), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[9]["sign1"].ToString(), System.Globalization.CultureInfo.InvariantCulture), Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[9]["sign2"].ToString(), System.Globalization.CultureInfo.InvariantCulture))) + " °F";
                             break;
                         case LanvoZo.TemperatureMode.Celcius:
-                            lblHeatingLimitsValue.Text =Convert.ToString(objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock2.Rows[9]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoHeatingData9), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[9]["sign1"].ToString()), Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[9]["sign2"].ToString()))).ToString())) + " °C";                                
+                            lblHeatingLimitsValue.Text =Convert.ToString(objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock2.Rows[9]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoHeatingData9), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[9]["sign1"].ToString(), System.Globalization.CultureInfo.InvariantCulture), Convert.ToDouble(objCommonDataBo.dtEctoBlock2.Rows[9]["sign2"].ToString(), System.Globalization.CultureInfo.InvariantCulture))).ToString())) + " °C";                                
                             break;
                     }
                     lblHeatingLimitsValue.ForeColor = CommonProperty.ContentForecolor;
                 }
-                // Cooling data 9 enables the cooling RAT limit. The value is not taken from the
-                // block 4 row table. It is converted from EctoCoolingData10 using the fixed code
-                // "10".
+                // Cooling data 9 enables the cooling RAT limit. The limit itself comes from
+                // cooling row 10.
                 if (objCommonDataBo.EctoCoolingData9 == "1")
                 {
                     lblCoolingLimits.ForeColor = CommonProperty.ContentForecolor;
                     switch (CommonProperty.TempMode)
                     {
                         case LanvoZo.TemperatureMode.Fahrenheit:
-                            lblCoolingLimitsValue.Text = objCommonFunctionBO.ECTOCodeRealToCountConversion(objCommonDataBo.EctoCoolingData10, Convert.ToString(10), objCommonDataBo.Version) + " °F";
+                            lblCoolingLimitsValue.Text = Convert.ToString(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock4.Rows[10]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoCoolingData10), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[10]["sign1"].ToString(), System.Globalization.CultureInfo.InvariantCulture), Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[10]["sign2"].ToString(), System.Globalization.CultureInfo.InvariantCulture))) + " °F";
                             break;
                         case LanvoZo.TemperatureMode.Celcius:
-                            // The converted string is parsed to a double and then passed through
+                            // The converted value is turned into a double and then passed through
                             // Convert.ToInt32, which rounds to the nearest whole number, with
                             // halves going to the even number. For example, 72.5 becomes 72 and
                             // 73.5 becomes 74, and that whole number is what gets converted to
                             // Celsius.
-                            lblCoolingLimitsValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonFunctionBO.ECTOCodeRealToCountConversion(objCommonDataBo.EctoCoolingData10, Convert.ToString(10), objCommonDataBo.Version))).ToString()) + " °C";                               
+                            lblCoolingLimitsValue.Text = objCommonFunctionBO.ConvertToCelsius(Convert.ToInt32(Convert.ToDouble(objCommonFunctionBO.ECTOCodetoRealValues(objCommonDataBo.dtEctoBlock4.Rows[10]["code"].ToString(), Convert.ToInt32(objCommonDataBo.EctoCoolingData10), objCommonDataBo.Version, Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[10]["sign1"].ToString(), System.Globalization.CultureInfo.InvariantCulture), Convert.ToDouble(objCommonDataBo.dtEctoBlock4.Rows[10]["sign2"].ToString(), System.Globalization.CultureInfo.InvariantCulture)))).ToString()) + " °C";                               
                             break;
                     }
                     lblCoolingLimitsValue.ForeColor = CommonProperty.ContentForecolor;
@@ -500,7 +499,7 @@ namespace ValvaTro
 
                 // Controller versions below 1.1 always show "Zone Sensor", whatever System 1 data
                 // 6 holds.
-                if (Convert.ToDouble(objCommonDataBo.Version) >= 1.1)
+                if (Convert.ToDouble(objCommonDataBo.Version, System.Globalization.CultureInfo.InvariantCulture) >= 1.1)
                 {
                         // Both device type branches map System 1 data 6 the same way: 0 is Local
                         // Zone Sensor, 1 is Remote Zone Sensor and 2 is Remote Thermostat.
