@@ -435,6 +435,7 @@ namespace ValvaTro
                 serialPort.StopBits = System.IO.Ports.StopBits.One;
                 serialPort.WriteTimeout = 300;
                 // Handlers are attached before Open so no early data is missed.
+                this.serialPort.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(this.serialPort_DataReceived);
                 this.serialPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.serialPort_DataReceived);
                 this.serialPort.Disposed += new System.EventHandler(this.serialPort_Disposed);
                 this.serialPort.ErrorReceived += new System.IO.Ports.SerialErrorReceivedEventHandler(this.serialPort_ErrorReceived);
@@ -681,6 +682,7 @@ namespace ValvaTro
                         pnlMessage.Visible = true;
                         pboxAlert.Visible = false;
                         lblMessage.Text = "Processing data...";
+                        s = String.Empty;
                         // This opens the port with the DataReceived handler attached. The timer
                         // then gives the device 5000 ms to send the reply pattern.
                         SetSerialPortTemp(cmbPortList.SelectedItem.ToString());
