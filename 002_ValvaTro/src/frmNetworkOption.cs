@@ -111,6 +111,8 @@ namespace ValvaTro
                 // The handler chosen here decides what received data means: the single comfort
                 // sensor handler treats any data as a wrong connection, and the other one parses
                 // frames.
+                serialPort.DataReceived -= new SerialDataReceivedEventHandler(serialPort_DataReceivedSingleCS);
+                serialPort.DataReceived -= new SerialDataReceivedEventHandler(serialPort_DataReceived);
                 if (rbtnSingleComfortSensor.Checked)
                 {
                     serialPort.DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceivedSingleCS);
@@ -376,7 +378,7 @@ namespace ValvaTro
                 {
                     // Fixed offsets in the hex text: characters 6, 8, 10 and 12 are frame bytes 3
                     // to 6, right after the length byte. A frame too short for these offsets makes
-                    // Substring throw, and the empty catch at the end of this method ends the
+                    // Substring throw, and the catch at the end of this method ends the
                     // pass.
                     strlogicalAddress = receivedMessage.Substring(6, 2).ToString();
                     strGroup = receivedMessage.Substring(8, 2).ToString();
@@ -476,7 +478,13 @@ namespace ValvaTro
                     serialPort.DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
                 }
             }
-            catch { }
+            catch
+            {
+                // The handler removed in serialPort_DataReceived is restored so later data is
+                // still read.
+                serialPort.DataReceived -= new SerialDataReceivedEventHandler(serialPort_DataReceived);
+                serialPort.DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
+            }
         }
         /// <summary>
         /// Adds up the hex byte pairs and keeps the last two hex digits of the sum, which is the
@@ -937,6 +945,17 @@ namespace ValvaTro
                     }
                     catch (Exception)
                     {
+                        // Failures already reported by the handlers above keep their message.
+                        if (!ControlBox)
+                        {
+                            lblMessage.Text = "Connection failed";
+                            pnlNetworkType.Enabled = true;
+                            pboxAlert.Visible = true;
+                            pnlMessage.Visible = true;
+                            ControlBox = true;
+                            ExitApp = true;
+                            btnExit.Text = "Exit";
+                        }
                     }
                     finally
                     {
@@ -1203,6 +1222,14 @@ namespace ValvaTro
                 }
                 catch (Exception)
                 {
+                    pnlNetworkType.Enabled = true;
+                    pnlMessage.Visible = true;
+                    pboxAlert.Visible = true;
+                    lblMessage.Text = "Connection failed";
+                    btnConnect.Enabled = true;
+                    ControlBox = true;
+                    ExitApp = true;
+                    btnExit.Text = "Exit";
                 }
             }
             else
