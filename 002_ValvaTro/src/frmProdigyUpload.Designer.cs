@@ -51,13 +51,13 @@ namespace ValvaTro
 		{
             this.pboxAlert.Visible = false;
             this.lblMessage.Visible = false;
+            try
+            {
 			if (! System.IO.Directory.Exists(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "Images\\PRODIGY")))
 			{
 				// If the directory does not exit then create new directory
 				System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "Images\\PRODIGY"));
             }
-            try
-            {
                 if (this.cmbxControllerType.SelectedIndex == 0)
                 {
                     this.pboxAlert.Visible = true;
@@ -171,6 +171,12 @@ namespace ValvaTro
                 this.pboxAlert.Visible = true;
                 this.lblMessage.Visible = true;
                 this.lblMessage.Text = "You don't have write permission.Contact Administrator.";
+			}
+			catch (System.ArgumentException)
+			{
+                this.pboxAlert.Visible = true;
+                this.lblMessage.Visible = true;
+                this.lblMessage.Text = "The selected file is not a valid image.";
 			}
 		}
 
