@@ -261,9 +261,9 @@ namespace ValvaTro
             // row MinValue of -5 becomes -500, and the step of 25 is 0.25 of a unit.
             hscDZSCalibrationsCSZ1.Minimum = Convert.ToInt32(objDataSet.Tables[0].Rows[3]["MinValue"]) * 100;
             hscDZSCalibrationsCSZ1.Maximum = Convert.ToInt32(objDataSet.Tables[0].Rows[3]["MaxValue"]) * 100;
-            // The stored byte is divided by 100 with integer division before conversion.
+            // The stored byte is converted and then scaled by 100.
             // Convert.ToInt32 then rounds the scaled result half to even.
-            hscDZSCalibrationsCSZ1.Value = Convert.ToInt32(Convert.ToDouble(DZSECTOCodeToRealValues((objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(6, 2)) / 100).ToString(), 3)) * 100);
+            hscDZSCalibrationsCSZ1.Value = Convert.ToInt32(Convert.ToDouble(DZSECTOCodeToRealValues((objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(6, 2))).ToString(), 3)) * 100);
             if (LanvoZo.CommonProperty.TempMode == LanvoZo.TemperatureMode.Fahrenheit)
             {
                 CSZCalibrationTemp = hscDZSCalibrationsCSZ1.Value;
@@ -274,7 +274,7 @@ namespace ValvaTro
             else
             {
                 CSZCalibrationTemp = hscDZSCalibrationsCSZ1.Value;
-                lblDZSCalibrationsCSZ1.Text = (Math.Round(Convert.ToDouble(CSZCalibrationTemp / 100)) / 2 ).ToString() + " °C";
+                lblDZSCalibrationsCSZ1.Text = (Math.Round(Convert.ToDouble(CSZCalibrationTemp) / 100 / 2, 2)).ToString() + " °C";
             }
 
             hscDZSCalibrationsCSZ2.SmallChange = 25;
@@ -282,7 +282,7 @@ namespace ValvaTro
             hscDZSCalibrationsCSZ2.TickFrequency = 25;
             hscDZSCalibrationsCSZ2.Minimum = Convert.ToInt32(objDataSet.Tables[0].Rows[4]["MinValue"])*100;
             hscDZSCalibrationsCSZ2.Maximum = Convert.ToInt32(objDataSet.Tables[0].Rows[4]["MaxValue"])*100;
-            hscDZSCalibrationsCSZ2.Value = Convert.ToInt32(Convert.ToDouble(DZSECTOCodeToRealValues((objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(8, 2)) / 100).ToString(), 4)) * 100);
+            hscDZSCalibrationsCSZ2.Value = Convert.ToInt32(Convert.ToDouble(DZSECTOCodeToRealValues((objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(8, 2))).ToString(), 4)) * 100);
             if (LanvoZo.CommonProperty.TempMode == LanvoZo.TemperatureMode.Fahrenheit)
             {
                 CSZCalibrationTemp = hscDZSCalibrationsCSZ2.Value;
@@ -291,7 +291,7 @@ namespace ValvaTro
             else
             {
                 CSZCalibrationTemp = hscDZSCalibrationsCSZ2.Value;
-                lblDZSCalibrationsCSZ2.Text = (Math.Round(Convert.ToDouble(CSZCalibrationTemp/ 100)) / 2).ToString() + " °C";
+                lblDZSCalibrationsCSZ2.Text = (Math.Round(Convert.ToDouble(CSZCalibrationTemp) / 100 / 2, 2)).ToString() + " °C";
             }
 
             // Row 5 moves in half steps, so the step of 50 is 0.5 of a unit.
@@ -300,7 +300,7 @@ namespace ValvaTro
             hscDZSCalibrationsCSZ3.TickFrequency = 50;
             hscDZSCalibrationsCSZ3.Minimum = Convert.ToInt32(objDataSet.Tables[0].Rows[5]["MinValue"])*100;
             hscDZSCalibrationsCSZ3.Maximum = Convert.ToInt32(objDataSet.Tables[0].Rows[5]["MaxValue"])*100;
-            hscDZSCalibrationsCSZ3.Value = Convert.ToInt32( Convert.ToDouble(DZSECTOCodeToRealValues((objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(10, 2)) / 100).ToString(), 5))*100);
+            hscDZSCalibrationsCSZ3.Value = Convert.ToInt32( Convert.ToDouble(DZSECTOCodeToRealValues((objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(10, 2))).ToString(), 5))*100);
             // The label divides by 100. A slider value of -150 shows as -1.5 %.
             lblDZSCalibrationsCSZ3.Text = (Convert.ToDouble(hscDZSCalibrationsCSZ3.Value) / 100).ToString() + " %";
         }
@@ -332,16 +332,16 @@ namespace ValvaTro
             // Ranges are scaled by 100 to match the hundredths shown by the label at 293.
             hscDZSCalibrations1.Minimum = Convert.ToInt32(objDataSet.Tables[0].Rows[3]["MinValue"]) * 100;
             hscDZSCalibrations1.Maximum = Convert.ToInt32(objDataSet.Tables[0].Rows[3]["MaxValue"]) * 100;
-            hscDZSCalibrations1.Value = Convert.ToInt32(Convert.ToDouble(DZSECTOCodeToRealValues((objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(6, 2)) / 100).ToString(), 3)) * 100);
+            hscDZSCalibrations1.Value = Convert.ToInt32(Convert.ToDouble(DZSECTOCodeToRealValues((objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(6, 2))).ToString(), 3)) * 100);
             if (LanvoZo.CommonProperty.TempMode == LanvoZo.TemperatureMode.Fahrenheit)
             {
                 lblDZSCalibrations1.Text = ((Convert.ToDouble(hscDZSCalibrations1.Value))) / (100) + " °F";
             }
             else
             {
-                // hscDZSCalibrations1.Value / 100 is integer division, so the value is truncated
-                // to whole units before it is halved.
-                lblDZSCalibrations1.Text = (Math.Round(Convert.ToDouble(hscDZSCalibrations1.Value / 100)) / 2).ToString() + " °C";
+                // hscDZSCalibrations1.Value / 100 is done in double and then halved, so
+                // quarter steps are kept.
+                lblDZSCalibrations1.Text = (Math.Round(Convert.ToDouble(hscDZSCalibrations1.Value) / 100 / 2, 2)).ToString() + " °C";
             }
 
             hscDZSCalibrations2.SmallChange = 25;
@@ -349,14 +349,14 @@ namespace ValvaTro
             hscDZSCalibrations2.TickFrequency = 25;
             hscDZSCalibrations2.Minimum = Convert.ToInt32(objDataSet.Tables[0].Rows[4]["MinValue"]) * 100;
             hscDZSCalibrations2.Maximum = Convert.ToInt32(objDataSet.Tables[0].Rows[4]["MaxValue"]) * 100;
-            hscDZSCalibrations2.Value = Convert.ToInt32(Convert.ToDouble(DZSECTOCodeToRealValues((objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(8, 2)) / 100).ToString(), 4)) * 100);
+            hscDZSCalibrations2.Value = Convert.ToInt32(Convert.ToDouble(DZSECTOCodeToRealValues((objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(8, 2))).ToString(), 4)) * 100);
             if (LanvoZo.CommonProperty.TempMode == LanvoZo.TemperatureMode.Fahrenheit)
             {
                 lblDZSCalibrations2.Text = ((Convert.ToDouble(hscDZSCalibrations2.Value))) / (100) + " °F";
             }
             else
             {
-                lblDZSCalibrations2.Text = (Math.Round(Convert.ToDouble(hscDZSCalibrations2.Value / 100)) / 2).ToString() + " °C";
+                lblDZSCalibrations2.Text = (Math.Round(Convert.ToDouble(hscDZSCalibrations2.Value) / 100 / 2, 2)).ToString() + " °C";
             }
 
             hscDZSCalibrations3.SmallChange = 50;
@@ -364,7 +364,7 @@ namespace ValvaTro
             hscDZSCalibrations3.TickFrequency = 50;
             hscDZSCalibrations3.Minimum = Convert.ToInt32(objDataSet.Tables[0].Rows[5]["MinValue"]) * 100;
             hscDZSCalibrations3.Maximum = Convert.ToInt32(objDataSet.Tables[0].Rows[5]["MaxValue"]) * 100;
-            hscDZSCalibrations3.Value = Convert.ToInt32(Convert.ToDouble(DZSECTOCodeToRealValues((objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(10, 2)) / 100).ToString(), 5)) * 100);
+            hscDZSCalibrations3.Value = Convert.ToInt32(Convert.ToDouble(DZSECTOCodeToRealValues((objCommonFunctionBO.HexToDecimal(objCommondataBO.singleCSECTO.Substring(10, 2))).ToString(), 5)) * 100);
             lblDZSCalibrations3.Text = (Convert.ToDouble(hscDZSCalibrations3.Value) / 100 ).ToString()+" %";
         }
 
@@ -529,7 +529,7 @@ namespace ValvaTro
                                 CodeValue = "-2.5";
                                 break;
                             case 250:
-                                CodeValue = " -3";
+                                CodeValue = "-3";
                                 break;
                             case 249:
                                 CodeValue = "-3.5";
@@ -614,8 +614,8 @@ namespace ValvaTro
                     if (i == 3 || i == 4 || i == 6)
                     {
                         // Matching is on exact text, so the keys must be spelled as the forward
-                        // method produces them. For example "-1.50" matches here but "-1.5" does
-                        // not, and any spelling that does not match falls to the default formula.
+                        // method or the upload produces them. Both "-1.50" and "-1.5" match, and
+                        // any spelling that does not match falls to the default formula.
                         switch (Convert.ToString(ECTOCODE))
                         {
                             case "0":
@@ -636,6 +636,7 @@ namespace ValvaTro
                             case "-1.25":
                                 CodeValue = "251";
                                 break;
+                            case "-1.5":
                             case "-1.50":
                                 CodeValue = "250";
                                 break;
@@ -648,6 +649,7 @@ namespace ValvaTro
                             case "-2.25":
                                 CodeValue = "247";
                                 break;
+                            case "-2.5":
                             case "-2.50":
                                 CodeValue = "246";
                                 break;
@@ -672,6 +674,7 @@ namespace ValvaTro
                             case "-4.25":
                                 CodeValue = "239";
                                 break;
+                            case "-4.5":
                             case "-4.50":
                                 CodeValue = "238";
                                 break;
