@@ -361,7 +361,7 @@ namespace ValvaTro
         /// </summary>
         private void SaveNewDZSECTO()
         {
-            DZS_ECTO[0] = "0";
+            DZS_ECTO[0] = "00";
 
             /*  Display  */
             if (objCommondataBO.ControllerType == "CS")
@@ -418,37 +418,36 @@ namespace ValvaTro
                 /*  Calibrations  */
                 DZS_ECTO[2] = objCommonFunctionBO.DecimalToHex(hscDZSCalibrations0.Value).ToString();
 
-                // Calibrations1 and 2 are rounded down to a multiple of 25 before dividing by 100.
-                // All of it is integer arithmetic, so 137 becomes 125 and then 1, and 99 becomes
-                // 75 and then 0.
+                // Calibrations1 and 2 are rounded down to a multiple of 25 before dividing by 100
+                // in double, so 137 becomes 125 and then 1.25, and 99 becomes 75 and then 0.75.
                 if (hscDZSCalibrations1.Value % 25 != 0)
                 {
-                    DZS_ECTO[3] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((25 * (hscDZSCalibrations1.Value / 25) / 100).ToString(), 3)));
+                    DZS_ECTO[3] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((Convert.ToDouble(25 * (hscDZSCalibrations1.Value / 25)) / 100).ToString(), 3)));
                     
                 }
                 else
                 {
-                      DZS_ECTO[3] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((hscDZSCalibrations1.Value / 100).ToString(), 3)));
+                      DZS_ECTO[3] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((Convert.ToDouble(hscDZSCalibrations1.Value) / 100).ToString(), 3)));
                 }
 
                 if (hscDZSCalibrations2.Value % 25 != 0)
                 {
-                    DZS_ECTO[4] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((25 * (hscDZSCalibrations2.Value / 25) / 100).ToString(), 4)));
+                    DZS_ECTO[4] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((Convert.ToDouble(25 * (hscDZSCalibrations2.Value / 25)) / 100).ToString(), 4)));
                 }
                 else
                 {
-                     DZS_ECTO[4] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((hscDZSCalibrations2.Value / 100).ToString(), 4)));
+                     DZS_ECTO[4] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((Convert.ToDouble(hscDZSCalibrations2.Value) / 100).ToString(), 4)));
                 }
 
                 // Calibrations3 uses steps of 50 instead of 25. For example, 180 becomes 150 and
-                // then 1 before it is converted to a code for index 5.
+                // then 1.5 before it is converted to a code for index 5.
                 if (hscDZSCalibrations3.Value % 50 != 0)
                 {
-                    DZS_ECTO[5] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((50 * (hscDZSCalibrations3.Value / 50) / 100).ToString(), 5)));
+                    DZS_ECTO[5] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((Convert.ToDouble(50 * (hscDZSCalibrations3.Value / 50)) / 100).ToString(), 5)));
                 }
                 else
                 {
-                   DZS_ECTO[5] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((hscDZSCalibrations3.Value / 100).ToString(), 5)));
+                   DZS_ECTO[5] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((Convert.ToDouble(hscDZSCalibrations3.Value) / 100).ToString(), 5)));
                 }
                 
             }
@@ -505,30 +504,30 @@ namespace ValvaTro
 
                 if (hscDZSCalibrationsCSZ1.Value % 25 != 0)
                 {
-                    DZS_ECTO[3] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((25 * (hscDZSCalibrationsCSZ1.Value / 25) / 100).ToString(), 3)));
+                    DZS_ECTO[3] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((Convert.ToDouble(25 * (hscDZSCalibrationsCSZ1.Value / 25)) / 100).ToString(), 3)));
                     
                 }
                 else
                 {
-                     DZS_ECTO[3] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((hscDZSCalibrationsCSZ1.Value / 100).ToString(), 3)));
+                     DZS_ECTO[3] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((Convert.ToDouble(hscDZSCalibrationsCSZ1.Value) / 100).ToString(), 3)));
                 }
 
                 if (hscDZSCalibrationsCSZ2.Value % 25 != 0)
                 {
-                    DZS_ECTO[4] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((25 * (hscDZSCalibrationsCSZ2.Value / 25) / 100).ToString(), 4)));
+                    DZS_ECTO[4] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((Convert.ToDouble(25 * (hscDZSCalibrationsCSZ2.Value / 25)) / 100).ToString(), 4)));
                 }
                 else
                 {
-                     DZS_ECTO[4] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((hscDZSCalibrationsCSZ2.Value / 100).ToString(), 4)));
+                     DZS_ECTO[4] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((Convert.ToDouble(hscDZSCalibrationsCSZ2.Value) / 100).ToString(), 4)));
                 }
 
                 if (hscDZSCalibrationsCSZ3.Value % 50 != 0)
                 {
-                    DZS_ECTO[5] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((50 * (hscDZSCalibrationsCSZ3.Value / 50) / 100).ToString(), 5)));
+                    DZS_ECTO[5] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((Convert.ToDouble(50 * (hscDZSCalibrationsCSZ3.Value / 50)) / 100).ToString(), 5)));
                 }
                 else
                  {
-                   DZS_ECTO[5] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((hscDZSCalibrationsCSZ3.Value / 100).ToString(), 5)));
+                   DZS_ECTO[5] = objCommonFunctionBO.DecimalToHex(Convert.ToInt32(DZSRealvaluesToECTOCode((Convert.ToDouble(hscDZSCalibrationsCSZ3.Value) / 100).ToString(), 5)));
                    
                }
                 
