@@ -36,9 +36,9 @@ namespace ValvaTro
                 // call just posts the request.
                 objReceiveCommandBO = objCommonFunctionBO.SendCommand(objCommondataBO.Serialport, objCommonFunctionBO.HexToDecimal(objCommondataBO.DeviceAddress), "E0", "23", "");
                 string[] values = new string[15]; ;
-                // The labels are only rebuilt when the reply holds at least 12 hex characters.
+                // The labels are only rebuilt when the reply holds at least 24 hex characters.
                 // Otherwise they keep their previous text.
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length >= 12)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length >= 24)
                 {
                     values = objCommonFunctionBO.Split(objReceiveCommandBO.Data, 2).ToArray();
                     // This reading comes from the shared device data, not from this reply, and is
@@ -71,7 +71,7 @@ namespace ValvaTro
                 Thread.Sleep(10);
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations2(objCommondataBO, " ");
                 string[] values = new string[15]; ;
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length >= 12)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length >= 24)
                 {
                     values = objCommonFunctionBO.Split(objReceiveCommandBO.Data, 2).ToArray();
                     lblDZSCO20.Text = Convert.ToString(Convert.ToInt32(objCommondataBO.CSZCO2Reading) * 10) + " ppm";
@@ -120,7 +120,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations2(objCommondataBO, " ");
                 // Only a four-character reply is shown, read as a hex number: "01F4" becomes "500
                 // ppm".
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 4)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 4)
                     lblDZSCO21.Text = objCommonFunctionBO.HexToDecimal(objReceiveCommandBO.Data).ToString() + " ppm";
             }
             if (objCommondataBO.ControllerType == "CS")
@@ -128,7 +128,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations1(objCommondataBO, "0203");
                 Thread.Sleep(10);
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations2(objCommondataBO, " ");
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 4)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 4)
                     lblDZSCO21.Text = objCommonFunctionBO.HexToDecimal(objReceiveCommandBO.Data).ToString() + " ppm";
             }
         }
@@ -140,7 +140,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations1(objCommondataBO, "020F");
                 Thread.Sleep(10);
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations2(objCommondataBO, " ");
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 4)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 4)
                     lblDZSCO22.Text = objCommonFunctionBO.HexToDecimal(objReceiveCommandBO.Data).ToString() + " ft";
             }
             if (objCommondataBO.ControllerType == "CS")
@@ -148,7 +148,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations1(objCommondataBO, "020F");
                 Thread.Sleep(10);
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations2(objCommondataBO, " ");
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 4)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 4)
                     lblDZSCO22.Text = objCommonFunctionBO.HexToDecimal(objReceiveCommandBO.Data).ToString() + " ft";
             }
         }
@@ -231,7 +231,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations1(objCommondataBO, "B6");
                 Thread.Sleep(10);
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations2(objCommondataBO, " ");
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 2)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 2)
                 {
                     int CSZCO2NormalStatus = 0;
 
@@ -284,7 +284,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations1(objCommondataBO, "B6");
                 Thread.Sleep(10);
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations2(objCommondataBO, " ");
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 2)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 2)
                 {
                     int CSZCO2NormalStatus = 0;
                     if (objCommonFunctionBO.HexToDecimal(objReceiveCommandBO.Data) == CSZCO2NormalStatus)
@@ -399,7 +399,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations2(objCommondataBO, " ");
                 // Unlike the reading and elevation reads, any reply of two or more characters is
                 // accepted here.
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length >= 2)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length >= 2)
                 {
                     lblDZSCO24.Text = objCommonFunctionBO.HexToDecimal(objReceiveCommandBO.Data).ToString() + " ppm";
                 }
@@ -409,7 +409,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations1(objCommondataBO, "0210");
                 Thread.Sleep(10);
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations2(objCommondataBO, " ");
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length >= 2)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length >= 2)
                 {
                     lblDZSCO24.Text = objCommonFunctionBO.HexToDecimal(objReceiveCommandBO.Data).ToString() + " ppm";
                 }
