@@ -24,7 +24,7 @@ namespace ValvaTro
                 if (!objCommonDataBo.ISM3)
                 {
                     // Firmware below 4 gives no free cooling lockout detail and no sensor suffix;
-                    // the text is only worked out here.
+                    // the bare mode text is shown here.
                     if ((Convert.ToDouble(objCommonDataBo.Version, CultureInfo.InvariantCulture)) < 4)
                     {
                         // The three state flags form a 3-bit code, with EconomizerState2 as the
@@ -58,6 +58,7 @@ namespace ValvaTro
                         {
                             strEconomizeroperation = "MIN DAMPER";
                         }
+                        lblEconomizerOperationValue.Text = strEconomizeroperation;
                     }
                     else
                     {
