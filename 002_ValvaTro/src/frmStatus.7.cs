@@ -261,9 +261,9 @@ namespace ValvaTro
                     {
                         pboxBlower.Image = Resources.on;
                         // The version string is split on '.' and rebuilt as major plus minor
-                        // divided by ten, so "9.2" becomes 9 + 2/10 = 9.2. The branches below pick
-                        // the blower text format from this number.
-                        var version = (double.Parse(objCommonDataBo.Version.Split('.')[0]) + double.Parse(objCommonDataBo.Version.Split('.')[1]) / 10);
+                        // scaled by its digit count, so "9.2" becomes 9.2 and "9.22" becomes 9.22.
+                        // The branches below pick the blower text format from this number.
+                        var version = (double.Parse(objCommonDataBo.Version.Split('.')[0]) + double.Parse(objCommonDataBo.Version.Split('.')[1]) / Math.Pow(10, objCommonDataBo.Version.Split('.')[1].Length));
                         // Versions strictly between 9.10 and 9.30 show the plain blower feedback
                         // in rpm. Only later versions reach the dual-motor branch below.
                         if (version > 9.10 && version < 9.30)
