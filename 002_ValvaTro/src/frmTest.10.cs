@@ -19,8 +19,8 @@ namespace ValvaTro
         private void txtUltraFan1_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter is the only key that applies the typed value. Checks run in order: empty, then
-            // above Maximum, then below Minimum. Only a value inside the slider range updates the
-            // slider and sends it.
+            // not a whole number (pasted text or too many digits), then above Maximum, then below
+            // Minimum. Only a value inside the slider range updates the slider and sends it.
             if (e.KeyChar == (char)13)
             {
                 // Whitespace-only text counts as empty. The box is left as it is and nothing is
@@ -32,6 +32,14 @@ namespace ValvaTro
                 }
                 else
                 {
+                    int enteredValue;
+                    if (!int.TryParse(txtUltraFan1.Text, out enteredValue))
+                    {
+                        txtUltraFan1.Text = "";
+                        objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
+                        objfrmWarningMessage.ShowDialog();
+                        return;
+                    }
                     if (Convert.ToInt32(txtUltraFan1.Text) > tbUltraFan1.Maximum)
                     {
                         // An out-of-range entry is cleared before the warning is shown, so the
@@ -169,6 +177,14 @@ namespace ValvaTro
                 }
                 else
                 {
+                    int enteredValue;
+                    if (!int.TryParse(txtUltraFan2.Text, out enteredValue))
+                    {
+                        txtUltraFan2.Text = "";
+                        objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
+                        objfrmWarningMessage.ShowDialog();
+                        return;
+                    }
                     if (Convert.ToInt32(txtUltraFan2.Text) > tbUltraFan2.Maximum)
                     {
                         txtUltraFan2.Text = "";
@@ -286,6 +302,14 @@ namespace ValvaTro
                 }
                 else
                 {
+                    int enteredValue;
+                    if (!int.TryParse(txtUltraFan3.Text, out enteredValue))
+                    {
+                        txtUltraFan3.Text = "";
+                        objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
+                        objfrmWarningMessage.ShowDialog();
+                        return;
+                    }
                     if (Convert.ToInt32(txtUltraFan3.Text) > tbUltraFan3.Maximum)
                     {
                         txtUltraFan3.Text = "";
@@ -400,6 +424,14 @@ namespace ValvaTro
                 }
                 else
                 {
+                    int enteredValue;
+                    if (!int.TryParse(txtUltraFan4.Text, out enteredValue))
+                    {
+                        txtUltraFan4.Text = "";
+                        objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
+                        objfrmWarningMessage.ShowDialog();
+                        return;
+                    }
                     if (Convert.ToInt32(txtUltraFan4.Text) > tbUltraFan4.Maximum)
                     {
                         txtUltraFan4.Text = "";
@@ -944,6 +976,7 @@ namespace ValvaTro
         /// </summary>
         private void rbtnThmrAuto_CheckedChanged(object sender, System.EventArgs e)
         {
+            if (sender is RadioButton && !((RadioButton)sender).Checked) return;
             // Auto mode disables manual control, greys out the output label and sends
             // "tbarMGVAutoTest" with "255".
             this.tbarMGVTest.Enabled = false;
@@ -961,6 +994,7 @@ namespace ValvaTro
 
         private void rbnThmrManual_CheckedChanged(object sender, System.EventArgs e)
         {
+            if (sender is RadioButton && !((RadioButton)sender).Checked) return;
             // Manual mode first loads the slider from the value currently shown, so the unit gets
             // what was already on screen.
             this.tbarMGVTest.Enabled = true;
@@ -985,6 +1019,7 @@ namespace ValvaTro
         /// </summary>
         private void rbtnOutputAutoM3_CheckedChanged(object sender, System.EventArgs e)
         {
+            if (sender is RadioButton && !((RadioButton)sender).Checked) return;
             // The slider is zeroed and the label blanked before disabling, so nothing from the
             // manual setting stays visible.
             this.tbarMGVTestOutputM3.Value = 0;
@@ -1004,6 +1039,7 @@ namespace ValvaTro
 
         private void rbnOutputManualM3_CheckedChanged(object sender, System.EventArgs e)
         {
+            if (sender is RadioButton && !((RadioButton)sender).Checked) return;
             this.tbarMGVTestOutputM3.Enabled = true;
             // Uses the same suffix-stripping and rounding as the DC10 manual handler. For example,
             // "20%" gives 20. The M3 label must follow the same format.
