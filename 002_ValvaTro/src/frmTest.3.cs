@@ -1302,7 +1302,7 @@ namespace ValvaTro
                                 // is below the new Minimum, the trackbar raises Value to match.
                                 tbarMGVTest.Minimum = Convert.ToInt32(objCommonDataBO.EctoHeatingData15, System.Globalization.CultureInfo.InvariantCulture);
                                 // The channel reading is multiplied by 10 for display. For
-                                // example, 4.5 is shown as "45 %".
+                                // example, "4.50" is shown as "45.00 %".
                                 lblThmrMGVOutputvalue0.Text = (Convert.ToDecimal(GetMG1OutputCh1()) * 10).ToString() + " %";
                                 // In Auto mode the manual slider is locked and its text is
                                 // cleared. In Manual mode it is editable. If neither is checked,

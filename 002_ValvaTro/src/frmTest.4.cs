@@ -46,12 +46,12 @@ namespace ValvaTro
                     strMG11Data = enuData.ElementAt(Convert.ToInt32(8, CultureInfo.InvariantCulture));
                 }
 
-                // The hex field is converted and divided by 10 in integer arithmetic, so the
-                // fraction is dropped. For example, "7B" (123) gives 12.
-                int i1Value = objCommonFunctionBO.HexToDecimal(strMG11Data) / 10;
-                // The format call receives the number text as its format string, so the returned
-                // text is the integer value.
-                return String.Format(i1Value.ToString(), @"##0.00");
+                // The hex field is converted and divided by 10 as a double, so the
+                // fraction is kept. For example, "7B" (123) gives 12.3.
+                double i1Value = objCommonFunctionBO.HexToDecimal(strMG11Data) / 10.0;
+                // The value is formatted with the decimal pattern, so the returned
+                // text has two decimal places.
+                return i1Value.ToString(@"##0.00");
             }
             catch (Exception exp)
             {
