@@ -1102,6 +1102,7 @@ namespace ValvaTro
 
         private void btnFan2_Click(object sender, EventArgs e)
         {
+            timer.Stop();
             objCommonFunctionBO.LogWritter("Button Fan2 is Clicked - File Name:" + this.Name);
             // Same pattern as Fan1, with "Fan2" as the output name.
             string[] paramObject = new string[] { "Fan2", "" };
