@@ -20,8 +20,9 @@ namespace ValvaTro
         /// <param name="e"></param>
         private void btnFan3_Click(object sender, EventArgs e)
         {
-            // Unlike the other output buttons, this handler does not stop the timer, so a timer
-            // tick can still start a background read while the test thread waits.
+            // Like the other output buttons, this handler stops the timer, so a timer tick
+            // cannot start a background read while the test thread waits.
+            timer.Stop();
             objCommonFunctionBO.LogWritter("Button Fan3 is Clicked - File Name:" + Name);
             //Moved all the test methods call to threads to make sure they are not performed at the same time as background updates
             string[] testParameter = { "Fan3", "" };
