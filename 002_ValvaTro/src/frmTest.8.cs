@@ -437,9 +437,13 @@ namespace ValvaTro
             catch (Exception ex)
             {
                 objCommonFunctionBO.LogWritter(ex.Message.ToString() + " " + ex.StackTrace.ToString());
-                // After any other failure the restore is still attempted directly, so the unit is
-                // not left in test mode.
-                AbortPeriodicUpdateStatus();
+                // Mono reports a disposed form with InvalidOperationException, and the restore
+                // then runs directly so the unit still leaves test mode. A failure inside the
+                // restore itself is only logged, so its commands are not sent twice.
+                if (this.IsDisposed)
+                {
+                    AbortPeriodicUpdateStatus();
+                }
             }
         }
         /// <summary>
@@ -630,6 +634,14 @@ namespace ValvaTro
                 // The value is checked against the track bar limits before it is assigned, because
                 // TrackBar.Value throws ArgumentOutOfRangeException outside Minimum and Maximum. A
                 // rejected value clears the box.
+                int enteredValue;
+                if (!int.TryParse(txtVAV.Text, out enteredValue))
+                {
+                    txtVAV.Text = "";
+                    objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
+                    objfrmWarningMessage.ShowDialog();
+                    return;
+                }
                 if (Convert.ToInt32(txtVAV.Text) > tbVAV.Maximum)
                 {
                     txtVAV.Text = "";
@@ -677,6 +689,14 @@ namespace ValvaTro
 
                 // The VFD box is checked against the exhaust track bar's limits, because that bar
                 // holds its value.
+                int enteredValue;
+                if (!int.TryParse(txtVFD.Text, out enteredValue))
+                {
+                    txtVFD.Text = "";
+                    objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
+                    objfrmWarningMessage.ShowDialog();
+                    return;
+                }
                 if (Convert.ToInt32(txtVFD.Text) > tbExhaust.Maximum)
                 {
                     txtVFD.Text = "";
@@ -719,6 +739,14 @@ namespace ValvaTro
 
                 // The damper box uses the minimum damper track bar's limits, for the same reason
                 // the VAV box does.
+                int enteredValue;
+                if (!int.TryParse(txtDamper.Text, out enteredValue))
+                {
+                    txtDamper.Text = "";
+                    objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
+                    objfrmWarningMessage.ShowDialog();
+                    return;
+                }
                 if (Convert.ToInt32(txtDamper.Text) > tbMinDamper.Maximum)
                 {
                     txtDamper.Text = "";
@@ -847,6 +875,14 @@ namespace ValvaTro
 
                 // The same empty and range checks as the VAV box apply here, against the MGV track
                 // bar's limits.
+                int enteredValue;
+                if (!int.TryParse(txtMGV.Text, out enteredValue))
+                {
+                    txtMGV.Text = "";
+                    objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
+                    objfrmWarningMessage.ShowDialog();
+                    return;
+                }
                 if (Convert.ToInt32(txtMGV.Text) > tbarMGVTest.Maximum)
                 {
                     txtMGV.Text = "";
@@ -887,6 +923,14 @@ namespace ValvaTro
                     return;
                 }
 
+                int enteredValue;
+                if (!int.TryParse(txtDACC.Text, out enteredValue))
+                {
+                    txtDACC.Text = "";
+                    objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
+                    objfrmWarningMessage.ShowDialog();
+                    return;
+                }
                 if (Convert.ToInt32(txtDACC.Text) > tbarDACCTest.Maximum)
                 {
                     txtDACC.Text = "";
@@ -930,6 +974,14 @@ namespace ValvaTro
                     return;
                 }
 
+                int enteredValue;
+                if (!int.TryParse(txtDACH.Text, out enteredValue))
+                {
+                    txtDACH.Text = "";
+                    objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
+                    objfrmWarningMessage.ShowDialog();
+                    return;
+                }
                 if (Convert.ToInt32(txtDACH.Text) > tbarDACHTest.Maximum)
                 {
                     txtDACH.Text = "";
@@ -969,6 +1021,14 @@ namespace ValvaTro
                     return;
                 }
 
+                int enteredValue;
+                if (!int.TryParse(txtRHSetpoint.Text, out enteredValue))
+                {
+                    txtRHSetpoint.Text = "";
+                    objfrmWarningMessage = new frmWarningMessage("Please enter the value.");
+                    objfrmWarningMessage.ShowDialog();
+                    return;
+                }
                 if (Convert.ToInt32(txtRHSetpoint.Text) > tbarRHSetpoint.Maximum)
                 {
                     txtRHSetpoint.Text = "";
