@@ -590,12 +590,12 @@ namespace ValvaTro
 
             if (btnHeat3.Enabled == true && objCommonDataBO.Heat3 == true)
             {
-                ControlStatus.Heat1 = true;
+                ControlStatus.Heat3 = true;
             };
 
             if (btnHeat4.Enabled == true && objCommonDataBO.Heat4 == true)
             {
-                ControlStatus.Heat1 = true;
+                ControlStatus.Heat4 = true;
             };
 
             if (btnServiceOutput.Enabled == true && objCommonDataBO.servicerelay == true)
