@@ -42,11 +42,11 @@ namespace ValvaTro
             objDashBoardBO = new DashBoardBO(objCommonDataBO);
             objCommonFunctionBO = new CommonFunctionBO();
 
-            // With a zone link, this zone's status replaces the data object. Otherwise the global
+            // With a zone link, this zone's status replaces the data object when a reply comes. Otherwise the global
             // zone data is read instead.
             if (CommonProperty.ZoneLinkPresent || Object.AboveZoneLink)
             {
-                objCommonDataBO = objDashBoardBO.GetComportSensorZoneStatus(96 + Convert.ToInt32(objCommonDataBO.CSZNumber), objCommonDataBO);
+                objCommonDataBO = objDashBoardBO.GetComportSensorZoneStatus(96 + Convert.ToInt32(objCommonDataBO.CSZNumber), objCommonDataBO) ?? objCommonDataBO;
             }
             else
             {
@@ -541,6 +541,10 @@ namespace ValvaTro
                         catch (Exception ex)
                         {
                             objCommonFunctionBO.LogWritter(ex.Message.ToString() + " " + ex.StackTrace.ToString());
+                        }
+                        finally
+                        {
+                            tmrTestCSZ.Start();
                         }
                     });
             }
