@@ -249,7 +249,7 @@ namespace ValvaTro
                             // from the left of the 200 px track. Zero or negative is drawn from
                             // the right edge with its absolute width, greyed, with a negative
                             // range shown.
-                            SensorValue = objCommonFunctionBO.GetSensorValue(objCommonFunctionBO.ConvertToCelsius(objCommonDataBO.OAT), -0.7666, 55.31);
+                            SensorValue = objCommonFunctionBO.GetSensorValue(objCommonFunctionBO.ConvertToCelsius(objCommonDataBO.OAT), -34.78, 55.31);
                             if(SensorValue > 0)
                             {
                                 lblOATDisplay.Dock = DockStyle.None;
