@@ -532,12 +532,12 @@ namespace ValvaTro
 
                     CommonProperty.AbortPeriodicUpdate = false;
 
+                    // Clearing the flag makes the next show refresh the screen and restart the
+                    // timer from VisibleChanged.
+                    TestZLLoaded = false;
                     try
                     {
                         objDashBoardBO.GetZoneLinkTestData();
-                        // Clearing the flag makes the next show refresh the screen and restart the
-                        // timer from VisibleChanged.
-                        TestZLLoaded = false;
                     }
                     catch (UnauthorizedAccessException Uex)
                     {
@@ -838,6 +838,10 @@ namespace ValvaTro
                     catch (Exception ex)
                     {
                         objCommonFunctionBO.LogWritter(ex.Message.ToString() + " " + ex.StackTrace.ToString());
+                    }
+                    finally
+                    {
+                        tmrTestZL.Start();
                     }
                 }));
             }
