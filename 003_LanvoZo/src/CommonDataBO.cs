@@ -3728,9 +3728,10 @@ namespace LanvoZo
                                     else if (strMethodToCall != "" && strMethodToCall == "GetComfortSensorZoneStatus")
                                     {
                                         // The zone status is an enum rather than text, so it goes
-                                        // to GetZoneState. strgetvalue keeps the value it held
-                                        // before this row.
+                                        // to GetZoneState. strgetvalue takes the status name so
+                                        // no value from an earlier row is carried over.
                                         GetZoneState = (ConnectonStatus)CreateAndInvoke("LanvoZo.CommonFunctionBO", strMethodToCall, new object[] { strExedata });
+                                        strgetvalue = GetZoneState.ToString();
                                     }
                                     else if (strMethodToCall != "")
                                     {
@@ -3928,6 +3929,7 @@ namespace LanvoZo
                                         else if (strMethodToCall != "" && strMethodToCall == "GetComfortSensorZoneStatus")
                                         {
                                             GetZoneState = (ConnectonStatus)CreateAndInvoke("LanvoZo.CommonFunctionBO", strMethodToCall, new object[] { strExedata });
+                                            strgetvalue = GetZoneState.ToString();
                                         }
                                         else if (strMethodToCall != "")
                                         {
