@@ -341,7 +341,7 @@ namespace LanvoZo
                         // No reply is expected for these commands or for address 96, and none is
                         // expected during device search, so they return null at once without
                         // retrying.
-                        if (CommonProperty.FindDevice == false && CommandGroup != "05" && SubCommand != "F0" && DeviceAddress != 96 && (CommandGroup != "E0" && SubCommand != "31") && (CommandGroup != "E0" && SubCommand != "41"))
+                        if (CommonProperty.FindDevice == false && CommandGroup != "05" && SubCommand != "F0" && DeviceAddress != 96 && !(CommandGroup == "E0" && SubCommand == "31") && !(CommandGroup == "E0" && SubCommand == "41"))
                         {
                             if (CommandGroup == "C0" && SubCommand == "70")
                             {
