@@ -15,6 +15,9 @@ namespace LanvoZo
     /// </summary>
     public partial class DashBoardBO
     {       
+        // Set while the poll is being restarted after an IndexOutOfRangeException.
+        private bool isRestartingPoll;
+
         /// <summary>
         /// To get the data from unit for Dashboard
         /// </summary>
@@ -1232,7 +1235,7 @@ namespace LanvoZo
                         // (220B). Earlier firmware reads the M3 speed under F20A, which the Test
                         // tab VAV channel 1 also uses, and the M3 feedback under the same 220B
                         // key.
-                        if (System.Convert.ToDouble(objCommonDataBO.Version) >= 9)
+                        if (System.Convert.ToDouble(objCommonDataBO.Version, System.Globalization.CultureInfo.InvariantCulture) >= 9)
                         {
                             // C5 Blower Speed - %
                             if (!CommonProperty.IsTCP)
@@ -1495,7 +1498,7 @@ namespace LanvoZo
 
 
                     //GP/M3 Box -Damper Board Details Screen
-                    if (CommonProperty.CurrentActiveTab == "btnTabGPBoardDetails" && objCommonDataBO.ISM3 && System.Convert.ToDouble(objCommonDataBO.Version) >= 8.05)
+                    if (CommonProperty.CurrentActiveTab == "btnTabGPBoardDetails" && objCommonDataBO.ISM3 && System.Convert.ToDouble(objCommonDataBO.Version, System.Globalization.CultureInfo.InvariantCulture) >= 8.05)
                     {
                         // C7- MGV Percentage Speed - Only for M3B
                         if (!CommonProperty.IsTCP)
@@ -3594,7 +3597,7 @@ namespace LanvoZo
                     if (CommonProperty.CurrentActiveTab == "btnTabStatus" && objCommonDataBO.ISM3)
                     {
 
-                        if (System.Convert.ToDouble(objCommonDataBO.Version) >= 9)
+                        if (System.Convert.ToDouble(objCommonDataBO.Version, System.Globalization.CultureInfo.InvariantCulture) >= 9)
                         {
                             // C5 Blower Speed - %
                             if (!CommonProperty.IsTCP)
@@ -3672,7 +3675,7 @@ namespace LanvoZo
 
                             // From 9.02 the M4 feedback gets its own key, 23C3, next to the 220B
                             // feedback read above.
-                            if (System.Convert.ToDouble(objCommonDataBO.Version) >= 9.02)
+                            if (System.Convert.ToDouble(objCommonDataBO.Version, System.Globalization.CultureInfo.InvariantCulture) >= 9.02)
                             {
                                 // C6 Blower FeedBack - % - for the revision 2 M4 board (version 9.02 and later)
                                 if (!CommonProperty.IsTCP)
@@ -3898,7 +3901,7 @@ namespace LanvoZo
                     }
 
                     //GP Box -Damper Board Details Screen
-                    if (CommonProperty.CurrentActiveTab == "btnTabGPBoardDetails" && objCommonDataBO.ISM3 && System.Convert.ToDouble(objCommonDataBO.Version) >= 8.05)
+                    if (CommonProperty.CurrentActiveTab == "btnTabGPBoardDetails" && objCommonDataBO.ISM3 && System.Convert.ToDouble(objCommonDataBO.Version, System.Globalization.CultureInfo.InvariantCulture) >= 8.05)
                     {
                         // C7- MGV Percentage Speed - Only for M3B
                         if (!CommonProperty.IsTCP)
@@ -4449,11 +4452,24 @@ namespace LanvoZo
             catch (IndexOutOfRangeException)
             {
                 // An IndexOutOfRangeException anywhere in the pass restarts the whole poll from
-                // the top, and that restart clears objDicData first. Substring past the end of
+                // the top once, and that restart clears objDicData first. A second one during
+                // that restart ends the pass with the page fields as they were. Substring past the end of
                 // ConfigId1, ConfigID2 or ModelNumber throws ArgumentOutOfRangeException instead.
                 // That exception is not caught here; it reaches the general handler and is
                 // rethrown.
-                GetGlobalData();
+                if (isRestartingPoll)
+                {
+                    return;
+                }
+                isRestartingPoll = true;
+                try
+                {
+                    GetGlobalData();
+                }
+                finally
+                {
+                    isRestartingPoll = false;
+                }
             }
             catch (System.IO.FileNotFoundException filenotfoundex)
             {
