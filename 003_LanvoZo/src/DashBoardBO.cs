@@ -260,8 +260,8 @@ namespace LanvoZo
                     heatSetpoint = DeviceData.CSHeatSetpoint;
             }
             this.objCommonFunctionBO.GetStatus(DeviceData);
-            // "---" is kept as "---". Any other value gets " %" appended.
-            humidity = !(DeviceData.CSRH != null) || !(DeviceData.CSRH == "---") ? DeviceData.CSRH.ToString() + " %" : "---";
+            // A null or "---" value gives "---". Any other value gets " %" appended.
+            humidity = DeviceData.CSRH != null && !(DeviceData.CSRH == "---") ? DeviceData.CSRH.ToString() + " %" : "---";
             // The tooltip shows the value with "PPM" appended. The report line below appends "
             // ppm" to this same text, so "---" appears there as "--- ppm".
             co2 = !(DeviceData.CSCO2 != null) || !(DeviceData.CSCO2 == "---") ? DeviceData.CSCO2 + "PPM" : "---";
@@ -348,7 +348,7 @@ namespace LanvoZo
                 else
                     heatSetpoint = DeviceData.CSZHeatSetpoint;
             }
-            humidity = !(DeviceData.CSZRH != null) || !(DeviceData.CSZRH == "---") ? DeviceData.CSZRH.ToString() + " %" : "---";
+            humidity = DeviceData.CSZRH != null && !(DeviceData.CSZRH == "---") ? DeviceData.CSZRH.ToString() + " %" : "---";
             co2 = !(DeviceData.CSZCO2 != null) || !(DeviceData.CSZCO2 == "---") ? DeviceData.CSZCO2 + "PPM" : "---";
             // The refresh is skipped when this object's own data, not the device passed in, is
             // Offline. In that case the tooltip shows whatever Status the device already has.
