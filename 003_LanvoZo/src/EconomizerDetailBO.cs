@@ -61,7 +61,7 @@ namespace LanvoZo
             {
                 // If GetXML throws, objScreenFieldDataset still holds the empty DataSet from the
                 // line above, so this Dispose has an object to act on.
-                objScreenFieldDataset.Dispose();
+                if (objScreenFieldDataset != null) objScreenFieldDataset.Dispose();
             }
         }
 
