@@ -133,7 +133,7 @@ namespace LanvoZo
                 for (int i = 0; i < dtEctoBlock.Rows.Count; i++)
                 {
                     // Values are parsed with the invariant culture, so the XML must use '.' as the
-                    // decimal separator. The sign columns below use the current culture instead.
+                    // decimal separator. The sign columns below are parsed the same way.
                     Double strvalue = Convert.ToDouble(dtEctoBlock.Rows[i]["Value"].ToString(), CultureInfo.InvariantCulture);
                     string strECOCODE = dtEctoBlock.Rows[i]["Code"].ToString();
                     double strsign1 = 0;
@@ -141,12 +141,12 @@ namespace LanvoZo
                     // RealtoEctoCode.
                     if (dtEctoBlock.Rows[i]["sign1"].ToString().Trim() != "")
                     {
-                        strsign1 = Convert.ToDouble(dtEctoBlock.Rows[i]["sign1"].ToString().Trim());
+                        strsign1 = Convert.ToDouble(dtEctoBlock.Rows[i]["sign1"].ToString().Trim(), CultureInfo.InvariantCulture);
                     }
                     double strsign2 = 0;
                     if (dtEctoBlock.Rows[i]["sign2"].ToString().Trim() != "")
                     {
-                        strsign2 =Convert.ToDouble(dtEctoBlock.Rows[i]["sign2"].ToString().Trim());
+                        strsign2 =Convert.ToDouble(dtEctoBlock.Rows[i]["sign2"].ToString().Trim(), CultureInfo.InvariantCulture);
                     }
                     sbProcessData.Append(objCommonFunctionBO.RealtoEctoCode(strECOCODE, strvalue, version,strsign1,strsign2));
                     intBlock4 = objCommonFunctionBO.HexToDecimal(objCommonFunctionBO.RealtoEctoCode(strECOCODE, strvalue, version, strsign1, strsign2)) + intBlock4;
