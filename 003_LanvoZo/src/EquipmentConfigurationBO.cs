@@ -82,7 +82,7 @@ namespace LanvoZo
             objReceiveCommandBO = objCommonFunctionBO.GetGlobalData(objCommonDataBO);
             if (objReceiveCommandBO != null)
             {
-                objDicData.Add(objReceiveCommandBO.Group + objReceiveCommandBO.Command, objReceiveCommandBO.Data);
+                objDicData[objReceiveCommandBO.Group + objReceiveCommandBO.Command] = objReceiveCommandBO.Data;
             }
         }
         /// <summary>
@@ -182,7 +182,7 @@ namespace LanvoZo
                 // the screen stay unfilled for them.
                 if (objCommonDataBO.ISM3)
                 {
-                    if (System.Convert.ToDouble(objCommonDataBO.Version) >= 9)
+                    if (System.Convert.ToDouble(objCommonDataBO.Version, System.Globalization.CultureInfo.InvariantCulture) >= 9)
                     {
                         // Each 8-character entry names one setting, and the controller answers
                         // with one 8-character value per entry in the same order. This first batch
@@ -220,7 +220,7 @@ namespace LanvoZo
                         GetConfigId1();
                     }
 
-                    else if (System.Convert.ToDouble(objCommonDataBO.Version) >= 8.02)
+                    else if (System.Convert.ToDouble(objCommonDataBO.Version, System.Globalization.CultureInfo.InvariantCulture) >= 8.02)
                     {
                         // Uses the same two batches as the version 9 branch, so each branch reads
                         // the same set of ids.
@@ -1014,9 +1014,9 @@ namespace LanvoZo
             }
             catch (IndexOutOfRangeException)
             {
-                // Falls back to this class's own global-status read. That read adds into the
-                // dictionary left by the last screen read, so it depends on that dictionary not
-                // already holding the same key.
+                // Falls back to this class's own global-status read. That read writes into the
+                // dictionary left by the last screen read and replaces any value already held
+                // under the same key.
                 GetGlobalData();
             }
             catch (FileNotFoundException)
