@@ -30,7 +30,7 @@ namespace LanvoZo
             try
             {
                 if (logFileName != null)
-                    Writer = new StreamWriter(logFileName, true);
+                    Writer = new StreamWriter(logFileName, true) { AutoFlush = true };
             }
             catch (UnauthorizedAccessException e)
             {
