@@ -20,6 +20,7 @@ namespace LanvoZo
                 // The second argument opens the file in append mode, so earlier log lines are
                 // kept.
                 Writer = new StreamWriter(Filename, true);
+                Writer.AutoFlush = true;
                 // IsWrite becomes true only when the file opened. A failure leaves both it and the
                 // writer untouched, and no error is raised.
                 IsWrite = true;
