@@ -20,6 +20,7 @@ namespace LanvoZo
                 // The second argument opens the file in append mode. A failure leaves the writer
                 // unset and IsWrite unchanged.
                 Writer = new StreamWriter(Filename, true);
+                Writer.AutoFlush = true;
                 IsWrite = true;
             }
 
