@@ -29,6 +29,9 @@ namespace LanvoZo
         /// </summary>
         Dictionary<string, string> objDicData = new Dictionary<string, string>();
 
+        // Set while the read sequence is being restarted after an IndexOutOfRangeException.
+        private bool isRestartingRead;
+
         /// <summary>
         /// This is a constructor for the formTestBO
         /// </summary>
@@ -99,9 +102,22 @@ namespace LanvoZo
             }
             catch (IndexOutOfRangeException)
             {
-                // An index error anywhere above restarts the whole read sequence, including both
-                // serial reads.
-                GetDATSetPoint();
+                // An index error anywhere above restarts the whole read sequence once, including
+                // both serial reads. A second one during that restart ends the read with the page
+                // fields as they were.
+                if (isRestartingRead)
+                {
+                    return;
+                }
+                isRestartingRead = true;
+                try
+                {
+                    GetDATSetPoint();
+                }
+                finally
+                {
+                    isRestartingRead = false;
+                }
             }
             catch (System.IO.FileNotFoundException ex)
             {
@@ -1093,7 +1109,7 @@ namespace LanvoZo
                     case "vscrVFD":
                         // Controller versions 8.05 and higher take the VFD value on command 89.
                         // Older versions take it on D7.
-                        if (Convert.ToDouble(objCommonDataBO.Version) >= 8.05)
+                        if (Convert.ToDouble(objCommonDataBO.Version, CultureInfo.InvariantCulture) >= 8.05)
                         {
                             objReceiveCommandBO = objCommonFunctionBO.SendCommand(objCommonDataBO.Serialport, objCommonFunctionBO.HexToDecimal(objCommonDataBO.DeviceAddress), "03", "89", objCommonFunctionBO.DecimalToHex(Value.ToString()).ToString());
                         }
@@ -1124,9 +1140,9 @@ namespace LanvoZo
                         // For versions 8 and lower the value first goes through the ECTO
                         // real-to-count conversion using the code in row 14 of dtEctoBlock7. Newer
                         // versions receive the slider value as it is.
-                        if (Convert.ToDouble(objCommonDataBO.Version) <= 8)
+                        if (Convert.ToDouble(objCommonDataBO.Version, CultureInfo.InvariantCulture) <= 8)
                         {
-                            objReceiveCommandBO = objCommonFunctionBO.SendCommand(objCommonDataBO.Serialport, objCommonFunctionBO.HexToDecimal(objCommonDataBO.DeviceAddress), "01", "0C", (Convert.ToInt32(objCommonFunctionBO.ECTOCodeRealToCountConversion(objCommonDataBO.dtEctoBlock7.Rows[14]["Code"].ToString(), Value.ToString(), objCommonDataBO.Version), CultureInfo.InvariantCulture) & 0).ToString());
+                            objReceiveCommandBO = objCommonFunctionBO.SendCommand(objCommonDataBO.Serialport, objCommonFunctionBO.HexToDecimal(objCommonDataBO.DeviceAddress), "01", "0C", objCommonFunctionBO.ECTOCodeRealToCountConversion(objCommonDataBO.dtEctoBlock7.Rows[14]["Code"].ToString(), Value.ToString(), objCommonDataBO.Version));
                         }
                         else
                         {
@@ -1134,11 +1150,11 @@ namespace LanvoZo
                         }
                         break;
                     case "tbarDACHTest":
-                        if (Convert.ToDouble(objCommonDataBO.Version) <= 8)
+                        if (Convert.ToDouble(objCommonDataBO.Version, CultureInfo.InvariantCulture) <= 8)
                         {
                             // The heating DAC uses the code in row 8 of dtEctoBlock7. It sends on
                             // the same 01/0C command as the cooling DAC and SetHeatandCooling.
-                            objReceiveCommandBO = objCommonFunctionBO.SendCommand(objCommonDataBO.Serialport, objCommonFunctionBO.HexToDecimal(objCommonDataBO.DeviceAddress), "01", "0C", (Convert.ToInt32(objCommonFunctionBO.ECTOCodeRealToCountConversion(objCommonDataBO.dtEctoBlock7.Rows[8]["Code"].ToString(), Value.ToString(), objCommonDataBO.Version), CultureInfo.InvariantCulture) & 0).ToString());
+                            objReceiveCommandBO = objCommonFunctionBO.SendCommand(objCommonDataBO.Serialport, objCommonFunctionBO.HexToDecimal(objCommonDataBO.DeviceAddress), "01", "0C", objCommonFunctionBO.ECTOCodeRealToCountConversion(objCommonDataBO.dtEctoBlock7.Rows[8]["Code"].ToString(), Value.ToString(), objCommonDataBO.Version));
                         }
                         else
                         {
@@ -1185,7 +1201,7 @@ namespace LanvoZo
                         System.Threading.Thread.Sleep(1000);
                         // The check reads objReceiveCommandBO, which now holds the reply to the
                         // write just above.
-                        if (!(objReceiveCommandBO.Command == "89" || objReceiveCommandBO.Group == "01"))
+                        if (objReceiveCommandBO == null || !(objReceiveCommandBO.Command == "89" || objReceiveCommandBO.Group == "01"))
                         {
                             if (objCommonDataBO.ISM3)
                             {
