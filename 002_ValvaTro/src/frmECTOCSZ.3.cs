@@ -590,7 +590,7 @@ namespace ValvaTro
                                     break;
 
                                 case 250:
-                                    CalculatedValue = " -3";
+                                    CalculatedValue = "-3";
                                     break;
 
                                 case 249:
@@ -710,8 +710,8 @@ namespace ValvaTro
                         if (i == 3 || i == 4 || i == 6)
                         {
                             #region SWITCH
-                            // Matching is done on exact text. "-1.5" does not match "-1.50" and
-                            // goes to the default formula instead.
+                            // Matching is done on exact text. Both "-1.5" and "-1.50" match;
+                            // other spellings go to the default formula instead.
                             switch (Convert.ToString(ECTOCODE))
                             {
                                 case "0":
@@ -740,6 +740,7 @@ namespace ValvaTro
                                     CalculatedValue = "251";
                                     break;
 
+                                case "-1.5":
                                 case "-1.50":
                                     CalculatedValue = "250";
                                     break;
@@ -756,6 +757,7 @@ namespace ValvaTro
                                     CalculatedValue = "247";
                                     break;
 
+                                case "-2.5":
                                 case "-2.50":
                                     CalculatedValue = "246";
                                     break;
@@ -788,6 +790,7 @@ namespace ValvaTro
                                     CalculatedValue = "239";
                                     break;
 
+                                case "-4.5":
                                 case "-4.50":
                                     CalculatedValue = "238";
                                     break;

@@ -105,7 +105,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSZCO2Calibrations(objCommonDataBO, objCommonFunctionBO.DecimalToHex(number) + "E023");
                 // Any reply that is not exactly eight characters leaves the four status labels
                 // showing their previous text.
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 8)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 8)
                 {
                     // The status byte is the two hex characters at offset 6 of the eight-character
                     // reply. Zero means every bit is clear.
@@ -161,7 +161,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSCO2Calibrations2(objCommonDataBO, " ");
                 // A CS reply is exactly two hex characters, and the whole reply is the status
                 // byte. The bits are handled the same way as in the CSZ branch.
-                if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 2)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length == 2)
                 {
                     if (objCommonFunctionBO.HexToDecimal(objReceiveCommandBO.Data) == 0)
                     {
@@ -548,7 +548,7 @@ namespace ValvaTro
             }
             else
             {
-                lblDZSCalibrations3.Text = Convert.ToInt32(hscDZSCalibrations3.Value / 100) + " %";
+                lblDZSCalibrations3.Text = Convert.ToString(Convert.ToDouble(hscDZSCalibrations3.Value) / 100) + " %";
             }            
            
         }
