@@ -652,6 +652,10 @@ namespace ValvaTro
       {
         objTestThread.Join();
       }
+      if (objThread != null && objThread.ThreadState != ThreadState.Unstarted)
+      {
+        objThread.Join();
+      }
 
       // Cleared again right after the join so the next periodic pass is not aborted as soon as it
       // starts.
