@@ -37,7 +37,8 @@ namespace ValvaTro
 
         private bool Check(TextBox txt, Label min, Label max)
         {
-            string message = txt.Text == string.Empty ? "Please enter the value."
+            int value;
+            string message = txt.Text == string.Empty || !int.TryParse(txt.Text, out value) ? "Please enter the value."
                 : Convert.ToInt32(txt.Text) > Convert.ToInt32(max.Text) ? "Parameter value should not be greater than maximum value."
                 : Convert.ToInt32(txt.Text) < Convert.ToInt32(min.Text) ? "Parameter value should not be less than minimum value." : null;
             if (message != null)
