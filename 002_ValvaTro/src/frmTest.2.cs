@@ -197,7 +197,7 @@ namespace ValvaTro
 
                 if (btnRevValve2.Enabled == true)
                 {
-                    if (ControlStatus.RevesingValve1 != objCommonDataBO.RevesingValve1)
+                    if (ControlStatus.RevesingValve2 != objCommonDataBO.RevesingValve2)
                     {
                         this.objTestBO.OutPutTest("RevesingValve2", "");
                     }
