@@ -295,10 +295,10 @@ namespace ValvaTro
 
                         lblDetailDeviceType.Text = objCommonDataBo.DetailDeviceType;
                         #region Gas Heat BDA Version
-                        // Version must convert as a number with the current culture. From version
+                        // Version must convert as a number with the invariant culture. From version
                         // 9 on, the gas heat board name is replaced in the text shown. Lower
                         // versions show DetailDeviceType unchanged.
-                        if (Convert.ToDouble(objCommonDataBo.Version) >= 9)
+                        if (Convert.ToDouble(objCommonDataBo.Version, CultureInfo.InvariantCulture) >= 9)
                         {
                             lblDetailDeviceType.Text = lblDetailDeviceType.Text.Replace("Gas Heat Board A58", "UTEC GAS HEAT");
                         }

@@ -64,7 +64,7 @@ namespace ValvaTro
                     string path = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + "\\XMLFiles\\" + objCommonDataBO.ControllerType;
                     foreach (int block in blocks)
                     {
-                        if (block < 10 || Convert.ToDouble(objCommonDataBO.Version) >= 7.12)
+                        if (block < 10 || Convert.ToDouble(objCommonDataBO.Version, System.Globalization.CultureInfo.InvariantCulture) >= 7.12)
                             typeof(CommonDataBO).GetProperty("dtEctoBlock" + block).SetValue(objCommonDataBO, objEctoBO.LoadandConvertEctoBlockXml(block.ToString(), objCommonDataBO.Version, path), null);
                     }
                     new MainBO(objCommonDataBO).GetEctoData();

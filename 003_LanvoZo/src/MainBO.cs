@@ -334,7 +334,7 @@ namespace LanvoZo
 
                 // Block 10 is requested only when the controller reports version 7.12 or later;
                 // for older versions dtEctoBlock10, EctoBlock10 and key "041A" are left untouched.
-                if (System.Convert.ToDouble(objCommonDataBO.Version) >= 7.12)
+                if (System.Convert.ToDouble(objCommonDataBO.Version, CultureInfo.InvariantCulture) >= 7.12)
                 {
                     //ECTO
                     objCommonFunctionBO.LogWritter("Retriving ECTO Block Ecto data from device");
@@ -541,16 +541,16 @@ namespace LanvoZo
                     string Code = dtBlock.Rows[i]["Code"].ToString().Trim();
                     double Calc = 0;
                     // An empty sign1 or sign2 cell becomes 0 for the conversion. A non-empty cell
-                    // is parsed with the current culture, so a value like "1.5" depends on the
-                    // decimal separator in use.
+                    // is parsed with the invariant culture, so a value like "1.5" reads the same
+                    // whatever the decimal separator in use.
                     if (dtBlock.Rows[i]["sign1"].ToString().Trim() != "" && dtBlock.Rows[i]["sign1"].ToString().Trim() != null)
                     {
-                        Calc = System.Convert.ToDouble(dtBlock.Rows[i]["sign1"].ToString().Trim());
+                        Calc = System.Convert.ToDouble(dtBlock.Rows[i]["sign1"].ToString().Trim(), CultureInfo.InvariantCulture);
                     }
                     double With = 0;
                     if (dtBlock.Rows[i]["sign2"].ToString().Trim() != "" && dtBlock.Rows[i]["sign2"].ToString().Trim() != null)
                     {
-                        With = System.Convert.ToDouble(dtBlock.Rows[i]["sign2"].ToString().Trim());
+                        With = System.Convert.ToDouble(dtBlock.Rows[i]["sign2"].ToString().Trim(), CultureInfo.InvariantCulture);
                     }
 
                     double lbls = objCommonFunctionBO.ECTOCodetoRealValues(Code, tempdata, version, Calc, With);
