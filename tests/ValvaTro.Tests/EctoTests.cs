@@ -97,6 +97,46 @@ namespace ValvaTro.Tests
             }
         }
 
+        // OK on a popup whose box holds no whole number warns, as for an empty box, instead of failing.
+        [Theory]
+        [InlineData(typeof(frmDACPopup), "txtDACHORSP")]
+        [InlineData(typeof(frmDCVPopup), "txtDCVHighTempOverrideSC")]
+        [InlineData(typeof(frmFATControlStaging), "txtFAHSP")]
+        public void PopupWarnsOfAValueThatIsNoWholeNumber(Type popup, string box)
+        {
+            CommonDataBO unit = ReadUnitEcto();
+            string warning = null;
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<frmWarningMessage>().ToList()) { warning = f.Controls.Find("lblMessage", true)[0].Text; f.Close(); } };
+            using (Form page = (Form)Activator.CreateInstance(popup, unit))
+            {
+                page.Show();
+                ((Control)popup.GetField(box, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).Text = "12.5";
+                closer.Start();
+                popup.GetMethod("btnOK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, null });
+                closer.Stop();
+            }
+            Assert.Equal("Please enter the value.", warning);
+        }
+
+        // An upload to several NTC controllers programs each one, here the unit (01) after one that does not answer (05).
+        [Fact]
+        public void UploadReachesEverySelectedController()
+        {
+            device.Ecto[3] = new byte[28];
+            CommonDataBO unit = ReadUnitEcto("NTC");
+            unit.dtEctoBlock2.Rows[0]["Value"] = "42";
+            unit.DicConnectedDeviceData = new Dictionary<string, CommonDataBO> { { "05", new CommonDataBO { DeviceAddress = "05", ControllerType = "NTC" } }, { "01", unit } };
+            unit.deviceArray = new[] { "05", "01" };
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<frmSuccessMessage>().ToList()) f.Close(); };
+            closer.Start();
+            using (frmDeviceSelection page = new frmDeviceSelection(unit))
+                typeof(frmDeviceSelection).GetMethod("UploadNTCEcto", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+            closer.Stop();
+            Assert.Equal(42, device.Ecto[3][0]);
+        }
+
         // An NTC unit's page offers only its own blocks and the popups over them.
         [Fact]
         public void NtcPageOffersOnlyItsBlocks()

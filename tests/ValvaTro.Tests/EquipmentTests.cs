@@ -69,6 +69,46 @@ namespace ValvaTro.Tests
             }
         }
 
+        // An NTC unit's cooling RAT limit: cooling parameter 10, shown when parameter 9 enables it.
+        [Fact]
+        public void NtcPageShowsTheCoolingRatLimit()
+        {
+            byte[] cooling = device.Ecto[4];
+            device.Ecto[4] = new byte[28];
+            device.Ecto[4][9] = 1;
+            device.Ecto[4][10] = 70;
+            try
+            {
+                CommonProperty.CurrentProcess = new Label();
+                CommonProperty.TempMode = TemperatureMode.Fahrenheit;
+                using (frmEquipmentConfiguration page = new frmEquipmentConfiguration(EctoTests.ReadUnitEcto("NTC")))
+                    Assert.Equal("70 °F", Text(page, "lblCoolingLimitsValue"));
+            }
+            finally { device.Ecto[4] = cooling; }
+        }
+
+        // A non-M3 unit's exhaust mode 18 (modulating with cycling, blower) shows the stage-1 setpoint (system 3 parameter 19).
+        [Fact]
+        public void ModulatingExhaustShowsTheStage1Setpoint()
+        {
+            byte[] system3 = device.Ecto[8];
+            device.Ecto[8] = new byte[28];
+            device.Ecto[8][15] = 18;
+            device.Ecto[8][19] = 102;
+            try
+            {
+                CommonProperty.CurrentProcess = new Label();
+                CommonDataBO unit = EctoTests.ReadUnitEcto();
+                unit.DeviceIdentification = "0";
+                using (frmEquipmentConfiguration page = new frmEquipmentConfiguration(unit))
+                {
+                    typeof(frmEquipmentConfiguration).GetMethod("DisplayExhaustFanControlMode", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+                    Assert.Equal("2 inWC", Text(page, "lblExSP1Value"));
+                }
+            }
+            finally { device.Ecto[8] = system3; }
+        }
+
         // An NTC unit has no DAC or FAT parameters (ECTO blocks 7 and 8), so its page offers neither popup.
         [Fact]
         public void NtcPageOffersNoDacOrFatPopup()

@@ -68,6 +68,19 @@ namespace ValvaTro.Tests
             }
         }
 
+        // Firmware below 4 shows the economizer operation without a sensor suffix (D12 bits 0-2: 7 is minimum damper).
+        [Fact]
+        public void OldFirmwareShowsTheEconomizerOperation()
+        {
+            CommonDataBO unit = Unit(0);
+            unit.Version = "3.50";
+            using (frmStatus page = new frmStatus(unit))
+            {
+                page.Show();
+                Assert.Equal("MIN DAMPER", Text(page, "lblEconomizerOperationValue"));
+            }
+        }
+
         // An M3 unit's status read takes its IAQ input mode (DIN 0086, 1-4: IAQ) and exhaust pressure switch S37 (F221).
         [Fact]
         public void M3StatusTabShowsTheIaqInputAndThePressureSwitch()
@@ -148,6 +161,17 @@ namespace ValvaTro.Tests
             try { new StatusBO(unit).GetStatusScreenData(); }
             finally { CommonProperty.FindDevice = true; }
             Assert.Equal(ConnectonStatus.Offline, unit.Status);
+        }
+
+        // So does a zone sensor that stops answering its reads (group E0); only its test commands E0/31 and E0/41 get no reply.
+        [Fact]
+        public void ZoneSensorThatDoesNotAnswerGoesOffline()
+        {
+            CommonDataBO zone = new CommonDataBO { DeviceAddress = "01", ControllerType = "CSZ", CSZNumber = "9", AboveZoneLink = true };
+            CommonProperty.FindDevice = false;
+            try { new CommonFunctionBO(zone).GetCSZStatus(zone); }
+            finally { CommonProperty.FindDevice = true; }
+            Assert.Equal(ConnectonStatus.Offline, zone.Status);
         }
 
         // The Test, Status and GP3 pages test characters of the model number; it is read once, with the version.

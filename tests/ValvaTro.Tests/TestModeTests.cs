@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using LanvoZo;
@@ -150,6 +152,37 @@ namespace ValvaTro.Tests
             Assert.Equal(new[] { payload }, Sent(() => new TestBO(unit).CompressorHeatTest("Compressor1"), "010309"));
         }
 
+        // Before 8.05 firmware (8 or lower) the discharge air set point sliders send their ECTO count (01/0C), as hex like every payload.
+        [Theory]
+        [InlineData("tbarDACCTest", 55, "37")]
+        [InlineData("tbarDACHTest", 90, "5A")]
+        public void DischargeAirSliderSendsItsCountOnOlderFirmware(string slider, int value, string payload)
+        {
+            CommonDataBO unit = Unit("IMC");
+            unit.dtEctoBlock7 = new EctoBO(unit).LoadandConvertEctoBlockXml("7", device.Version, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XMLFiles", "IMC"));
+            unit.Version = "8.00";
+            Assert.Equal(new[] { payload }, Sent(() => new TestBO(unit).vscrOutputTest(slider, value), "01010C"));
+        }
+
+        // Entering an M3 unit's Test page saves each output that is on under its own flag, which leaving the page restores.
+        [Fact]
+        public void TestPageSavesHeat3And4UnderTheirOwnFlags()
+        {
+            using (frmTest page = new frmTest())
+            {
+                typeof(frmTest).GetField("objCommonDataBO", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, new CommonDataBO { Heat3 = true, Heat4 = true });
+                try
+                {
+                    typeof(frmTest).GetMethod("GetCurrentControlStatus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+                    Assert.Equal(new[] { false, true, true }, new[] { ControlStatus.Heat1, ControlStatus.Heat3, ControlStatus.Heat4 });
+                }
+                finally
+                {
+                    ControlStatus.Heat1 = ControlStatus.Heat3 = ControlStatus.Heat4 = false;
+                }
+            }
+        }
+
         [Fact]
         public void NoSavedModeRestoresNothing()
         {
@@ -227,6 +260,21 @@ namespace ValvaTro.Tests
             finally
             {
                 device.ZoneSensors[0x63] = zone;
+            }
+        }
+
+        // Zone sensor test behind a zone link, with the sensor (CSZ 1 Zone 4) giving no reply at start: the page still starts
+        // its periodic read.
+        [Fact]
+        public void CszPageStartsPollingWhenTheSensorGivesNoReply()
+        {
+            CommonProperty.ScreenField = "frmDashBoard";
+            using (frmTestCSZ page = new frmTestCSZ(new CommonDataBO { DeviceAddress = "01", ControllerType = "CSZ", CSZNumber = "4", AboveZoneLink = true }))
+            {
+                page.Show();
+                Assert.True(((System.Windows.Forms.Timer)typeof(frmTestCSZ).GetField("tmrTestCSZ", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(page)).Enabled);
+                page.Hide();
+                for (int i = 0; i < 50 && CommonProperty.PeriodicUpdate; i++) { Application.DoEvents(); Thread.Sleep(100); }
             }
         }
     }

@@ -154,6 +154,23 @@ namespace ValvaTro.Tests
             File.Delete(image);
         }
 
+        // A file named as an image that is none is refused with a message, not an exception.
+        [Fact]
+        public void UploadOfAFileThatIsNoImageShowsAMessage()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            File.WriteAllText(file, "no image");
+            using (frmProdigyUpload upload = new frmProdigyUpload())
+            {
+                upload.Show();
+                Get<ComboBox>(upload, "cmbxControllerType").SelectedIndex = 2;
+                Get<TextBox>(upload, "txtFilePath").Text = file;
+                Get<Button>(upload, "btnUpload").PerformClick();
+                Assert.Equal("The selected file is not a valid image.", Get<Label>(upload, "lblMessage").Text);
+            }
+            File.Delete(file);
+        }
+
         [Fact]
         public void CustomThemeColoursAreAppliedAndShownAgain()
         {

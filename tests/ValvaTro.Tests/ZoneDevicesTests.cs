@@ -57,6 +57,15 @@ namespace ValvaTro.Tests
             Assert.Equal(new[] { "ZL", "01", device.ZoneLinkVersion }, new[] { devices["01ZL"].ControllerType, devices["01ZL"].DeviceAddress, devices["01ZL"].Version });
         }
 
+        // A sensor's humidity that was not read shows as "---" in its dashboard tooltip, as one the sensor gives as "---".
+        [Fact]
+        public void SensorTooltipShowsAHumidityNotReadAsDashes()
+        {
+            CommonDataBO sensor = new CommonDataBO { ControllerType = "CS" }, zone = new CommonDataBO { ControllerType = "CSZ" };
+            Assert.Contains("RH \t\t: ---\n", new DashBoardBO(sensor).setCSToolTip(sensor));
+            Assert.Contains("RH \t\t: ---\n", new DashBoardBO(zone).setCSZToolTip(zone));
+        }
+
         [Fact]
         public void ComfortSensorEctoUploadReachesTheSensor()
         {
@@ -161,6 +170,47 @@ namespace ValvaTro.Tests
             {
                 device.ZoneLinkEcto = ecto;
                 CommonProperty.ScreenField = "frmDashBoard";
+            }
+        }
+
+        // The single comfort sensor's page, with no display option ticked and calibration 1 at -1.5 (code FA), uploads the
+        // block it read unchanged.
+        [Fact]
+        public void SingleSensorUploadSendsBackTheBlockItRead()
+        {
+            byte[] saved = device.SensorEcto, ecto = (byte[])device.SensorEcto.Clone();
+            ecto[0] = 0;
+            ecto[3] = 0xFA;
+            Timer close = new Timer { Interval = 100 };
+            close.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<frmSuccessMessage>().ToList()) f.Close(); };
+            try
+            {
+                CommonDataBO sensor = new CommonDataBO { DeviceAddress = "61", ControllerType = "CS", singleCSECTO = string.Concat(ecto.Select(b => b.ToString("X2"))) };
+                using (frmSingleComfortSensor page = new frmSingleComfortSensor(sensor, new Dictionary<string, CommonDataBO>()))
+                {
+                    page.Show();
+                    close.Start();
+                    Call(page, "btnUpload_Click", null, null);
+                }
+                Assert.Equal(ecto, device.SensorEcto);
+            }
+            finally
+            {
+                close.Dispose();
+                device.SensorEcto = saved;
+            }
+        }
+
+        // With New CS selected the display options are independent: ticking option 7 leaves options 2 and 3 both ticked.
+        [Fact]
+        public void NewSensorDisplayOption7KeepsTheOtherOptions()
+        {
+            using (frmECTOCSZ page = new frmECTOCSZ(new CommonDataBO { DeviceAddress = "61", ControllerType = "CS" }))
+            {
+                ((RadioButton)Field(page, "rbtnNewCS")).Checked = true;
+                ((RadioButton)Field(page, "rbtnOldCS")).Checked = false;
+                foreach (string option in new[] { "chkDZSDisplayOption2", "chkDZSDisplayOption3", "chkDZSDisplayOption7" }) ((CheckBox)Field(page, option)).Checked = true;
+                Assert.True(((CheckBox)Field(page, "chkDZSDisplayOption3")).Checked);
             }
         }
 
