@@ -219,13 +219,13 @@ namespace LanvoZo
                     TxstrPre = TxstrPre.Substring(4);
                     TxstrPre = TxstrPre.Substring(0, TxstrPre.Length - 2);
                     String TxstrPre2 = TxstrPre.ToCharArray().Aggregate("", (result, c) => result = result + (!string.IsNullOrEmpty(result) && ((result.Length + 1) % 3) == 0 ? " " : "") + c);
-                    String Txst2rToPrint = TxstrPre2.ToCharArray().Aggregate("", (result, c) => result = result + (!string.IsNullOrEmpty(result) && ((result.Length + 1) % 16) == 0 ? "-" : "") + c);
-                    Txst2rToPrint = Regex.Replace(Txst2rToPrint, "-", "- ");
+                    String frameToLog = TxstrPre2.ToCharArray().Aggregate("", (result, c) => result = result + (!string.IsNullOrEmpty(result) && ((result.Length + 1) % 16) == 0 ? "-" : "") + c);
+                    frameToLog = Regex.Replace(frameToLog, "-", "- ");
 
                     strProcessData = "";
                     if (CommonProperty.IsTCP == false)
                     {
-                        LogWritter2(serialPort.PortName + " Tx:" + Txst2rToPrint);
+                        LogWritter2(serialPort.PortName + " Tx:" + frameToLog);
                         SendDataToSerialPort(COMCommand);
                     }
                     else
@@ -293,12 +293,12 @@ namespace LanvoZo
                         String RxstrPre = CommonProperty.ReceiveData.Substring(4);
                         RxstrPre = RxstrPre.Substring(0, RxstrPre.Length - 2);
                         RxstrPre = RxstrPre.ToCharArray().Aggregate("", (result, c) => result = result + (!string.IsNullOrEmpty(result) && ((result.Length + 1) % 3) == 0 ? " " : "") + c);
-                        Txst2rToPrint = RxstrPre.ToCharArray().Aggregate("", (result, c) => result = result + (!string.IsNullOrEmpty(result) && ((result.Length + 1) % 16) == 0 ? "-" : "") + c);
-                        Txst2rToPrint = Regex.Replace(Txst2rToPrint, "-", "- ");
+                        frameToLog = RxstrPre.ToCharArray().Aggregate("", (result, c) => result = result + (!string.IsNullOrEmpty(result) && ((result.Length + 1) % 16) == 0 ? "-" : "") + c);
+                        frameToLog = Regex.Replace(frameToLog, "-", "- ");
 
                         if (CommonProperty.IsTCP == false)
                         {
-                            LogWritter2(serialPort.PortName + " Rx:" + Txst2rToPrint);
+                            LogWritter2(serialPort.PortName + " Rx:" + frameToLog);
                         }
 
                         #region Specific Condition
@@ -890,9 +890,9 @@ namespace LanvoZo
         /// <returns></returns>
         public object CreateAndInvoke(string TypeName, string MethodName, object[] MethodArgs)
         {
-            Type typeName = Type.GetType(TypeName);
-            object objType = Activator.CreateInstance(typeName);
-            return typeName.GetMethod(MethodName).Invoke(objType, MethodArgs);
+            Type objectType = Type.GetType(TypeName);
+            object instance = Activator.CreateInstance(objectType);
+            return objectType.GetMethod(MethodName).Invoke(instance, MethodArgs);
         }
 
         #endregion

@@ -519,11 +519,11 @@ namespace LanvoZo
         {
             // Takes the one active connection whose local endpoint matches this client's socket;
             // SingleOrDefault throws if more than one matches.
-            var foo = System.Net.NetworkInformation.IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections()
+            var connection = System.Net.NetworkInformation.IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections()
               .SingleOrDefault(x => x.LocalEndPoint.Equals(tcpClient.Client.LocalEndPoint));
             // No matching connection, for instance after the socket closed, is reported as
             // TcpState.Unknown rather than null.
-            return foo == null ? System.Net.NetworkInformation.TcpState.Unknown : foo.State;
+            return connection == null ? System.Net.NetworkInformation.TcpState.Unknown : connection.State;
         }
 
         //knows whether the thread should be aborted

@@ -468,12 +468,12 @@ namespace LanvoZo
                         // ArgumentOutOfRangeException.
                         tempdata = objCommonFunctionBO.HexToDecimal(str.ElementAt(i + 1));
                         string Code = dtBlock.Rows[i]["Code"].ToString().Trim();
-                        decimal lbls = objCommonFunctionBO.ECTOCodeCountToRealConversion(Code, tempdata, version);
+                        decimal realValue = objCommonFunctionBO.ECTOCodeCountToRealConversion(Code, tempdata, version);
                         // Math.Round with no mode uses banker's rounding, so a converted 2.5 is
                         // stored as 2 and 3.5 as 4. The table keeps the unrounded decimal while
                         // tempEctoBlock keeps the rounded int.
-                        objMainBO.tempEctoBlock[i] = System.Convert.ToInt32(Math.Round(lbls), CultureInfo.InvariantCulture);
-                        dtBlock.Rows[i]["Value"] = lbls;
+                        objMainBO.tempEctoBlock[i] = System.Convert.ToInt32(Math.Round(realValue), CultureInfo.InvariantCulture);
+                        dtBlock.Rows[i]["Value"] = realValue;
                         // dtTempEctoblock is the same DataTable instance that was passed in,
                         // updated in place, not a copy. It is assigned only inside the loop, so
                         // with zero rows it stays null and the caller stores null back into its
@@ -487,7 +487,7 @@ namespace LanvoZo
                         // The conversion still runs with a count of 0, but its result is thrown
                         // away. The row shows an empty string rather than a converted zero, so a
                         // missing block stays distinct from a real zero reading.
-                        decimal lbls = objCommonFunctionBO.ECTOCodeCountToRealConversion(Code, tempdata, version);
+                        decimal realValue = objCommonFunctionBO.ECTOCodeCountToRealConversion(Code, tempdata, version);
                         objMainBO.tempEctoBlock[i] = 0;
                         dtBlock.Rows[i]["Value"] = "";
                         objMainBO.dtTempEctoblock = dtBlock;
@@ -553,9 +553,9 @@ namespace LanvoZo
                         With = System.Convert.ToDouble(dtBlock.Rows[i]["sign2"].ToString().Trim(), CultureInfo.InvariantCulture);
                     }
 
-                    double lbls = objCommonFunctionBO.ECTOCodetoRealValues(Code, tempdata, version, Calc, With);
-                    objMainBO.tempEctoBlock[i] = System.Convert.ToInt32(Math.Round(lbls), CultureInfo.InvariantCulture);
-                    dtBlock.Rows[i]["Value"] = lbls;
+                    double realValue = objCommonFunctionBO.ECTOCodetoRealValues(Code, tempdata, version, Calc, With);
+                    objMainBO.tempEctoBlock[i] = System.Convert.ToInt32(Math.Round(realValue), CultureInfo.InvariantCulture);
+                    dtBlock.Rows[i]["Value"] = realValue;
                     objMainBO.dtTempEctoblock = dtBlock;
                 }
                 for (int i = dtBlock.Rows.Count; i < objMainBO.tempEctoBlock.Length; i++)

@@ -23,7 +23,7 @@ namespace ValvaTro
         private int x;
         private int y;
         private int z;
-        private int ECTO_VV1DigitalOutputMode;
+        private int ECTO_A55ServiceRelayMode;
         private DataRow[] Rows = null;
         public Boolean offline = false;
         DataTable dtDINBlock = null;
@@ -104,7 +104,7 @@ namespace ValvaTro
             // (weight 16) and algorithm Y in bits 5–6 (weights 32 and 64). For example, X=8, Y=2
             // and Z=1 give 8 + 64 + 16 = 88. Load unpacks the value with the masks 15, 16 and 96,
             // so these weights must match those masks.
-            ECTO_VV1DigitalOutputMode = x + 32 * y + 16 * z;
+            ECTO_A55ServiceRelayMode = x + 32 * y + 16 * z;
             if (!offline)
             {
                 if (objCommonDataBO.ISM3 == false)
@@ -112,7 +112,7 @@ namespace ValvaTro
                     // Select returns an empty array when no row has this No. Rows[0] then throws
                     // IndexOutOfRangeException before anything is written.
                     Rows = objCommonDataBO.dtEctoBlock7.Select("No='7.22'");
-                    Rows[0]["Value"] = ECTO_VV1DigitalOutputMode.ToString();
+                    Rows[0]["Value"] = ECTO_A55ServiceRelayMode.ToString();
                     // AcceptChanges marks the edit as unchanged, so it no longer shows up as a
                     // pending change in the table.
                     objCommonDataBO.dtEctoBlock7.AcceptChanges();
@@ -120,7 +120,7 @@ namespace ValvaTro
                 else
                 {
                     Rows = objCommonDataBO.dtEctoBlock7.Select("No='186'");
-                    Rows[0]["Value"] = ECTO_VV1DigitalOutputMode.ToString();
+                    Rows[0]["Value"] = ECTO_A55ServiceRelayMode.ToString();
                     objCommonDataBO.dtEctoBlock7.AcceptChanges();
                     // Only this branch sets the shared apply flag; the '7.22' branch leaves the
                     // flag as it was.
@@ -131,7 +131,7 @@ namespace ValvaTro
             {
                 // Offline, ISM3 is never read and the row is always '186'.
                 Rows = dtDINBlock.Select("No='186'");
-                Rows[0]["Value"] = ECTO_VV1DigitalOutputMode.ToString();
+                Rows[0]["Value"] = ECTO_A55ServiceRelayMode.ToString();
                 dtDINBlock.AcceptChanges();
 
             }

@@ -382,12 +382,12 @@ namespace ValvaTro
         /// </summary>
         public static void ShowGlassPanel(object x)
         {
-            frmAction3 frmda = new frmAction3(500);
+            frmAction3 waitOverlay = new frmAction3(500);
 
-            frmda.StartPosition = FormStartPosition.Manual;
-            frmda.Location = CommonProperty.MainWindowLocation;
-            frmda.Size = CommonProperty.MainWindowSize;
-            frmda.ShowDialog();
+            waitOverlay.StartPosition = FormStartPosition.Manual;
+            waitOverlay.Location = CommonProperty.MainWindowLocation;
+            waitOverlay.Size = CommonProperty.MainWindowSize;
+            waitOverlay.ShowDialog();
         }
 
         /// <summary>

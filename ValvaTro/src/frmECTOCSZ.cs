@@ -433,7 +433,7 @@ namespace ValvaTro
                     // If the zone sensor gives no reply or no data, DZS_ECTO keeps whatever it
                     // held before. It may then still hold the last sensor's values, or be null on
                     // the first show.
-                    string[] pros = new string[27];
+                    string[] ectoBytes = new string[27];
                     if (objReceiveCommandBO != null)
                     {
                         if (objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length >= 6)
@@ -441,8 +441,8 @@ namespace ValvaTro
                             // The first six characters of the reply are skipped, and the remaining
                             // data is split into two-character fields. Each field is one ECTO
                             // byte, in the order the DZS display methods read them.
-                            pros = objCommonFunctionBO.Split(objReceiveCommandBO.Data.Substring(6), 2).ToArray();
-                            DZS_ECTO = pros;
+                            ectoBytes = objCommonFunctionBO.Split(objReceiveCommandBO.Data.Substring(6), 2).ToArray();
+                            DZS_ECTO = ectoBytes;
                         }
                     }
                     setShowHideControlsforCS(true);

@@ -12,7 +12,7 @@ namespace ValvaTro
         /// x, y and z are shared by Load and OK. After Load they hold the stored parts of the
         /// parameter.
         /// </summary>
-        int x, y, z, ECTO_VV1DigitalOutputMode;
+        int x, y, z, ECTO_GP1DigitalOutputMode;
         DataRow[] Rows;
 
 
@@ -148,12 +148,12 @@ namespace ValvaTro
             // Packs the three groups into one value: x in bits 0-3, z in bit 4, y in bits 5-6. For
             // example, x=9, y=2, z=1 gives 9 + 64 + 16 = 89. Other bits of the stored value are
             // not carried over, so saving clears them.
-            ECTO_VV1DigitalOutputMode = x + (32 * y) + (16 * z);
+            ECTO_GP1DigitalOutputMode = x + (32 * y) + (16 * z);
 
             // Expects at least one row with No '9.23'. With none, Rows[0] throws
             // IndexOutOfRangeException.
             Rows = objCommonDataBO.dtEctoBlock9.Select("No='9.23'");
-            Rows[0]["Value"] = ECTO_VV1DigitalOutputMode.ToString();
+            Rows[0]["Value"] = ECTO_GP1DigitalOutputMode.ToString();
             // AcceptChanges marks the edit as unchanged, so the row's RowState no longer shows it
             // as modified.
             objCommonDataBO.dtEctoBlock9.AcceptChanges();

@@ -83,13 +83,13 @@ namespace ValvaTro
         /// <summary>
         /// To initiate New frmLConnection
         /// </summary>
-        /// <param name="Objec"></param>
-        public frmLConnection(Dictionary<string, CommonDataBO> Objec)
+        /// <param name="Object"></param>
+        public frmLConnection(Dictionary<string, CommonDataBO> Object)
         {
             InitializeComponent();
             // The dictionary belongs to the caller and is not copied. This form clears it, adds to
             // it and disposes its ports, and the caller sees those changes.
-            ConnectedDeviceData = Objec;
+            ConnectedDeviceData = Object;
             CommonProperty.ScreenField = "frmDashBoard";
             fetchImage();
         }       
@@ -390,7 +390,7 @@ namespace ValvaTro
 
         #region NewConnection
         /// <summary>
-        /// Delegate for DataReceivedss
+        /// Delegate for DataReceived
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -400,7 +400,7 @@ namespace ValvaTro
         /// not the UI thread. Subscribers that touch controls must marshal to the UI thread
         /// themselves.
         /// </summary>
-        public event dataReceived DataReceivedss;//Create an event calling datareceived
+        public event dataReceived DataReceived;//Create an event calling datareceived
 
         //To create null string
         public String tString = string.Empty;
@@ -519,10 +519,10 @@ namespace ValvaTro
                     //Delete the existing values
                     tString = tString.Substring(tString.IndexOf((char)terminator) + 1);
                     // When nothing is subscribed, the extracted message is dropped.
-                    if (DataReceivedss != null)
+                    if (DataReceived != null)
                     {
                         SerialPortEventArgs newEvent = new SerialPortEventArgs(temp);
-                        DataReceivedss(this, newEvent);
+                        DataReceived(this, newEvent);
                     }
                 }
             }

@@ -12,7 +12,7 @@ namespace ValvaTro
         /// <summary>
         /// Holds the packed value that is written to the parameter table as a string.
         /// </summary>
-        int ECTO_VV1DigitalOutputMode;
+        int ECTO_MGVDigitalOutputMode;
         DataRow[] Rows;
         /// <summary>
         /// This constructor leaves objCommonDataBO null. Load and OK both dereference it, so a form
@@ -90,12 +90,12 @@ namespace ValvaTro
             // and bits 5-6 hold y (32 * 0..3). For example, x = 9, y = 2 and z = 1 give 9 + 64 +
             // 16 = 89. Load decodes with the masks 15, 16 and 96, so any change here must change
             // those to match.
-            ECTO_VV1DigitalOutputMode = x + 32 * y + 16 * z;
+            ECTO_MGVDigitalOutputMode = x + 32 * y + 16 * z;
             // Save finds the row whose No is '3.21', but Load reads row index 20. Both refer to
             // the same row only while that row stays at position 20. If no row matches, Rows is
             // empty and Rows[0] throws.
             Rows = objCommonDataBO.dtEctoBlock2.Select("No='3.21'");
-            Rows[0]["Value"] = ECTO_VV1DigitalOutputMode.ToString();
+            Rows[0]["Value"] = ECTO_MGVDigitalOutputMode.ToString();
             // AcceptChanges returns the row's RowState to Unchanged, so the new value no longer
             // shows as a pending edit in the table.
             objCommonDataBO.dtEctoBlock2.AcceptChanges();

@@ -13,7 +13,7 @@ namespace ValvaTro
         /// </summary>
         CommonDataBO objCommonDataBO;
         int x, y, z;
-        int ECTO_VV1DigitalOutputMode = 0;
+        int ECTO_NetworkSignalSource = 0;
         System.Data.DataRow[] Rows;
         public bool offline = false;
         System.Data.DataTable dtDINBlock = new System.Data.DataTable();
@@ -42,28 +42,28 @@ namespace ValvaTro
         {
             // Reset on every click because the field outlives each click; without it the sum would
             // keep growing from the last save.
-            ECTO_VV1DigitalOutputMode = 0;
+            ECTO_NetworkSignalSource = 0;
             // Each box adds its own bit: IAQ 1, Zone Temp 2, Outdoor Enthalpy 4, Indoor RH 8. For
             // example, IAQ plus Indoor RH gives 9, and all four give 15.
             if (chkbxIAQ.Checked)
             {
 
-                ECTO_VV1DigitalOutputMode = ECTO_VV1DigitalOutputMode + 1;
+                ECTO_NetworkSignalSource = ECTO_NetworkSignalSource + 1;
             }
             if (chkbxZoneTemp.Checked)
             {
 
-                ECTO_VV1DigitalOutputMode = ECTO_VV1DigitalOutputMode + 2;
+                ECTO_NetworkSignalSource = ECTO_NetworkSignalSource + 2;
             }
             if (chkbxOutdoorEnthalpy.Checked)
             {
 
-                ECTO_VV1DigitalOutputMode = ECTO_VV1DigitalOutputMode + 4;
+                ECTO_NetworkSignalSource = ECTO_NetworkSignalSource + 4;
             }
             if (chkbxIndoorRH.Checked)
             {
 
-                ECTO_VV1DigitalOutputMode = ECTO_VV1DigitalOutputMode + 8;
+                ECTO_NetworkSignalSource = ECTO_NetworkSignalSource + 8;
             }
             if (offline == false)
             {
@@ -72,7 +72,7 @@ namespace ValvaTro
                 if (objCommonDataBO.ISM3 == false)
                 {
                     Rows = objCommonDataBO.dtEctoBlock5.Select("No='5.27'");
-                    (Rows[0])["Value"] = ECTO_VV1DigitalOutputMode.ToString();
+                    (Rows[0])["Value"] = ECTO_NetworkSignalSource.ToString();
                     // AcceptChanges leaves the row Unchanged, so anything that looks for modified
                     // rows will not see this edit.
                     objCommonDataBO.dtEctoBlock5.AcceptChanges();
@@ -80,7 +80,7 @@ namespace ValvaTro
                 else
                 {
                     Rows = objCommonDataBO.dtEctoBlock5.Select("No='135'");
-                    (Rows[0])["Value"] = ECTO_VV1DigitalOutputMode.ToString();
+                    (Rows[0])["Value"] = ECTO_NetworkSignalSource.ToString();
                     objCommonDataBO.dtEctoBlock5.AcceptChanges();
                     // Only the ISM3 path raises this flag.
                     CommonProperty.bolMiscApplyFlag = true;
@@ -91,7 +91,7 @@ namespace ValvaTro
                 // Offline, the value always goes to row "135" of the table passed to the
                 // constructor.
                 Rows = dtDINBlock.Select("No='135'");
-                (Rows[0])["Value"] = ECTO_VV1DigitalOutputMode.ToString();
+                (Rows[0])["Value"] = ECTO_NetworkSignalSource.ToString();
                 dtDINBlock.AcceptChanges();
             }
 
