@@ -193,7 +193,7 @@ namespace LanvoZo
         public static Image ButtonDisabledBackgroundImage { get; set; }
 
         //common button style
-        public static FlatStyle ButttonFlatstyle { get; set; }
+        public static FlatStyle ButtonFlatstyle { get; set; }
 
         //mainmenu background colour
         public static Color MainmenuBackcolor { get; set; }

@@ -291,8 +291,8 @@ namespace ValvaTro
         {
             btnOK.BackgroundImage = CommonProperty.ButtonBackgroundImage;
             btnCancel.BackgroundImage = CommonProperty.ButtonBackgroundImage;
-            btnOK.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnCancel.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnOK.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnCancel.FlatStyle = CommonProperty.ButtonFlatstyle;
             btnOK.BackColor = CommonProperty.ButtonBackcolor;
             btnCancel.BackColor = CommonProperty.ButtonBackcolor;
         }

@@ -27,7 +27,7 @@ namespace ValvaTro
                 lblVersion.ForeColor = CommonProperty.ContentForecolor;
                 btnOk.BackColor = CommonProperty.ButtonBackcolor;
                 btnOk.BackgroundImage = CommonProperty.ButtonBackgroundImage;
-                btnOk.FlatStyle = CommonProperty.ButttonFlatstyle;
+                btnOk.FlatStyle = CommonProperty.ButtonFlatstyle;
                 btnOk.ForeColor = CommonProperty.ButtonForecolor;
             }
         }

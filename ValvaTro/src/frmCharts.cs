@@ -655,10 +655,10 @@ namespace ValvaTro
             btnRAT.BackgroundImage = CommonProperty.ButtonBackgroundImage;
             btnZON.BackgroundImage = CommonProperty.ButtonBackgroundImage;
 
-            btnOAT.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnDAT.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnRAT.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnZON.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnOAT.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnDAT.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnRAT.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnZON.FlatStyle = CommonProperty.ButtonFlatstyle;
 
         }
         /// <summary>

@@ -21,7 +21,7 @@ namespace ValvaTro
                 {
                     btn.BackColor = LanvoZo.CommonProperty.ButtonBackcolor;
                     btn.BackgroundImage = LanvoZo.CommonProperty.ButtonBackgroundImage;
-                    btn.FlatStyle = LanvoZo.CommonProperty.ButttonFlatstyle;
+                    btn.FlatStyle = LanvoZo.CommonProperty.ButtonFlatstyle;
                     btn.ForeColor = LanvoZo.CommonProperty.ButtonForecolor;
                 }
             }

@@ -282,8 +282,8 @@ namespace ValvaTro
             btnUpdate.BackgroundImage = CommonProperty.ButtonBackgroundImage;
             btnCancel.BackgroundImage = CommonProperty.ButtonBackgroundImage;
 
-            btnUpdate.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnCancel.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnUpdate.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnCancel.FlatStyle = CommonProperty.ButtonFlatstyle;
         }
 
         /// <summary>

@@ -194,7 +194,7 @@ namespace ValvaTro
             // Chart text is always white under this theme and does not follow the picked content
             // forecolor.
             CommonProperty.ChartForecolor = Color.White;
-            CommonProperty.ButttonFlatstyle = FlatStyle.Standard;
+            CommonProperty.ButtonFlatstyle = FlatStyle.Standard;
             // Both menu levels use the system control colour, not any colour picked in this
             // dialog.
             CommonProperty.MainmenuBackcolor = SystemColors.Control;
@@ -279,18 +279,18 @@ namespace ValvaTro
             btnExit.BackgroundImage = CommonProperty.ButtonBackgroundImage;
 
             //set button flatstyle
-            btnFormBackcolor.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnFormBackcolor.FlatStyle = CommonProperty.ButtonFlatstyle;
             // The designer makes these buttons Flat with no border. After a custom Apply the
             // shared value is Standard, which brings back the normal button frame.
-            btnPanelBackcolor.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnHeadingBackcolor.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnHeadingForecolor.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnSelectedHeadingForecolor.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnButtonBackcolor.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnButtonForecolor.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnContentForecolor.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnApply.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnExit.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnPanelBackcolor.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnHeadingBackcolor.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnHeadingForecolor.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnSelectedHeadingForecolor.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnButtonBackcolor.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnButtonForecolor.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnContentForecolor.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnApply.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnExit.FlatStyle = CommonProperty.ButtonFlatstyle;
         }
 
         /// <summary>

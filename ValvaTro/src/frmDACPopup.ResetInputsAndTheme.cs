@@ -407,8 +407,8 @@ namespace ValvaTro
 			// three must be set for the buttons to match.
 			this.btnOK.BackgroundImage = CommonProperty.ButtonBackgroundImage;
 			this.btnCancel.BackgroundImage = CommonProperty.ButtonBackgroundImage;
-			this.btnOK.FlatStyle = CommonProperty.ButttonFlatstyle;
-			this.btnCancel.FlatStyle = CommonProperty.ButttonFlatstyle;
+			this.btnOK.FlatStyle = CommonProperty.ButtonFlatstyle;
+			this.btnCancel.FlatStyle = CommonProperty.ButtonFlatstyle;
 		}
 		/// <summary>
 		/// sets fore color to buttons based on current theme.

@@ -741,9 +741,9 @@ namespace ValvaTro
             btnSingleConnection.BackgroundImage = CommonProperty.ButtonBackgroundImage;
             btnExit.BackgroundImage = CommonProperty.ButtonBackgroundImage;
 
-            btnUpload.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnSingleConnection.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnExit.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnUpload.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnSingleConnection.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnExit.FlatStyle = CommonProperty.ButtonFlatstyle;
         }
 
         private void setButtonForecolor()

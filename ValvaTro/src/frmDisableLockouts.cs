@@ -171,8 +171,8 @@ namespace ValvaTro
             btnCancel.BackColor = LanvoZo.CommonProperty.ButtonBackcolor;
             btnOK.BackgroundImage = LanvoZo.CommonProperty.ButtonBackgroundImage;
             btnCancel.BackgroundImage = LanvoZo.CommonProperty.ButtonBackgroundImage;
-            btnOK.FlatStyle = LanvoZo.CommonProperty.ButttonFlatstyle;
-            btnCancel.FlatStyle = LanvoZo.CommonProperty.ButttonFlatstyle;
+            btnOK.FlatStyle = LanvoZo.CommonProperty.ButtonFlatstyle;
+            btnCancel.FlatStyle = LanvoZo.CommonProperty.ButtonFlatstyle;
         }
         /// <summary>
         /// Method for setting the button color

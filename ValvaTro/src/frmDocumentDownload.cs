@@ -194,8 +194,8 @@ namespace ValvaTro
             btnCancel2.BackColor = CommonProperty.ButtonBackcolor;
             btnCancel2.BackgroundImage = CommonProperty.ButtonBackgroundImage;
             btnDownload.BackgroundImage = CommonProperty.ButtonBackgroundImage;
-            btnCancel2.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnDownload.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnCancel2.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnDownload.FlatStyle = CommonProperty.ButtonFlatstyle;
         }
 
         private void setButtonForecolor()

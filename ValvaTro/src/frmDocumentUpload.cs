@@ -136,7 +136,7 @@ namespace ValvaTro
             {
                 btn.BackColor = CommonProperty.ButtonBackcolor;
                 btn.BackgroundImage = CommonProperty.ButtonBackgroundImage;
-                btn.FlatStyle = CommonProperty.ButttonFlatstyle;
+                btn.FlatStyle = CommonProperty.ButtonFlatstyle;
                 btn.ForeColor = CommonProperty.ButtonForecolor;
             }
             this.FormBorderStyle = CommonProperty.FormBorderStyle;

@@ -891,9 +891,9 @@ namespace ValvaTro
             btnSaveToFile.BackgroundImage = CommonProperty.ButtonBackgroundImage;
             btnClearErrorBuffer.BackgroundImage = CommonProperty.ButtonBackgroundImage;
             btnRefreshError.BackgroundImage = CommonProperty.ButtonBackgroundImage;
-            btnSaveToFile.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnClearErrorBuffer.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnRefreshError.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnSaveToFile.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnClearErrorBuffer.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnRefreshError.FlatStyle = CommonProperty.ButtonFlatstyle;
         }
 
         private void setButtonForecolor()

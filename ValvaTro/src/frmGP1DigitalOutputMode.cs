@@ -302,8 +302,8 @@ namespace ValvaTro
             btnOK.BackgroundImage = CommonProperty.ButtonBackgroundImage;
             btnCancel.BackgroundImage = CommonProperty.ButtonBackgroundImage;
 
-            btnOK.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnCancel.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnOK.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnCancel.FlatStyle = CommonProperty.ButtonFlatstyle;
         }
 
         private void setButtonForecolor()

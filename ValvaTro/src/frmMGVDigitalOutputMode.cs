@@ -247,8 +247,8 @@ namespace ValvaTro
             this.btnCancel.BackColor = CommonProperty.ButtonBackcolor;
             this.btnOK.BackgroundImage = CommonProperty.ButtonBackgroundImage;
             this.btnCancel.BackgroundImage = CommonProperty.ButtonBackgroundImage;
-            this.btnOK.FlatStyle = CommonProperty.ButttonFlatstyle;
-            this.btnCancel.FlatStyle = CommonProperty.ButttonFlatstyle;
+            this.btnOK.FlatStyle = CommonProperty.ButtonFlatstyle;
+            this.btnCancel.FlatStyle = CommonProperty.ButtonFlatstyle;
         }
 
         private void setButtonForecolor()

@@ -219,7 +219,7 @@ namespace ValvaTro
                 {
                     tab.BackColor = CommonProperty.ButtonBackcolor;
                     tab.ForeColor = CommonProperty.ButtonForecolor;
-                    ((Button)tab).FlatStyle = CommonProperty.ButttonFlatstyle;
+                    ((Button)tab).FlatStyle = CommonProperty.ButtonFlatstyle;
                 }
             }
             else

@@ -1396,8 +1396,8 @@ namespace ValvaTro
             btnConnect.BackColor = CommonProperty.ButtonBackcolor;
             btnExit.BackgroundImage = CommonProperty.ButtonBackgroundImage;
             btnConnect.BackgroundImage = CommonProperty.ButtonBackgroundImage;
-            btnExit.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnConnect.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnExit.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnConnect.FlatStyle = CommonProperty.ButtonFlatstyle;
         }
         private void setButtonForecolor()
         {

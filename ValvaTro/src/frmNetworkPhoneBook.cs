@@ -102,7 +102,7 @@ namespace ValvaTro
                 {
                     btn.BackColor = CommonProperty.ButtonBackcolor;
                     btn.BackgroundImage = CommonProperty.ButtonBackgroundImage;
-                    btn.FlatStyle = CommonProperty.ButttonFlatstyle;
+                    btn.FlatStyle = CommonProperty.ButtonFlatstyle;
                     btn.ForeColor = CommonProperty.ButtonForecolor;
                 }
             }

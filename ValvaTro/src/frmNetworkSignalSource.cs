@@ -175,8 +175,8 @@ namespace ValvaTro
             btnCancel.BackColor = CommonProperty.ButtonBackcolor;
             btnOK.BackgroundImage = CommonProperty.ButtonBackgroundImage;
             btnCancel.BackgroundImage = CommonProperty.ButtonBackgroundImage;
-            btnOK.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnCancel.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnOK.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnCancel.FlatStyle = CommonProperty.ButtonFlatstyle;
         }
 
         /// <summary>

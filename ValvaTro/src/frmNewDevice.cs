@@ -757,8 +757,8 @@ namespace ValvaTro
             this.btnConnect.BackgroundImage = CommonProperty.ButtonBackgroundImage;
             this.btnExit.BackgroundImage = CommonProperty.ButtonBackgroundImage;
 
-            this.btnConnect.FlatStyle = CommonProperty.ButttonFlatstyle;
-            this.btnExit.FlatStyle = CommonProperty.ButttonFlatstyle;
+            this.btnConnect.FlatStyle = CommonProperty.ButtonFlatstyle;
+            this.btnExit.FlatStyle = CommonProperty.ButtonFlatstyle;
         }
 
         private void setButtonForecolor()

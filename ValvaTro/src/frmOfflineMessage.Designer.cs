@@ -80,7 +80,7 @@ namespace ValvaTro
 		{
 			this.btnDashboard.BackColor = LanvoZo.CommonProperty.ButtonBackcolor;
 			this.btnDashboard.BackgroundImage = LanvoZo.CommonProperty.ButtonBackgroundImage;
-			this.btnDashboard.FlatStyle = LanvoZo.CommonProperty.ButttonFlatstyle;
+			this.btnDashboard.FlatStyle = LanvoZo.CommonProperty.ButtonFlatstyle;
 		}
 
 		/// <summary>

@@ -251,9 +251,9 @@ namespace ValvaTro
             this.btnBrowse.BackgroundImage = LanvoZo.CommonProperty.ButtonBackgroundImage;
             this.btnUpload.BackgroundImage = LanvoZo.CommonProperty.ButtonBackgroundImage;
             this.btnCancel.BackgroundImage = LanvoZo.CommonProperty.ButtonBackgroundImage;
-            this.btnBrowse.FlatStyle = LanvoZo.CommonProperty.ButttonFlatstyle;
-            this.btnUpload.FlatStyle = LanvoZo.CommonProperty.ButttonFlatstyle;
-            this.btnCancel.FlatStyle = LanvoZo.CommonProperty.ButttonFlatstyle;
+            this.btnBrowse.FlatStyle = LanvoZo.CommonProperty.ButtonFlatstyle;
+            this.btnUpload.FlatStyle = LanvoZo.CommonProperty.ButtonFlatstyle;
+            this.btnCancel.FlatStyle = LanvoZo.CommonProperty.ButtonFlatstyle;
         }
 
 		/// <summary>

@@ -1089,7 +1089,7 @@ namespace ValvaTro
             CommonProperty.CurrentTheme = CommonProperty.Theme.Default;
             CommonProperty.Panel2BorderStyle = BorderStyle.None;
             CommonProperty.ChartForecolor = Color.White;
-            CommonProperty.ButttonFlatstyle = FlatStyle.Flat;
+            CommonProperty.ButtonFlatstyle = FlatStyle.Flat;
             CommonProperty.MainmenuBackcolor = Color.FromArgb(255, 84, 100, 124);
             CommonProperty.SubmenuBackcolor = Color.FromArgb(255, 188, 198, 215);
             CommonProperty.ParameterChangedBacklor = Color.FromArgb(84, 93, 111);

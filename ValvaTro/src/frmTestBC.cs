@@ -736,14 +736,14 @@ namespace ValvaTro
             btnOutput6.BackgroundImage = CommonProperty.ButtonSelectedBackgroundImage;
             btnOutput7.BackgroundImage = CommonProperty.ButtonSelectedBackgroundImage;
             btnOutput8.BackgroundImage = CommonProperty.ButtonSelectedBackgroundImage;
-            btnOutput1.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnOutput2.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnOutput3.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnOutput4.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnOutput5.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnOutput6.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnOutput7.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnOutput8.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnOutput1.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnOutput2.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnOutput3.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnOutput4.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnOutput5.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnOutput6.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnOutput7.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnOutput8.FlatStyle = CommonProperty.ButtonFlatstyle;
         }
 
         private void setButtonForecolor()

@@ -358,8 +358,8 @@ namespace ValvaTro
             btnVAVBoxHeat.BackColor = CommonProperty.ButtonBackcolor;
             btnVAVBoxFan.BackgroundImage = CommonProperty.ButtonBackgroundImage;
             btnVAVBoxHeat.BackgroundImage = CommonProperty.ButtonBackgroundImage;
-            btnVAVBoxFan.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnVAVBoxHeat.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnVAVBoxFan.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnVAVBoxHeat.FlatStyle = CommonProperty.ButtonFlatstyle;
         }
 
         /// <summary>

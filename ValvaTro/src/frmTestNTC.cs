@@ -970,16 +970,16 @@ namespace ValvaTro
             btnOccupied.BackgroundImage = CommonProperty.ButtonBackgroundImage;
             btnRevValve.BackgroundImage = CommonProperty.ButtonBackgroundImage;
 
-            btnY1.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnY2.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnY3.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnY1.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnY2.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnY3.FlatStyle = CommonProperty.ButtonFlatstyle;
 
-            btnW1.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnW2.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnG.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnW1.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnW2.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnG.FlatStyle = CommonProperty.ButtonFlatstyle;
 
-            btnOccupied.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnRevValve.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnOccupied.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnRevValve.FlatStyle = CommonProperty.ButtonFlatstyle;
         }
 
         private void setButtonForecolor()

@@ -451,8 +451,8 @@ namespace ValvaTro
 
             // Overrides the Flat style set in the designer. With a non-flat style the
             // FlatAppearance border size of 0 no longer applies.
-            btnOK.FlatStyle = CommonProperty.ButttonFlatstyle;
-            btnCancel.FlatStyle = CommonProperty.ButttonFlatstyle;
+            btnOK.FlatStyle = CommonProperty.ButtonFlatstyle;
+            btnCancel.FlatStyle = CommonProperty.ButtonFlatstyle;
         }
 
         /// <summary>

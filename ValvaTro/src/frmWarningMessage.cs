@@ -24,7 +24,7 @@ namespace ValvaTro
                 lblMessage.ForeColor = LanvoZo.CommonProperty.ContentForecolor;
                 btnOk.BackColor = LanvoZo.CommonProperty.ButtonBackcolor;
                 btnOk.BackgroundImage = LanvoZo.CommonProperty.ButtonBackgroundImage;
-                btnOk.FlatStyle = LanvoZo.CommonProperty.ButttonFlatstyle;
+                btnOk.FlatStyle = LanvoZo.CommonProperty.ButtonFlatstyle;
                 btnOk.ForeColor = LanvoZo.CommonProperty.ButtonForecolor;
             }
         }
