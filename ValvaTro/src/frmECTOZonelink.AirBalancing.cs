@@ -296,7 +296,7 @@ namespace ValvaTro
             // The timer is stopped first so no poll starts during the command sequence.
             // threadAirBalancingSetting restarts it when it finishes.
             tmrZLEcto.Stop();
-            string type = (string)"Minimum";
+            string type = "Minimum";
             Thread objLoadThread = new Thread(new ParameterizedThreadStart(threadAirBalancingSetting));
             objLoadThread.Start(type);
         }
@@ -304,7 +304,7 @@ namespace ValvaTro
         private void btnMaximum_Click(object sender, EventArgs e)
         {
             tmrZLEcto.Stop();
-            string type = (string)"Maximum";
+            string type = "Maximum";
             Thread objLoadThread = new Thread(new ParameterizedThreadStart(threadAirBalancingSetting));
             objLoadThread.Start(type);
         }

@@ -1146,7 +1146,7 @@ namespace ValvaTro
         {
             // Also handles clicks on pboxUCS, which is wired to this handler.
             frmNetworkOption objnetworkoptn = new frmNetworkOption();
-            objnetworkoptn.ShowDialog((IWin32Window)this);
+            objnetworkoptn.ShowDialog(this);
         }
         /// <summary>
         /// Timer for Network Option
@@ -1162,7 +1162,7 @@ namespace ValvaTro
             // timer still enabled would keep ticking and open more dialogs.
             tmrNetworkOption.Enabled = false;
             frmNetworkOption objnetworkoptn = new frmNetworkOption();
-            objnetworkoptn.ShowDialog((IWin32Window)this);            
+            objnetworkoptn.ShowDialog(this);            
         }
 
         /*Called when BACNETMSTP switch board is given in argument*/
@@ -1174,7 +1174,7 @@ namespace ValvaTro
                 // form owned by it. No unit scan runs on this path.
                 this.Hide();
                 frmBACNetToolTemp objFrmBacnet = new frmBACNetToolTemp(PortName, MasterAddress);
-                objFrmBacnet.Show((IWin32Window)this);
+                objFrmBacnet.Show(this);
             }
             catch (InvalidOperationException ex)
             {

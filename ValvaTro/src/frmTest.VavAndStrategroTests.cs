@@ -43,7 +43,7 @@ namespace ValvaTro
                 {
                     // With neither board present, the field sits at a fixed offset of 8 from the
                     // start of the data.
-                    strMG11Data = enuData.ElementAt(Convert.ToInt32(8, CultureInfo.InvariantCulture));
+                    strMG11Data = enuData.ElementAt(8);
                 }
 
                 // The hex field is converted and divided by 10 as a double, so the
@@ -89,7 +89,7 @@ namespace ValvaTro
                     }
                     else if (!objCommonDataBO.IsGPBoardPresent && !objCommonDataBO.IsVVBoardPresent)
                     {
-                        strRelayOutputVV = enuData.ElementAt(Convert.ToInt32(3, CultureInfo.InvariantCulture));
+                        strRelayOutputVV = enuData.ElementAt(3);
                     }
 
                     // Only bit 7 is tested, so the other bits in the byte do not affect the
@@ -121,7 +121,7 @@ namespace ValvaTro
                 // Every call rebuilds enuData from the current global data, so callers index into
                 // the latest packet.
                 enuData = (objCommonFunctionBO.Split(objCommonDataBO.ExpendedBoardGloabalData, 2));
-                return enuData.ElementAt(Convert.ToInt32(0, CultureInfo.InvariantCulture));
+                return enuData.ElementAt(0);
             }
             catch (Exception exp)
             {
@@ -146,7 +146,7 @@ namespace ValvaTro
                     {
                         // When the GP packet comes first, the VV length byte follows it. It is
                         // read at the GP length plus 3.
-                        datalength = enuData.ElementAt(Convert.ToInt32(0, CultureInfo.InvariantCulture));
+                        datalength = enuData.ElementAt(0);
                         // For example, if the GP length is "0A" (10), the VV length is read from
                         // index 13.
                         datalength = enuData.ElementAt(objCommonFunctionBO.HexToDecimal(datalength) + 3);
@@ -155,7 +155,7 @@ namespace ValvaTro
                     {
                         // Without a GP packet, the VV packet starts the data, so its length is the
                         // first pair.
-                        datalength = enuData.ElementAt(Convert.ToInt32(0, CultureInfo.InvariantCulture));
+                        datalength = enuData.ElementAt(0);
                     }
                 }
                 else
