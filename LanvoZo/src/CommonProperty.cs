@@ -22,10 +22,10 @@ namespace LanvoZo
         //serialport xml file
         public const string strSerialPortConfigFileName = "XMLFiles\\SerialPortConfiguration.xml";
 
-        //Read COntroller count
+        // The error buffer's end pointer (F7).
         public const int constErrorBuffer1 = 247;
 
-        //Read Controller count
+        // The last slot of the error buffer (84 slots, 0..83).
         public const int constErrorBuffer2 = 83;
 
         //data table

@@ -249,12 +249,12 @@ namespace ValvaTro
                 // offset of 0 takes the else branch, which lists all 84 slots from 83 down to 0.
                 // The pointer must lie between A3 and F7 (163..247). Below A3 the offset exceeds
                 // 84 and Cur indexes past the end of strErrorBlockAll.
-                if ((247 - (objCommonFunctionBO.HexToDecimal((objCommonDataBO.CurrentErrorPointer)))) != 0)
+                if ((CommonProperty.constErrorBuffer1 - (objCommonFunctionBO.HexToDecimal((objCommonDataBO.CurrentErrorPointer)))) != 0)
                 {
                     // Slots are walked backward from offset-1 down to 0, then from 83 down to the
                     // offset, so each of the 84 slots is visited once. For example, pointer "F0"
                     // is 240, which gives offset 7. Slots 6..0 are listed first, then 83..7.
-                    Cur = (247 - objCommonFunctionBO.HexToDecimal((objCommonDataBO.CurrentErrorPointer)) - 1);
+                    Cur = (CommonProperty.constErrorBuffer1 - objCommonFunctionBO.HexToDecimal((objCommonDataBO.CurrentErrorPointer)) - 1);
                     for (int i = Cur; i >= 0; i--)
                     {
                         // Empty slots (null or a value of 0) are skipped and take no number, so
@@ -280,8 +280,8 @@ namespace ValvaTro
                     }
                     // PTR2 is the same offset. The second pass stops there, so slots covered by
                     // the first pass are not listed twice.
-                    PTR2 = 247 - (objCommonFunctionBO.HexToDecimal((objCommonDataBO.CurrentErrorPointer)));
-                    for (int i = 83; i >= PTR2; i--)
+                    PTR2 = CommonProperty.constErrorBuffer1 - (objCommonFunctionBO.HexToDecimal((objCommonDataBO.CurrentErrorPointer)));
+                    for (int i = CommonProperty.constErrorBuffer2; i >= PTR2; i--)
                     {
                         if (strErrorBlockAll[i] != null && objCommonFunctionBO.HexToDecimal(strErrorBlockAll[i]) != 0)
                         {
@@ -297,7 +297,7 @@ namespace ValvaTro
                 }
                 else
                 {
-                    for (int i = 83; i >= 0; i--)
+                    for (int i = CommonProperty.constErrorBuffer2; i >= 0; i--)
                     {
                         if (strErrorBlockAll[i] != null && objCommonFunctionBO.HexToDecimal(strErrorBlockAll[i]) != 0)
                         {

@@ -116,7 +116,7 @@ namespace ValvaTro
             try
             {
                 objCommondataBO = null;
-                objStartupBO.GetSerialPortConfiguration(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\" + "XMLFiles\\SerialPortConfiguration.xml".ToString());
+                objStartupBO.GetSerialPortConfiguration(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\" + CommonProperty.strSerialPortConfigFileName.ToString());
                 if (!CommonProperty.IsTCP)
                 {
                     // Zero means no interval was configured. The default of 450 ms applies to

@@ -196,7 +196,7 @@ namespace ValvaTro
                 // detection fails now.
                 objCommondataBO = null;
                 // The configuration file is looked up in XMLFiles beside the executable.
-                string Path = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + @"\" + "XMLFiles\\SerialPortConfiguration.xml".ToString();
+                string Path = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + @"\" + CommonProperty.strSerialPortConfigFileName.ToString();
                 objStartupBO.GetSerialPortConfiguration(Path);
                 if (CommonProperty.IsTCP == false)
                 {
