@@ -26,14 +26,12 @@ namespace ValvaTro
                     }
                     else
                     {
-                        StringBuilder guard = new StringBuilder();
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData16, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData17, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData18, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData19, 16), CultureInfo.InvariantCulture));
-                        String stri = guard.ToString();
-
-                        txtGPConvUnit1.Text = stri.ToString();
+                        StringBuilder unitText = new StringBuilder();
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData16, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData17, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData18, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData19, 16), CultureInfo.InvariantCulture));
+                        txtGPConvUnit1.Text = unitText.ToString();
                     }
 
                     txtGPConvUnit1.SelectAll();
@@ -50,14 +48,12 @@ namespace ValvaTro
                     }
                     else
                     {
-                        StringBuilder guard = new StringBuilder();
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData16, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData17, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData18, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData19, 16), CultureInfo.InvariantCulture));
-                        String stri = guard.ToString();
-
-                        txtGPConvUnit1.Text = stri.ToString();
+                        StringBuilder unitText = new StringBuilder();
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData16, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData17, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData18, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData19, 16), CultureInfo.InvariantCulture));
+                        txtGPConvUnit1.Text = unitText.ToString();
                     }
 
                     txtGPConvUnit1.SelectAll();
@@ -84,14 +80,12 @@ namespace ValvaTro
                     }
                     else
                     {
-                        StringBuilder guard = new StringBuilder();
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData26, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData27, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData28, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData29, 16), CultureInfo.InvariantCulture));
-                        String stri = guard.ToString();
-
-                        txtGPConvUnit2.Text = stri.ToString();
+                        StringBuilder unitText = new StringBuilder();
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData26, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData27, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData28, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData29, 16), CultureInfo.InvariantCulture));
+                        txtGPConvUnit2.Text = unitText.ToString();
                     }
 
                     txtGPConvUnit2.SelectAll();
@@ -108,14 +102,12 @@ namespace ValvaTro
                     }
                     else
                     {
-                        StringBuilder guard = new StringBuilder();
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData26, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData27, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData28, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData29, 16), CultureInfo.InvariantCulture));
-                        String stri = guard.ToString();
-
-                        txtGPConvUnit2.Text = stri.ToString();
+                        StringBuilder unitText = new StringBuilder();
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData26, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData27, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData28, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData29, 16), CultureInfo.InvariantCulture));
+                        txtGPConvUnit2.Text = unitText.ToString();
                     }
 
                     txtGPConvUnit2.SelectAll();
@@ -142,14 +134,12 @@ namespace ValvaTro
                     }
                     else
                     {
-                        StringBuilder guard = new StringBuilder();
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData36, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData37, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData38, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData39, 16), CultureInfo.InvariantCulture));
-                        String stri = guard.ToString();
-
-                        txtGPConvUnit3.Text = stri.ToString();
+                        StringBuilder unitText = new StringBuilder();
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData36, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData37, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData38, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData39, 16), CultureInfo.InvariantCulture));
+                        txtGPConvUnit3.Text = unitText.ToString();
                     }
 
                     txtGPConvUnit3.SelectAll();
@@ -166,14 +156,12 @@ namespace ValvaTro
                     }
                     else
                     {
-                        StringBuilder guard = new StringBuilder();
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData36, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData37, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData38, 16), CultureInfo.InvariantCulture));
-                        guard.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData39, 16), CultureInfo.InvariantCulture));
-                        String stri = guard.ToString();
-
-                        txtGPConvUnit3.Text = stri.ToString();
+                        StringBuilder unitText = new StringBuilder();
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData36, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData37, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData38, 16), CultureInfo.InvariantCulture));
+                        unitText.Append(Convert.ToChar(Convert.ToUInt32(objCommonDataBo.EUAData39, 16), CultureInfo.InvariantCulture));
+                        txtGPConvUnit3.Text = unitText.ToString();
                     }
 
                     txtGPConvUnit3.SelectAll();
