@@ -180,7 +180,7 @@ namespace LanvoZo
                     {
                         length = 8;
                         CommandArray = new string[length];
-                        CommandArray[0] = syncValue1; CommandArray[1] = syncValue2; if ((length - 2) > 9) { CommandArray[2] = (length - 2).ToString(); } else { CommandArray[2] = "0" + (length - 2).ToString(); } CommandArray[3] = strHexValue; CommandArray[4] = CommandGroup; CommandArray[5] = SubCommand; CommandArray[6] = "A1";
+                        CommandArray[0] = sync1; CommandArray[1] = sync2; if ((length - 2) > 9) { CommandArray[2] = (length - 2).ToString(); } else { CommandArray[2] = "0" + (length - 2).ToString(); } CommandArray[3] = strHexValue; CommandArray[4] = CommandGroup; CommandArray[5] = SubCommand; CommandArray[6] = "A1";
                     }
                     else
                     {
@@ -189,7 +189,7 @@ namespace LanvoZo
                         // cmdValue loses its last character.
                         length = cmdValue.Length / 2 + 8;
                         CommandArray = new string[length];
-                        CommandArray[0] = syncValue1; CommandArray[1] = syncValue2; CommandArray[2] = DecimalToHex(length - 2); CommandArray[3] = strHexValue; CommandArray[4] = CommandGroup; CommandArray[5] = SubCommand; CommandArray[6] = "A1";
+                        CommandArray[0] = sync1; CommandArray[1] = sync2; CommandArray[2] = DecimalToHex(length - 2); CommandArray[3] = strHexValue; CommandArray[4] = CommandGroup; CommandArray[5] = SubCommand; CommandArray[6] = "A1";
                         for (i = 0; i < length - 8; i++)
                         {
                             CommandArray[7 + i] = cmdValue.Substring(position, 2);
@@ -448,13 +448,13 @@ namespace LanvoZo
                 {
                     length = 8;
                     CommandArray = new string[length];
-                    CommandArray[0] = syncValue1; CommandArray[1] = syncValue2; if ((length - 2) > 9) { CommandArray[2] = (length - 2).ToString(); } else { CommandArray[2] = "0" + (length - 2).ToString(); } CommandArray[3] = strHexValue; CommandArray[4] = CommandGroup; CommandArray[5] = SubCommand; CommandArray[6] = "A1";
+                    CommandArray[0] = sync1; CommandArray[1] = sync2; if ((length - 2) > 9) { CommandArray[2] = (length - 2).ToString(); } else { CommandArray[2] = "0" + (length - 2).ToString(); } CommandArray[3] = strHexValue; CommandArray[4] = CommandGroup; CommandArray[5] = SubCommand; CommandArray[6] = "A1";
                 }
                 else
                 {
                     length = cmdValue.Length / 2 + 8;
                     CommandArray = new string[length];
-                    CommandArray[0] = syncValue1; CommandArray[1] = syncValue2; CommandArray[2] = DecimalToHex(length - 2); CommandArray[3] = strHexValue; CommandArray[4] = CommandGroup; CommandArray[5] = SubCommand; CommandArray[6] = "A1";
+                    CommandArray[0] = sync1; CommandArray[1] = sync2; CommandArray[2] = DecimalToHex(length - 2); CommandArray[3] = strHexValue; CommandArray[4] = CommandGroup; CommandArray[5] = SubCommand; CommandArray[6] = "A1";
                     for (i = 0; i < length - 8; i++)
                     {
                         CommandArray[7 + i] = cmdValue.Substring(position, 2);
