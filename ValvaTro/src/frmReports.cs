@@ -478,6 +478,9 @@ namespace ValvaTro
                         // empty.
                         if (objCommonDataBO.Status != ConnectonStatus.Offline)
                         {
+                            // The report buttons stay off until the sweep ends, so that no click
+                            // relabels the rows the sweep writes by index.
+                            pnlHeader.Enabled = false;
                             switch (objThread.ThreadState)
                             {
                                 case ThreadState.Unstarted:
@@ -505,9 +508,9 @@ namespace ValvaTro
         }
         /// <summary>
         /// Worker for the runtime sweep. The shared timer is off from the start until the sweep
-        /// ends. An InvalidOperationException, IOException or UnauthorizedAccessException marks the
-        /// connection Disconnected, which stops the handlers from starting another sweep until the
-        /// status changes.
+        /// ends. A TimeoutException, InvalidOperationException, IOException or
+        /// UnauthorizedAccessException marks the connection Disconnected, which stops the handlers
+        /// from starting another sweep until the status changes.
         /// </summary>
         private void LoadRuntimeDataM3()
         {
@@ -528,11 +531,9 @@ namespace ValvaTro
             {
                 GetRuntimeReportDataBoardM3();
             }
-            catch (System.TimeoutException ex)
+            catch (System.TimeoutException)
             {
-                // A TimeoutException leaves this method here, before the timer is re-enabled
-                // below.
-                throw ex;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (System.InvalidOperationException)
             {
@@ -553,6 +554,7 @@ namespace ValvaTro
             this.Invoke(new MethodInvoker(() =>
             {
                 CommonProperty.CurrentTimer.Enabled = true;
+                pnlHeader.Enabled = true;
             }));
         }
 
@@ -584,6 +586,7 @@ namespace ValvaTro
                     InitializeRunTimeReportBoardM3();
                     if (objCommonDataBO.Status != ConnectonStatus.Offline)
                     {
+                        pnlHeader.Enabled = false;
                         // A thread that is Running or in WaitSleepJoin matches no case, so a click
                         // during a sweep does not start a second thread on the same port. A
                         // Stopped or Aborted thread cannot be started again, so those cases create
@@ -639,6 +642,7 @@ namespace ValvaTro
                     InitializeCycleReportBoardM3();
                     if (objCommonDataBO.Status != ConnectonStatus.Offline)
                     {
+                        pnlHeader.Enabled = false;
                         // Unlike the runtime handler, the Unstarted case also makes a new thread.
                         // An unstarted objThread here would be the one created for
                         // LoadRuntimeDataM3 in the VisibleChanged handler, and starting it would
@@ -687,9 +691,9 @@ namespace ValvaTro
             {
                 GetCycletimeReportDataBoardM3();
             }
-            catch (System.TimeoutException ex)
+            catch (System.TimeoutException)
             {
-                throw ex;
+                objCommonDataBO.Status = ConnectonStatus.Offline;
             }
             catch (System.InvalidOperationException)
             {
@@ -709,6 +713,7 @@ namespace ValvaTro
             this.Invoke(new MethodInvoker(() =>
             {
                 CommonProperty.CurrentTimer.Enabled = true;
+                pnlHeader.Enabled = true;
             }));
         }
 

@@ -112,6 +112,8 @@ namespace ValvaTro.Tests
             {
                 report.Show();
                 DataGridView grid = Get<DataGridView>(report, "dgvReports");
+                // A cycle click during the runtime sweep's wait leaves its rows as they are.
+                Get<Button>(report, "btnCycleReport").PerformClick();
                 WaitFor(() => grid["colParameterValue", 24].Value != null);
                 Assert.Equal(new object[] { "5612", "10 HOURS", "2 HOURS", "0 HOURS" }, new[] { 0, 4, 5, 24 }.Select(row => grid["colParameterValue", row].Value));
                 // The cycle sweep starts once the runtime sweep has ended; HEATING3 CYCLE (row 6) is F014, next to its runtime F013.
