@@ -283,7 +283,6 @@ namespace ValvaTro
                         btnRevValve2.BackgroundImage = CommonProperty.ButtonDisabledBackgroundImage;
                         break;
                     case 74:
-                        TestC1();
                         TestC2();
                         TestEM1();
                         btnRevValve1.Enabled = false;
@@ -717,7 +716,7 @@ namespace ValvaTro
                         lblVAVValue.Text = "";
                     }
                     if ((objCommonDataBO.BoxType == M3BoxTypes.D_Box || objCommonDataBO.BoxType == M3BoxTypes.E_Box) &&
-                        objCommonDataBO.ConfigId1.Substring(3, 1) == "B" || objCommonDataBO.ConfigId1.Substring(3, 1) == "C")
+                        (objCommonDataBO.ConfigId1.Substring(3, 1) == "B" || objCommonDataBO.ConfigId1.Substring(3, 1) == "C"))
                     {
                         // In ConfigId1, the third character selects the exhaust type. "V" enables
                         // the VFD slider. For M3 units, "S" and "D" select one or two exhaust
@@ -988,7 +987,7 @@ namespace ValvaTro
                     // The inverter compressor speed is enabled for any box from version 9. Between
                     // 8.03 and 9, only the A box ultra unit gets it. For example, version 8.5
                     // on any other box leaves it greyed out.
-                    if (Convert.ToDouble(objCommonDataBO.Version.ToString()) >= 9)
+                    if (Convert.ToDouble(objCommonDataBO.Version.ToString(), System.Globalization.CultureInfo.InvariantCulture) >= 9)
                     {
                         tbCompSpeed.Enabled = true;
                         txtCompSpeed.Enabled = true;
@@ -1000,7 +999,7 @@ namespace ValvaTro
                         lblInvCompSpeedNote.Text = "Working Limit is [" + objCommonDataBO.InverterComp1MinSpeed + " % , " + objCommonDataBO.InverterComp1MaxSpeed + " %]";
                         lblCompSpeed.Text = objCommonDataBO.InverterComp1CurrentSpeed + " %";
                     }
-                    else if (Convert.ToDouble(objCommonDataBO.Version.ToString()) >= 8.03 && objCommonDataBO.BoxType == M3BoxTypes.A_Box
+                    else if (Convert.ToDouble(objCommonDataBO.Version.ToString(), System.Globalization.CultureInfo.InvariantCulture) >= 8.03 && objCommonDataBO.BoxType == M3BoxTypes.A_Box
                         && objCommonDataBO.IsUltraBox == true)
                     {
                         tbCompSpeed.Enabled = true;

@@ -183,6 +183,60 @@ namespace ValvaTro.Tests
             }
         }
 
+        // Builds the Test page's controls for the given unit (TestScreenData) and returns whether each named control is enabled.
+        static bool[] Enabled(CommonDataBO unit, params string[] names)
+        {
+            using (frmTest page = new frmTest())
+            {
+                Action<string, object> set = (name, value) => typeof(frmTest).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, value);
+                set("objCommonDataBO", unit);
+                set("objTestBO", new TestBO(unit));
+                set("objCommonFunctionBO", new CommonFunctionBO());
+                typeof(frmTest).GetMethod("TestScreenData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+                return names.Select(n => page.Controls.Find(n, true)[0].Enabled).ToArray();
+            }
+        }
+
+        static CommonDataBO TestPageUnit(int deviceId)
+        {
+            CommonDataBO unit = Unit("IMC");
+            unit.DeviceID = deviceId;
+            unit.Version = "8.05";
+            unit.NoofCompressors = "4";
+            unit.Nooffans = "6";
+            unit.DeviceIdentification = "0";
+            unit.ModelNumber = "LCH092H4BVXXX";
+            unit.ConfigId1 = "NNVCNNNN";
+            return unit;
+        }
+
+        // DeviceID 64 + C1 1 + C2 2 + E1 4 + EM1 8: 74 (C2 + EM1) has no C1 board, so fan 2 stays off while C2's fans 3 to 6 are on.
+        [Fact]
+        public void DeviceId74ShowsTheC2FansButNotTheC1Fan()
+        {
+            Assert.Equal(new[] { false, true }, Enabled(TestPageUnit(74), "btnFan2", "btnFan3"));
+        }
+
+        // M3 A box (not ultra) with firmware "8.05" under a comma-decimal culture: the exhaust VFD slider is for D and E boxes only,
+        // and the inverter compressor speed needs 9 or later here.
+        [Fact]
+        public void M3ExhaustAndCompressorSpeedFollowBoxAndVersionUnderACommaCulture()
+        {
+            CommonDataBO unit = TestPageUnit(75);
+            unit.ISM3 = true;
+            unit.BoxType = M3BoxTypes.A_Box;
+            System.Globalization.CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(new[] { false, false }, Enabled(unit, "tbExhaust", "tbCompSpeed"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         [Fact]
         public void NoSavedModeRestoresNothing()
         {
