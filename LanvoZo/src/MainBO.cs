@@ -381,15 +381,13 @@ namespace LanvoZo
                 objMainBO = new MainBO(objCommonDataBO);
                 objCommonFunctionBO.LogWritter("Retriving Heating Block Ecto data from device");
                 objReceiveCommandBO = objCommonFunctionBO.GetHeatingBlock3(objCommonDataBO);
-                // The heating key is added before the null check, unlike the blocks after it,
-                // which are added only after a reply is received.
-                objDicData.Add("0413", objReceiveCommandBO.Data);
                 if (objReceiveCommandBO != null)
                 {
                     objCommonFunctionBO.LogWritter("Heating Block Ecto data is detected");
                     objMainBO = processNTCEctoBlocks(objReceiveCommandBO.Data, objCommonDataBO.dtEctoBlock2, objCommonDataBO.Version);
                     objCommonDataBO.dtEctoBlock2 = objMainBO.dtTempEctoblock;
                     objCommonDataBO.EctoBlock2 = objMainBO.tempEctoBlock;
+                    objDicData.Add("0413", objReceiveCommandBO.Data);
                 }
                 objCommonFunctionBO.LogWritter("Retriving Cooling Block Ecto data from device");
                 objReceiveCommandBO = objCommonFunctionBO.GetCoolingBlock4(objCommonDataBO);

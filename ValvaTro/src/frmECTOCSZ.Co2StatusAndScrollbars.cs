@@ -252,7 +252,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSZCO2Calibrations(objCommonDataBO, objCommonFunctionBO.DecimalToHex(number) + "E0220210");
                 Thread.Sleep(10);
                 objReceiveCommandBO = objCommonFunctionBO.GetCSZCO2Calibrations(objCommonDataBO, objCommonFunctionBO.DecimalToHex(number) + "E023");
-                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length > 6)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length >= 10)
                 {
                     // The ppm reading is the four hex characters starting at offset 6 of the
                     // reply. A missing or short reply shows "0 ppm".

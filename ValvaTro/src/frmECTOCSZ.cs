@@ -692,7 +692,7 @@ namespace ValvaTro
                 objReceiveCommandBO = objCommonFunctionBO.GetCSZCO2Calibrations(objCommonDataBO, objCommonFunctionBO.DecimalToHex(iZoneNumber) + "E023");
                 // For a zone sensor the value is the four hex digits after the six-character
                 // header, so "0190" shows 400 ft. A short or missing reply shows 0 ft.
-                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length > 6)
+                if (objReceiveCommandBO != null && objReceiveCommandBO.Data != null && objReceiveCommandBO.Data.Length >= 10)
                 {
                     lblDZSCO22.Text = objCommonFunctionBO.HexToDecimal(objReceiveCommandBO.Data.Substring(6, 4)).ToString() + " ft";
                 }

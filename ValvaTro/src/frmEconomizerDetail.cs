@@ -175,20 +175,17 @@ namespace ValvaTro
             }
             catch(System.IndexOutOfRangeException IORException)
             {
-                pnlEM1Error.Visible = true;
-                lblEM1Error.Text = "Error occured while processing the data.";
+                this.Invoke(new MethodInvoker(() => { pnlEM1Error.Visible = true; lblEM1Error.Text = "Error occured while processing the data."; }));
                 objCommonFunctionBO.LogWritter("Error: " + IORException.Message.ToString() + " - File Name:" + this.Name);
             }
             catch (System.IO.FileNotFoundException FNFException)
             {
-                pnlEM1Error.Visible = true;
-                lblEM1Error.Text = "Error occured while processing the data.";
+                this.Invoke(new MethodInvoker(() => { pnlEM1Error.Visible = true; lblEM1Error.Text = "Error occured while processing the data."; }));
                 objCommonFunctionBO.LogWritter("Error: " + FNFException.Message.ToString() + " - File Name:" + this.Name);
             }
             catch (System.TimeoutException TOExcetption)
             {
-                pnlEM1Error.Visible = true;
-                lblEM1Error.Text = "Error occured while processing the data.";
+                this.Invoke(new MethodInvoker(() => { pnlEM1Error.Visible = true; lblEM1Error.Text = "Error occured while processing the data."; }));
                 objCommonFunctionBO.LogWritter("Error: " + TOExcetption.Message.ToString() + " - File Name:" + this.Name);
             }
             catch (System.InvalidOperationException)

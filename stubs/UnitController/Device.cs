@@ -37,6 +37,9 @@ namespace UnitController
         public readonly Dictionary<string, byte[]> Reads = new Dictionary<string, byte[]>();
         /// <summary>Payload (hex) of the last request, by address + group + command (hex), e.g. "010301".</summary>
         public readonly Dictionary<string, string> LastCommand = new Dictionary<string, string>();
+        /// <summary>Replies (group, command, data; null: no reply) given instead of the emulated ones, by address + group + command
+        /// (hex), e.g. "010413".</summary>
+        public readonly Dictionary<string, byte[]> Replies = new Dictionary<string, byte[]>();
         /// <summary>When set, replies carry a wrong checksum.</summary>
         public bool BadChecksum;
         /// <summary>When set, each request and reply is written here as hex (the program sets it to the console).</summary>
@@ -168,6 +171,7 @@ namespace UnitController
         {
             string key = group.ToString("X2") + command.ToString("X2");
             LastCommand[address.ToString("X2") + key] = Hex(d);
+            if (Replies.ContainsKey(address.ToString("X2") + key)) return Replies[address.ToString("X2") + key];
             if (address == Unit) return UnitAnswer(key, group, command, d);
             if (address == Sensor) return SensorAnswer(key, group, command, d);
             if (address == ZoneLink) return ZoneLinkAnswer(key, group, command, d);

@@ -137,6 +137,16 @@ namespace ValvaTro.Tests
             Assert.Equal(42, device.Ecto[3][0]);
         }
 
+        // An NTC unit whose heating block (04/13) gets no reply still loads its other blocks.
+        [Fact]
+        public void NtcLoadGoesOnPastAHeatingBlockWithNoReply()
+        {
+            device.Ecto[4][0] = 9;
+            device.Replies["010413"] = null;
+            try { Assert.Equal(9, ReadUnitEcto("NTC").EctoBlock4[0]); }
+            finally { device.Replies.Remove("010413"); }
+        }
+
         // An NTC unit's page offers only its own blocks and the popups over them.
         [Fact]
         public void NtcPageOffersOnlyItsBlocks()

@@ -148,6 +148,28 @@ namespace ValvaTro.Tests
             Assert.Equal(2, asked.Count);
         }
 
+        // The zone sensor's CO2 and elevation reads answered with one byte (an 8-character reply, as its status read gets) show 0,
+        // as a missing reply does.
+        [Fact]
+        public void ZoneSensorCo2ReadsAnsweredWithOneByteShowZero()
+        {
+            Dictionary<string, CommonDataBO> devices = DashboardList();
+            device.Replies["63E023"] = new byte[] { 0xE0, 0x24, 0x01 };
+            try
+            {
+                using (frmECTOCSZ page = new frmECTOCSZ(devices["0103CSZ"]))
+                {
+                    Call(page, "btnDZSCO25_Click", null, null);
+                    Call(page, "btnElevationfromCO2_Click", null, null);
+                    Assert.Equal(new[] { "0 ppm", "0 ft" }, new[] { ((Label)Field(page, "lblDZSCO24")).Text, ((Label)Field(page, "lblDZSCO22")).Text });
+                }
+            }
+            finally
+            {
+                device.Replies.Remove("63E023");
+            }
+        }
+
         // Relay output 1 at code 4 (unit occupied, the fifth choice the zone link ECTO page uploads) shows as read.
         [Fact]
         public void ZoneLinkEctoShowsRelayOutputUnitOccupied()
