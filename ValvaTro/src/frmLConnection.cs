@@ -1008,9 +1008,7 @@ namespace ValvaTro
                                 if (!ConnectedDeviceData.ContainsKey(objCommondataBO.DeviceAddress))
                                 {
                                     objCommonFunctionBO.LogWritter("Store in device detail in data dictionary");
-                                    // This replaces the ConnectionType set at 864, so every stored
-                                    // entry from this scan carries SingleConnection.
-                                    objCommondataBO.ConnectionType = NetworkOption.SingleConnection;
+                                    objCommondataBO.ConnectionType = NetworkOption.LConnectionNework;
                                     objCommondataBO.Status = ConnectonStatus.Online;
                                     ConnectedDeviceData.Add(objCommondataBO.DeviceAddress, objCommondataBO);
 

@@ -298,10 +298,6 @@ namespace ValvaTro
                         intMessageLength = 0;
                         if (strProcessData.Substring(intPosition, 2).ToString() == sync1)
                         {
-                            // Any sync byte stops the timeout, even one whose frame later fails
-                            // the checksum. From here on, in this form, only a group 02, command
-                            // 62 frame starts Startup.
-                            tmrNetwork.Stop();
                             receivedMessage = strProcessData.Substring(intPosition, 2).ToString();
                             CurrentProcess = ProcessState.ProcessSync1;
                         }
@@ -376,6 +372,9 @@ namespace ValvaTro
 
                 if (CurrentProcess == ProcessState.ProcessComplete)
                 {
+                    // A whole frame with a good checksum stops the timeout. From here on, in this
+                    // form, only a group 02, command 62 frame starts Startup.
+                    tmrNetwork.Stop();
                     // Fixed offsets in the hex text: characters 6, 8, 10 and 12 are frame bytes 3
                     // to 6, right after the length byte. A frame too short for these offsets makes
                     // Substring throw, and the catch at the end of this method ends the
@@ -1282,8 +1281,8 @@ namespace ValvaTro
 
         }
         /// <summary>
-        /// Runs when the timer interval (5000 ms in the designer) passes without a sync byte. It
-        /// always closes the serial port or TCP connection and then starts Startup, so a silent
+        /// Runs when the timer interval (5000 ms in the designer) passes without a complete frame.
+        /// It always closes the serial port or TCP connection and then starts Startup, so a silent
         /// line still opens the main screen, with NCPPresent cleared.
         /// </summary>
         private void tmrNetwork_Tick(object sender, EventArgs e)

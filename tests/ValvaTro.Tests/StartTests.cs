@@ -68,6 +68,23 @@ namespace ValvaTro.Tests
         }
 
         [Fact]
+        public void TheLConnectionFormsScanStoresUnitsAsLConnection()
+        {
+            Action restore = PrepareScan();
+            Dictionary<string, CommonDataBO> found = new Dictionary<string, CommonDataBO>();
+            try
+            {
+                using (frmLConnection connection = new frmLConnection(found))
+                    Invoke(connection, "FindDeviceInLConnection", new System.IO.Ports.SerialPort());
+                Assert.Equal(NetworkOption.LConnectionNework, found.Values.Single().ConnectionType);
+            }
+            finally
+            {
+                restore();
+            }
+        }
+
+        [Fact]
         public void PhoneBookEntriesAreSavedOfferedAndDeleted()
         {
             Device device = StandIn.Device;
@@ -135,6 +152,21 @@ namespace ValvaTro.Tests
             finally
             {
                 File.WriteAllBytes(file, saved);
+            }
+        }
+
+        [Fact]
+        public void OnlyAWholeFrameStopsTheConnectTimeout()
+        {
+            using (frmNetworkOption options = new frmNetworkOption(true))
+            {
+                Timer timeout = Field<Timer>(options, "tmrNetwork");
+                timeout.Start();
+                // A stray sync byte with nothing after it, then a frame (AA 55 06 DF 01 90 C0, checksum 36).
+                Invoke(options, "MessageProcess", "AA", true);
+                Assert.True(timeout.Enabled);
+                Invoke(options, "MessageProcess", "AA5506DF0190C036", true);
+                Assert.False(timeout.Enabled);
             }
         }
 
