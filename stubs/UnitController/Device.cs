@@ -170,8 +170,9 @@ namespace UnitController
         byte[] Answer(byte address, byte group, byte command, byte[] d)
         {
             string key = group.ToString("X2") + command.ToString("X2");
-            LastCommand[address.ToString("X2") + key] = Hex(d);
-            if (Replies.ContainsKey(address.ToString("X2") + key)) return Replies[address.ToString("X2") + key];
+            string request = address.ToString("X2") + key;
+            LastCommand[request] = Hex(d);
+            if (Replies.ContainsKey(request)) return Replies[request];
             if (address == Unit) return UnitAnswer(key, group, command, d);
             if (address == Sensor) return SensorAnswer(key, group, command, d);
             if (address == ZoneLink) return ZoneLinkAnswer(key, group, command, d);
